@@ -1,0 +1,14 @@
+namespace A2300SetupManager.Modbus.A2300.UserExpr
+{
+    /// <summary>
+    /// Holds the next numbers for each of the listed categories.
+    /// </summary>
+    public class AnnotationGlobal
+    {
+        public ushort NextNumber_PCW { get; set; }
+        public ushort NextNumber_CDA { get; set; }
+        public ushort NextNumber_DI { get; set; }
+        public ushort NextNumber_PN { get; set; }
+        public ushort NextNumber_GN { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+using A2300SetupManager.Model;
+using A2300SetupManager.Model.RenewableEnergy;
+using A2300SetupManager.House;
+using A2300SetupManager.Controller;
+using A2300SetupManager.Controller.RenewableEnergy;
+using A2300SetupManager.Controller.Manager;
+using A2300SetupManager.View;
+using A2300SetupManager.Model.RenewableEnergy.A2300Measured;
+using A2300SetupManager.Controller.RenewableEnergy.A2300Measured;
+using A2300SetupManager.Exceptions;
+using System.IO.Ports;
+using A2300SetupManager.Siemens;
+
+namespace A2300SetupManager.View.A2300Measured
+{
+    public partial class ViewSubA2300CT3P : UserControl, ISubunit, IRenewableEnergyUnit, IConfigurable
+    {
+        /// <summary>
+        /// The \r\n splits the text onto two lines, the line break Windows message boxes expect; a
+        /// bare \n may not break the line in every dialog.
+        /// </summary>
+        static readonly string MessageInvalidPath = "The path or file name is invalid.\r\nPlease check that the path and file name are correct.";
+        /// <summary>
+        /// Caption paired with MessageInvalidPath when rejecting a user-entered path.
+        /// </summary>
+        static readonly string CaptionInvalidPath = "Invalid path or file name";
+    }
+}

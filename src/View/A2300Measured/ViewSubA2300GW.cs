@@ -1,0 +1,276 @@
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Com.Lorrotix.A2300.Presentation.Controls;
+using A2300SetupManager.UserMenu;
+
+namespace A2300SetupManager.View.A2300Measured
+{
+    [System.ComponentModel.ToolboxItem(false)]
+    public partial class ViewSubA2300GW : UserControl, ISubunit, IConfigurable
+    {
+        /// <summary>
+        /// Exposes the backing watch object so callers can swap in another data source; the field
+        /// starts with its own instance, so the getter never returns null unless a caller assigns
+        /// null.
+        /// </summary>
+        public WatchSubA2300GW ViewSource { get => _viewSource; set => _viewSource = value; }
+        private WatchSubA2300GW _viewSource = new WatchSubA2300GW();
+
+        /// <summary>
+        /// Fixed for this view: every instance reports the GW subunit type, independent of
+        /// SubunitID, so a host can pick this view by type before any ID is set.
+        /// </summary>
+        public A2300SetupManager.Modbus.A2300.Measured.SubunitTypeInfo SubunitType => A2300SetupManager.Modbus.A2300.Measured.SubunitTypeInfo.GW;
+        /// <summary>
+        /// Backed by the gow field, which is only written here and starts at zero until a caller
+        /// assigns an ID.
+        /// </summary>
+        public ushort SubunitID { get=> gow; set=>gow = value; }
+        public ViewSubA2300GW()
+        {
+            // Must run first: the designer code creates usTop and ubClose, and the lines below
+            // dereference them.
+            InitializeComponent();
+
+            // Custom shape lets the label painter set on the next line take over drawing of the
+            // top bar.
+            usTop.Shape = UserShape.ShapeType.Custom;
+            usTop.PaintLabelCustom = LocalExtensions.PaintLabelAnchor_Left;
+            // Border width zero with a solid dash style; only the color is taken from the system
+            // palette so it follows the Windows theme.
+            this.SetStyleRoundedBorder(SystemColors.ActiveBorder, 0, System.Drawing.Drawing2D.DashStyle.Solid);
+
+            // Tags carry theme flags rather than data; the close button takes both the fore color
+            // and the light back color, combined as a bit mask.
+            ubClose.Tag = ThemeType.ForeColor | ThemeType.BackColorLight;
+            // The top bar takes only the light back color, so its text color stays as the designer
+            // set it.
+            usTop.Tag = ThemeType.BackColorLight;
+        }
+        /// <summary>
+        /// Lock object for code that touches the recording stream and related state from more than
+        /// one thread; it is created once and never replaced.
+        /// </summary>
+        object _syncObject = new object();
+
+        /// <summary>
+        /// Stays null until a connection address is recorded.
+        /// </summary>
+        string _lastIPAddress = null;
+        /// <summary>
+        /// Open only while a recording is running; null otherwise.
+        /// </summary>
+        FileStream _stream;
+
+        ushort gow;
+
+        private System.ComponentModel.IContainer components = null;
+
+        private UserShape usTop;
+        private UserButtonSide ubClose;
+        /// <summary>
+        /// Sixty rows of index, type and value cells, numbered 01 to 60; each row number is shared
+        /// by its three cells, so adding or removing a row means keeping all three in step.
+        /// </summary>
+        private UserShape usDataIndex_01;
+        private UserShape usDataType_01;
+        private UserShape usDataValue_01;
+        private UserShape usDataIndex_02;
+        private UserShape usDataType_02;
+        private UserShape usDataValue_02;
+        private UserShape usDataIndex_03;
+        private UserShape usDataType_03;
+        private UserShape usDataValue_03;
+        private UserShape usDataIndex_04;
+        private UserShape usDataType_04;
+        private UserShape usDataValue_04;
+        private UserShape usDataIndex_05;
+        private UserShape usDataType_05;
+        private UserShape usDataValue_05;
+        private UserShape usDataIndex_06;
+        private UserShape usDataType_06;
+        private UserShape usDataValue_06;
+        private UserShape usDataIndex_07;
+        private UserShape usDataType_07;
+        private UserShape usDataValue_07;
+        private UserShape usDataIndex_08;
+        private UserShape usDataType_08;
+        private UserShape usDataValue_08;
+        private UserShape usDataIndex_09;
+        private UserShape usDataType_09;
+        private UserShape usDataValue_09;
+        private UserShape usDataIndex_10;
+        private UserShape usDataType_10;
+        private UserShape usDataValue_10;
+        private UserShape usDataIndex_11;
+        private UserShape usDataType_11;
+        private UserShape usDataValue_11;
+        private UserShape usDataIndex_12;
+        private UserShape usDataType_12;
+        private UserShape usDataValue_12;
+        private UserShape usDataIndex_13;
+        private UserShape usDataType_13;
+        private UserShape usDataValue_13;
+        private UserShape usDataIndex_14;
+        private UserShape usDataType_14;
+        private UserShape usDataValue_14;
+        private UserShape usDataIndex_15;
+        private UserShape usDataType_15;
+        private UserShape usDataValue_15;
+        private UserShape usDataIndex_16;
+        private UserShape usDataType_16;
+        private UserShape usDataValue_16;
+        private UserShape usDataIndex_17;
+        private UserShape usDataType_17;
+        private UserShape usDataValue_17;
+        private UserShape usDataIndex_18;
+        private UserShape usDataType_18;
+        private UserShape usDataValue_18;
+        private UserShape usDataIndex_19;
+        private UserShape usDataType_19;
+        private UserShape usDataValue_19;
+        private UserShape usDataIndex_20;
+        private UserShape usDataType_20;
+        private UserShape usDataValue_20;
+        private UserShape usDataIndex_21;
+        private UserShape usDataType_21;
+        private UserShape usDataValue_21;
+        private UserShape usDataIndex_22;
+        private UserShape usDataType_22;
+        private UserShape usDataValue_22;
+        private UserShape usDataIndex_23;
+        private UserShape usDataType_23;
+        private UserShape usDataValue_23;
+        private UserShape usDataIndex_24;
+        private UserShape usDataType_24;
+        private UserShape usDataValue_24;
+        private UserShape usDataIndex_25;
+        private UserShape usDataType_25;
+        private UserShape usDataValue_25;
+        private UserShape usDataIndex_26;
+        private UserShape usDataType_26;
+        private UserShape usDataValue_26;
+        private UserShape usDataIndex_27;
+        private UserShape usDataType_27;
+        private UserShape usDataValue_27;
+        private UserShape usDataIndex_28;
+        private UserShape usDataType_28;
+        private UserShape usDataValue_28;
+        private UserShape usDataIndex_29;
+        private UserShape usDataType_29;
+        private UserShape usDataValue_29;
+        private UserShape usDataIndex_30;
+        private UserShape usDataType_30;
+        private UserShape usDataValue_30;
+        private UserShape usDataIndex_31;
+        private UserShape usDataType_31;
+        private UserShape usDataValue_31;
+        private UserShape usDataIndex_32;
+        private UserShape usDataType_32;
+        private UserShape usDataValue_32;
+        private UserShape usDataIndex_33;
+        private UserShape usDataType_33;
+        private UserShape usDataValue_33;
+        private UserShape usDataIndex_34;
+        private UserShape usDataType_34;
+        private UserShape usDataValue_34;
+        private UserShape usDataIndex_35;
+        private UserShape usDataType_35;
+        private UserShape usDataValue_35;
+        private UserShape usDataIndex_36;
+        private UserShape usDataType_36;
+        private UserShape usDataValue_36;
+        private UserShape usDataIndex_37;
+        private UserShape usDataType_37;
+        private UserShape usDataValue_37;
+        private UserShape usDataIndex_38;
+        private UserShape usDataType_38;
+        private UserShape usDataValue_38;
+        private UserShape usDataIndex_39;
+        private UserShape usDataType_39;
+        private UserShape usDataValue_39;
+        private UserShape usDataIndex_40;
+        private UserShape usDataType_40;
+        private UserShape usDataValue_40;
+        private UserShape usDataIndex_41;
+        private UserShape usDataType_41;
+        private UserShape usDataValue_41;
+        private UserShape usDataIndex_42;
+        private UserShape usDataType_42;
+        private UserShape usDataValue_42;
+        private UserShape usDataIndex_43;
+        private UserShape usDataType_43;
+        private UserShape usDataValue_43;
+        private UserShape usDataIndex_44;
+        private UserShape usDataType_44;
+        private UserShape usDataValue_44;
+        private UserShape usDataIndex_45;
+        private UserShape usDataType_45;
+        private UserShape usDataValue_45;
+        private UserShape usDataIndex_46;
+        private UserShape usDataType_46;
+        private UserShape usDataValue_46;
+        private UserShape usDataIndex_47;
+        private UserShape usDataType_47;
+        private UserShape usDataValue_47;
+        private UserShape usDataIndex_48;
+        private UserShape usDataType_48;
+        private UserShape usDataValue_48;
+        private UserShape usDataIndex_49;
+        private UserShape usDataType_49;
+        private UserShape usDataValue_49;
+        private UserShape usDataIndex_50;
+        private UserShape usDataType_50;
+        private UserShape usDataValue_50;
+        private UserShape usDataIndex_51;
+        private UserShape usDataType_51;
+        private UserShape usDataValue_51;
+        private UserShape usDataIndex_52;
+        private UserShape usDataType_52;
+        private UserShape usDataValue_52;
+        private UserShape usDataIndex_53;
+        private UserShape usDataType_53;
+        private UserShape usDataValue_53;
+        private UserShape usDataIndex_54;
+        private UserShape usDataType_54;
+        private UserShape usDataValue_54;
+        private UserShape usDataIndex_55;
+        private UserShape usDataType_55;
+        private UserShape usDataValue_55;
+        private UserShape usDataIndex_56;
+        private UserShape usDataType_56;
+        private UserShape usDataValue_56;
+        private UserShape usDataIndex_57;
+        private UserShape usDataType_57;
+        private UserShape usDataValue_57;
+        private UserShape usDataIndex_58;
+        private UserShape usDataType_58;
+        private UserShape usDataValue_58;
+        private UserShape usDataIndex_59;
+        private UserShape usDataType_59;
+        private UserShape usDataValue_59;
+        private UserShape usDataIndex_60;
+        private UserShape usDataType_60;
+        private UserShape usDataValue_60;
+        private UserShape userShape1;
+        private UserShape userShape2;
+        private UserShape userShape3;
+        private UserShape userShape4;
+        private UserShape userShape10;
+        private UserShape userShape18;
+        private UserShape userShape27;
+        private UserShape userShape28;
+        /// <summary>
+        /// Holds the recording controls: path display and the record and stop buttons.
+        /// </summary>
+        private Panel pQuick2nd;
+        private UserShape usRecordPath;
+        private UserButtonSide btnRecordStop;
+        private UserButtonSide btnRecord;
+        /// <summary>
+        /// Used to let the user choose the recording file before the stream is opened.
+        /// </summary>
+        private SaveFileDialog sfd;
+    }
+}

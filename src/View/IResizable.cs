@@ -1,0 +1,10 @@
+namespace A2300SetupManager.View
+{
+    public interface IResizable
+    {
+        /// <summary>
+        /// Takes no size arguments.
+        /// </summary>
+        void AdjustInnerHeight();
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+
+namespace A2300SetupManager.View.Parsers
+{
+    /// <summary>
+    /// [uint~uint] an uint value but displayed as Exponent:n,<br/>
+    /// e.g.) internal : 1635, exponent 2 =&gt; displayed 16.35<br/>
+    /// </summary>
+    public class ParseProviderUintExponent : IParseProvider
+    {
+        #region Fields
+        uint _Minimum;
+        uint _Maximum;
+        ushort _Exponent;
+        #endregion
+
+        #region Properties
+        public uint Minimum
+        {
+            get => _Minimum;
+            set => _Minimum = value;
+        }
+
+        public uint Maximum
+        {
+            get => _Maximum;
+            set => _Maximum = value;
+        }
+
+        public ushort Exponent
+        {
+            get => _Exponent;
+            set => _Exponent = value;
+        }
+        #endregion
+
+        #region Constructor
+        public ParseProviderUintExponent(uint minimum, uint maximum, ushort exponent) { Minimum = minimum; Maximum = maximum; Exponent = exponent; }
+        #endregion
+
+        #region Methods
+        /// <summary>
+        /// Reads decimal text, scales it by 10^Exponent, clamps it, and truncates it to uint. With
+        /// Exponent 2, "16.357" gives 1635, and "-3" clamps to Minimum. Empty text gives
+        /// string.Empty. Anything unparsable gives DBNull.Value.
+        /// </summary>
+        public object ParseHandler(object value)
+        {
+            // Exponent must stay at 9 or below for 10^Exponent to fit in an int.
+            int colDivider = 1;
+            for (uint i = 0; i < Exponent; i++) colDivider *= 10;
+
+            if (value is string)
+            {
+                string valueToBeParsed = value as string;
+                if (valueToBeParsed == string.Empty) return string.Empty;
+
+                decimal dresult = decimal.MinValue;
+                if (decimal.TryParse(valueToBeParsed, out dresult))
+                {
+                    dresult *= colDivider;
+                    // Clamping before the cast keeps the decimal inside the uint range.
+                    if (dresult < Minimum) dresult = Minimum;
+                    else if (dresult > Maximum) dresult = Maximum;
+                    return (uint)dresult;
+                }
+            }
+            return DBNull.Value;
+        }
+        public object FormatHandler(object value)
+        {
+            int colDivider = 1;
+            for (uint i = 0; i < Exponent; i++) colDivider *= 10;
+
+            uint valueToFormat = 0;
+            if (value is uint?)
+            {
+                uint? nvalueToFormat = (uint?)value;
+                if (!nvalueToFormat.HasValue) return value;
+                valueToFormat = nvalueToFormat.Value;
+            }
+            else if (value is uint) valueToFormat = (uint)value;
+            else return string.Empty;
+
+            // Multiplying by 1.0 forces double division, so 1635 with Exponent 2 gives "16.35"
+            // rather than an integer quotient.
+            return ((1.0 * valueToFormat / colDivider)).ToString("F" + Exponent);
+        }
+
+        #endregion
+    }
+}
