@@ -1892,7 +1892,6 @@ namespace A2300SetupManager
             this.components = new Container();
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(FormManager3));
             this.pAddr = new Panel();
             this.dvIPAddress = new DataGridView();
             this.colChecked = new DataGridViewCheckBoxColumn();
@@ -2550,7 +2549,6 @@ namespace A2300SetupManager
             base.Controls.Add(this.scAddr);
             base.Controls.Add(this.pLeftMargin);
             this.Font = new Font("Segoe UI", 9f);
-            base.Icon = (Icon)resources.GetObject("$this.Icon");
             this.MinimumSize = new Size(600, 220);
             base.Name = "FormManager3";
             this.Text = "Daldadex 2300/2350 Setup Manager";

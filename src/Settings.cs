@@ -1,4 +1,4 @@
-using A2300SetupManager.UserMenu;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace A2300SetupManager
@@ -85,6 +85,30 @@ namespace A2300SetupManager
             {
                 // doesn't matter 
             }
+        }
+    }
+
+    /// <summary>
+    /// The settings saved as XML beside the executable.
+    /// </summary>
+    public class SettingData
+    {
+        public int PortNumber { get; set; }
+        public bool AutoRefresh { get; set; }
+        public bool AddrCollapsed { get; set; }
+        public bool MenuCollapsed { get; set; }
+        public List<uint> IPAddressList { get; set; } = new List<uint>();
+        public List<byte[]> IPAddressListAlter { get; set; } = new List<byte[]>();
+        public List<uint> ViewList { get; set; } = new List<uint>();
+        public List<uint> ViewListCollapsed { get; set; } = new List<uint>();
+        public List<uint> ViewListInvisible { get; set; } = new List<uint>();
+        public bool UseSaveAlways { get; set; }
+        public bool Append { get; set; }
+        public List<byte> Range { get; set; }
+
+        public static SettingData GetDefaultSetting()
+        {
+            return new SettingData { PortNumber = 502, AutoRefresh = true };
         }
     }
 }

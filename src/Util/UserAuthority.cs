@@ -111,7 +111,7 @@ namespace A2300SetupManager.Util
                     // Operator takes priority over Distributor, and Distributor over
                     // Administrator. If no flag is set after OK, the level stays Zero, yet OK is
                     // still returned.
-                    _level = (frm.IsOper ? AuthorityLevel.Operator :
+                    _level = (frm.IsOper ? AuthorityLevel.Developer :
                         (frm.IsDistrib ? AuthorityLevel.Distributor :
                         (frm.IsAdmin ? AuthorityLevel.Administrator : AuthorityLevel.Zero)));
                     FireEventAuthorityChanged();

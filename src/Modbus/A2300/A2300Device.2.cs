@@ -1,18 +1,12 @@
-using A2300SetupManager.FileFormat.HWP;
 using A2300SetupManager.Modbus.A2300.Measured;
-using A2300SetupManager.Upgrade;
 using A2300SetupManager.Util;
 using System;
 using System.Linq;
-
-using DeviceInfo = A2300SetupManager.Modbus.A2300.Measured.DeviceInfo;
 
 namespace A2300SetupManager.Modbus.A2300
 {
   public partial class A2300Device : IDevice
   {
-    IModbus _client;
-
     /// <summary>
     /// Returns null when the device's measured-data index equals prevIndex, so callers must treat
     /// null as "nothing new". A null prevIndex never matches, so the first poll always reads. When

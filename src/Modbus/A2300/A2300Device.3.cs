@@ -152,7 +152,7 @@ namespace A2300SetupManager.Modbus.A2300
                                     var tempInnerID = (ushort)i;
                                     // The first condition whose UnitID matches the slot is used.
                                     // Null entries and a null list are tolerated.
-                                    var condition = conditions?.FirstOrDefault(f => f?.UnitID == tempInnerID);
+                                    var condition = conditions?.FirstOrDefault(f => f?.SubunitID == tempInnerID);
 
                                     // 取得
                                     if (condition != null) {

@@ -1,5 +1,4 @@
 using System;
-using A2300SetupManager.Helpers;
 using A2300SetupManager.Modbus;
 using System.Linq;
 using A2300SetupManager.Modbus.A2300.Measured;

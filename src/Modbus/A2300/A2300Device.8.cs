@@ -515,19 +515,19 @@ namespace A2300SetupManager.Modbus.A2300
             // fixed sequence: clear, assign, then set types, each followed by a pause using the
             // shared stopwatch.
             this.ClearSubunitIDs();
-            this.Sleep(500, sw);
+            Sleep(500, sw);
 
             // 重新指派SubUnit位址
             this.AssignSubunitIDs(NEW_IDS);
             // Types are keyed by the new IDs, so they can only be applied after the assignment has
             // taken effect.
-            this.Sleep(1000, sw);
+            Sleep(1000, sw);
 
             // 更新物件類型
             this.UpdateManagedSubunits(OLD_TYPES);
             // There is a final three-second pause after the type update before control returns to
             // the caller.
-            this.Sleep(1000 * 3, sw);
+            Sleep(1000 * 3, sw);
         }
 
         public DataModuleSetupGW GetDataModuleSetupGW()

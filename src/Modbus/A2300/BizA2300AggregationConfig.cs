@@ -12,7 +12,7 @@ namespace A2300SetupManager.Modbus.A2300
 		/// a 32-bit period) take 15, then one default source and five shift offsets.
 		/// </summary>
 		public BizA2300AggregationConfig()
-			: base(1411, 7 * 3, 1) { }
+			: base(1411, 7 * 3, new ushort[] { 1 }) { }
 
 		public override StuffA2300AggregationConfig ConvertFrom(ushort[] data)
 		{

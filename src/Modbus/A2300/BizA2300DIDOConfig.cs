@@ -11,7 +11,7 @@ namespace A2300SetupManager.Modbus.A2300
         /// Eight consecutive registers from 931, one per field in the order below.
         /// </summary>
         public BizA2300DIDOConfig()
-        : base(931, 1 * 8, 1) { }
+        : base(931, 1 * 8, new ushort[] { 1 }) { }
 
         public override StuffA2300DIDOConfig ConvertFrom(ushort[] data)
         {

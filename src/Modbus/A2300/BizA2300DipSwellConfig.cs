@@ -11,7 +11,7 @@ namespace A2300SetupManager.Modbus.A2300
         /// 생성자
         /// </summary>
         public BizA2300DipSwellConfig()
-            : base(951, 7, 1)
+            : base(951, 7, new ushort[] { 1 })
         {
         }
 

@@ -12,7 +12,7 @@ namespace A2300SetupManager.Modbus.A2300
         /// shown here.
         /// </summary>
         public BizA2300MeasurementConfig()
-            : base(861, 19, 1)
+            : base(861, 19, new ushort[] { 1 })
         {
         }
 

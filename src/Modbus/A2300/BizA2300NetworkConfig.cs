@@ -11,7 +11,7 @@ namespace A2300SetupManager.Modbus.A2300
         /// Initializes the handler.
         /// </summary>
         public BizA2300NetworkConfig()
-            : base(741, 9, 1)
+            : base(741, 9, new ushort[] { 1 })
         { }
 
 

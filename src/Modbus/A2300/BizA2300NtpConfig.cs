@@ -11,7 +11,7 @@ namespace A2300SetupManager.Modbus.A2300
         /// <summary>
         /// Initialzes the device.
         /// </summary>
-        public BizA2300NtpConfig() : base(851, 5, (ushort)1 )
+        public BizA2300NtpConfig() : base(851, 5, new ushort[] { 1 })
         { }
 
 

@@ -14,7 +14,7 @@ namespace A2300SetupManager.Modbus.A2300
         /// Initialzes the device.
         /// </summary>
         public BizA2300SerialConfig() :
-            base(1483, 4, (ushort)1)
+            base(1483, 4, new ushort[] { 1 })
         { }
 
 
