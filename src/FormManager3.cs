@@ -577,7 +577,7 @@ namespace A2300SetupManager
             // refreshes once for the whole batch.
             cb.CheckedChanged += delegate (object ss, EventArgs ee)
             {
-                IEnumerator enumerator = dv.Rows.GetEnumerator();
+                IEnumerator enumerator = ((IEnumerable)dv.Rows).GetEnumerator();
                 {
                     while (enumerator.MoveNext())
                     {
@@ -947,7 +947,12 @@ namespace A2300SetupManager
             this.ofd.InitialDirectory = File.Exists(this.ofd.FileName) ? (Path.GetDirectoryName(this.ofd.FileName) ?? Application.StartupPath) : Application.StartupPath;
             if (this.ofd.ShowDialog() == DialogResult.OK)
             {
-                string fileName = this.ofd.FileName;
+                this.LoadFile(this.ofd.FileName, append);
+            }
+        }
+        private void LoadFile(string fileName, bool append)
+        {
+            {
                 try
                 {
                     if (!append)
@@ -1376,9 +1381,12 @@ namespace A2300SetupManager
             {
                 return;
             }
+            this.SaveFile(this.sfd.FileName);
+        }
+        private void SaveFile(string fileName)
+        {
             try
             {
-                string fileName = this.sfd.FileName;
                 IEnumerable<DataGridViewRow> rows = from f in this.dvIPAddress.Rows.OfType<DataGridViewRow>()
                                                         where !f.IsNewRow
                                                         select f;

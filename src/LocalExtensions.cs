@@ -390,6 +390,11 @@ namespace A2300SetupManager
             }
         }
 
+        internal static void SetStyleRoundedBorder(this Control ctrl, Color borderColor, int cornerRadius = 8, DashStyle style = DashStyle.Solid)
+        {
+            SetStyleRoundedBorder(ctrl, borderColor, true, true, true, true, cornerRadius, style);
+        }
+
         internal static void SetStyleRoundedBorder(this Control ctrl, Color borderColor, bool topLeft, bool topRight, bool bottomLeft, bool bottomRight, int cornerRadius = 8, DashStyle style = DashStyle.Solid)
         {
             // Replaces every Paint handler already on the control, not only ones added by earlier
@@ -397,10 +402,14 @@ namespace A2300SetupManager
             // "EventPaint" key, so all of them are removed before the new one is added. Calling
             // this twice leaves only the last border style.
             FieldInfo fieldInfo = typeof(Control).GetField("EventPaint", BindingFlags.NonPublic | BindingFlags.Static);
-            object object_paint = fieldInfo.GetValue(ctrl);
-            PropertyInfo propInfo = ctrl.GetType().GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
-            EventHandlerList eventHandlerList = (EventHandlerList)propInfo.GetValue(ctrl, null);
-            eventHandlerList.RemoveHandler(object_paint, eventHandlerList[object_paint]);
+            // Mono's Control has no such field; then the earlier handlers stay.
+            if (fieldInfo != null)
+            {
+                object object_paint = fieldInfo.GetValue(ctrl);
+                PropertyInfo propInfo = ctrl.GetType().GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
+                EventHandlerList eventHandlerList = (EventHandlerList)propInfo.GetValue(ctrl, null);
+                eventHandlerList.RemoveHandler(object_paint, eventHandlerList[object_paint]);
+            }
 
             // The handler captures the colour, corner flags, radius and dash style at call time.
             // Changing them later needs another call to this method.
@@ -543,7 +552,7 @@ namespace A2300SetupManager
         /// colour, a white stepped band near the top, then the caption. The parent must not be
         /// null.
         /// </summary>
-        internal static void PaintLabelTitle(UserShape ctrl, PaintEventArgs pe)
+        internal static void PaintLabelTitle(this UserShape ctrl, PaintEventArgs pe)
         {
             GraphicsState gs = pe.Graphics.Save();
             pe.Graphics.InterpolationMode = InterpolationMode.Bicubic;
@@ -635,7 +644,7 @@ namespace A2300SetupManager
         /// <summary>
         /// Same title as PaintLabelTitle, plus desc drawn right-aligned over the same caption area.
         /// </summary>
-        internal static void PaintLabelTitle_Desc(UserShape ctrl, PaintEventArgs pe, string desc)
+        internal static void PaintLabelTitle_Desc(this UserShape ctrl, PaintEventArgs pe, string desc)
         {
             GraphicsState gs = pe.Graphics.Save();
             pe.Graphics.InterpolationMode = InterpolationMode.Bicubic;
@@ -1001,7 +1010,7 @@ namespace A2300SetupManager
         /// <summary>
         /// Switches the control to custom painting using PaintLabelCustomDash.
         /// </summary>
-        internal static void SetCustomDash(UserShape usTitle)
+        internal static void SetCustomDash(this UserShape usTitle)
         {
             usTitle.Shape = UserShape.ShapeType.Custom;
 

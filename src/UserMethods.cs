@@ -99,7 +99,7 @@ namespace A2300SetupManager
             return null;
         }
 
-        internal static void SetResizerWE(Control control, Control container, int delta = 25)
+        internal static void SetResizerWE(this Control control, Control container, int delta = 25)
         {
             // Initialize settings 用于设置自带控件的默认属性
             control.ForeColor = Color.Maroon;

@@ -62,6 +62,26 @@ namespace A2300SetupManager.Modbus
             }
         }
 
+        /// <summary>
+        /// True while the connection is open and the device has not closed it. Waits for a
+        /// request in progress to end.
+        /// </summary>
+        internal bool IsAlive()
+        {
+            lock (_link.Sync)
+            {
+                var tcp = _link.Tcp;
+                if (tcp == null || !tcp.Connected) return false;
+                var socket = tcp.Client;
+                if (socket.Poll(0, SelectMode.SelectRead) && socket.Available == 0)
+                {
+                    CloseInner();
+                    return false;
+                }
+                return true;
+            }
+        }
+
         public void Open(int timeout)
         {
             Timeout = timeout;

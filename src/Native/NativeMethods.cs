@@ -4,26 +4,13 @@ using System.Windows.Forms;
 
 namespace A2300SetupManager.Native
 {
-    [Flags]
-    public enum WindowStyles : uint
-    {
-        WS_OVERLAPPED = 0x00000000,
-        WS_CAPTION = 0x00C00000,
-        WS_SYSMENU = 0x00080000,
-        WS_THICKFRAME = 0x00040000,
-        WS_MINIMIZEBOX = 0x00020000,
-        WS_MAXIMIZEBOX = 0x00010000,
-        WS_OVERLAPPEDWINDOW = WS_OVERLAPPED | WS_CAPTION | WS_SYSMENU | WS_THICKFRAME | WS_MINIMIZEBOX | WS_MAXIMIZEBOX
-    }
-
     /// <summary>
-    /// Win32 calls used by FormPopup. Where user32/dwmapi is missing (Mono), the window's own
-    /// bounds stand in for GetWindowRect, the frame border counts as empty and the DWM frame is
-    /// left as it is.
+    /// Win32 calls of FormPopup. Where user32/dwmapi is missing (Mono), the calls fall back to
+    /// the form's own bounds or do nothing, as the desktop composition is only cosmetic.
     /// </summary>
     internal static class NativeMethods
     {
-        public const int WM_NCHITTEST = 0x0084;
+        public const int WM_NCHITTEST = 0x84;
 
         [StructLayout(LayoutKind.Sequential)]
         public struct MARGINS
@@ -47,50 +34,32 @@ namespace A2300SetupManager.Native
         private static extern int DwmExtendFrameIntoClientAreaNative(IntPtr hWnd, ref MARGINS pMarInset);
 
         [DllImport("user32.dll", EntryPoint = "GetWindowRect")]
-        [return: MarshalAs(UnmanagedType.Bool)]
         private static extern bool GetWindowRectNative(IntPtr hWnd, out RECT lpRect);
 
         [DllImport("user32.dll", EntryPoint = "AdjustWindowRectEx")]
-        [return: MarshalAs(UnmanagedType.Bool)]
-        private static extern bool AdjustWindowRectExNative(ref RECT lpRect, WindowStyles dwStyle, bool bMenu, int dwExStyle);
+        private static extern bool AdjustWindowRectExNative(ref RECT lpRect, uint dwStyle, bool bMenu, uint dwExStyle);
 
         public static int DwmExtendFrameIntoClientArea(IntPtr hWnd, ref MARGINS pMarInset)
         {
-            try
-            {
-                return DwmExtendFrameIntoClientAreaNative(hWnd, ref pMarInset);
-            }
-            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
-            {
-                return -1;
-            }
+            try { return DwmExtendFrameIntoClientAreaNative(hWnd, ref pMarInset); }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) { return -1; }
         }
 
         public static bool GetWindowRect(IntPtr hWnd, out RECT lpRect)
         {
-            try
-            {
-                return GetWindowRectNative(hWnd, out lpRect);
-            }
+            try { return GetWindowRectNative(hWnd, out lpRect); }
             catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
             {
-                Control ctrl = Control.FromHandle(hWnd);
-                System.Drawing.Rectangle r = ctrl == null ? System.Drawing.Rectangle.Empty : ctrl.RectangleToScreen(new System.Drawing.Rectangle(System.Drawing.Point.Empty, ctrl.Size));
-                lpRect = new RECT { Left = r.Left, Top = r.Top, Right = r.Right, Bottom = r.Bottom };
-                return ctrl != null;
+                var bounds = Control.FromHandle(hWnd)?.Bounds ?? default(System.Drawing.Rectangle);
+                lpRect = new RECT { Left = bounds.Left, Top = bounds.Top, Right = bounds.Right, Bottom = bounds.Bottom };
+                return false;
             }
         }
 
-        public static bool AdjustWindowRectEx(ref RECT lpRect, WindowStyles dwStyle, bool bMenu, int dwExStyle)
+        public static bool AdjustWindowRectEx(ref RECT lpRect, uint dwStyle, bool bMenu, uint dwExStyle)
         {
-            try
-            {
-                return AdjustWindowRectExNative(ref lpRect, dwStyle, bMenu, dwExStyle);
-            }
-            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
-            {
-                return false;
-            }
+            try { return AdjustWindowRectExNative(ref lpRect, dwStyle, bMenu, dwExStyle); }
+            catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException) { return false; }
         }
     }
 }

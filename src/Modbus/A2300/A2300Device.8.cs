@@ -337,7 +337,7 @@ namespace A2300SetupManager.Modbus.A2300
 
                             // Unlike the single-config types, all channel entries for this unit
                             // are gathered and written together.
-                            List<ConfigIDCChannel> ct_backup = backup.IDCChannel.Where(f => f.Subunit_ID == info.UnitID).ToList();
+                            List<ConfigIDCChannel> ct_backup = backup.IDCChannel.Where(f => f.SubunitID == info.UnitID).ToList();
                             // An empty match means the backup has nothing for this unit, so the
                             // device is not written at all.
                             if (ct_backup.Count <= 0) continue;
@@ -349,7 +349,7 @@ namespace A2300SetupManager.Modbus.A2300
                         {
                             if (backup.VDCChannel == null) continue;
 
-                            List<ConfigVDCChannel> ct_backup = backup.VDCChannel.Where(f => f.Subunit_ID == info.UnitID).ToList();
+                            List<ConfigVDCChannel> ct_backup = backup.VDCChannel.Where(f => f.SubunitID == info.UnitID).ToList();
                             if (ct_backup.Count <= 0) continue;
 
                             this.SetConfigVDCChannel(info.UnitID, ct_backup);
@@ -359,7 +359,7 @@ namespace A2300SetupManager.Modbus.A2300
                         {
                             if (backup.DOChannel == null) continue;
 
-                            List<ConfigDOChannel> ct_backup = backup.DOChannel.Where(f => f.Subunit_ID == info.UnitID).ToList();
+                            List<ConfigDOChannel> ct_backup = backup.DOChannel.Where(f => f.SubunitID == info.UnitID).ToList();
                             if (ct_backup.Count <= 0) continue;
 
                             this.SetConfigDOChannel(info.UnitID, ct_backup);

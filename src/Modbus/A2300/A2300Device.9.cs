@@ -30,7 +30,7 @@ namespace A2300SetupManager.Modbus.A2300
                 ManagedSubunitType type = SubunitTypeTranslater.GetProductType(con.UnitType);
                 if (type != ManagedSubunitType.GW) continue;
 
-                ConfigGW gw = backup.GW.FirstOrDefault(man => man.UnitID == con.UnitID);
+                ConfigGW gw = backup.GW.FirstOrDefault(man => man.SubunitID == con.UnitID);
                 if (gw != null)
                 {
                     SetConfigGW(con.UnitID, gw);
@@ -38,7 +38,7 @@ namespace A2300SetupManager.Modbus.A2300
 
                 // Channels are restored even if the backup holds no ConfigGW for this unit. They
                 // are skipped only when none match.
-                List<ConfigGWChannel> channel = backup.GWChannel.Where(man => man.GWUnitID == con.UnitID).ToList();
+                List<ConfigGWChannel> channel = backup.GWChannel.Where(man => man.SubunitID == con.UnitID).ToList();
                 if (channel.Count > 0)
                 {
                     SetConfigGWChannel(con.UnitID, channel);

@@ -7,10 +7,41 @@ namespace A2300SetupManager.Modbus.A2300
     internal static class A2300RegisterMap
     {
         // Device model (src/Modbus): 40000-41999
+        // Writing 1 to one of these opens the device for control, setup or system setup writes.
+        public const ushort UnlockControl = 40001;
+        public const ushort UnlockSetup = 40002;
+        public const ushort UnlockSetupForSystem = 40003;
+        // One word: the ModelTypeA2300 code of the device.
+        public const ushort ModelType = 40004;
+        // Command word (1 clear, 2 assign), count, then up to 40 subunit IDs in chain order.
+        public const ushort SubunitIDCommand = 40011;
+        // Apply word, then 40 words: the ManagedSubunitType of unit ID n at n+1 (0xFFFF: not managed).
+        public const ushort ManagedSubunits = 40061;
+        // Groups 1-11, four words each at 40111 + 4 (id - 1): Enabled, unit IDs of phases A, B, C.
+        public const ushort SubunitGroups = 40111;
+        public const ushort SubunitGroupCount = 11;
+        // Module window: unit ID, apply word, then the module's setup (layouts in A2300Device.ModuleConfig.cs).
+        public const ushort ModuleConfigSelect = 40201;
+        // Backup energy window: unit ID, apply word, then the module's energy counters.
+        public const ushort BackupDataSelect = 40701;
+        // User expression window: index, apply word, then one expression of 63 words.
+        public const ushort UserExpressionSelect = 40801;
+        public const ushort UserExpressionCount = 20;
+        // Altered waveform window: unit ID, then three phases of 64 floats (384 words).
+        public const ushort WaveformAlteredSelect = 40901;
+        // General setup: apply word, then its words (BizA2300GeneralConfig).
+        public const ushort GeneralConfig = 41401;
 
         // General and event setups, controls, information (View/A2300Basic, View/A2300DataBackup): 42000-43999
 
         // Measured data, peaks, RMS (View/A2300Measured): 44000-45999
+        // Two words: the AggregationSelection the measured, peak and RMS blocks show, then the index of
+        // the frame to show (0xFFFF: the latest).
+        public const ushort AggregationSelect = 44001;
+        // RMS block of the selected frame: validity, number of valid points (up to 60), then the
+        // phase A, B and C values, 60 floats each (high word first).
+        public const ushort MeasuredRms = 44101;
+        public const ushort MeasuredRmsPoints = 60;
 
         // Trends, harmonics, waveform, events, calibration, module setups (View/A2300Wide): 46000-49999
 

@@ -1,5 +1,3 @@
-using A2300SetupManager.Modbus.Interfaces;
-using A2300SetupManager.Modbus.RTU.Data;
 
 namespace A2300SetupManager.Modbus.A2300
 {

@@ -1,6 +1,4 @@
 using A2300SetupManager.Util;
-using A2300SetupManager.Util.Schedule;
-using A2300SetupManager.Properties;
 
 namespace A2300SetupManager.Modbus.A2300
 {

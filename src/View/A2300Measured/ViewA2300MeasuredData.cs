@@ -332,7 +332,7 @@ namespace A2300SetupManager.View.A2300Measured {
                         ISubunit ctrl = flpSubunits.Controls.OfType<ISubunit>().Where(f => f.SubunitType == sub.SubunitType).FirstOrDefault(f => !listDone.Select(g => g.Item1).Contains(f, _comparer));
                         if (ctrl == null) {
                             /* 인스턴스 생성 */
-                            Control wrap = sub.CreateControl();
+                            Control wrap = ISubunitEx.CreateControl(sub);
                             if (wrap == null || !(wrap is ISubunit)) {
                                 continue;
                             }

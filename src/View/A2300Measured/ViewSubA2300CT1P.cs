@@ -13,7 +13,7 @@ using A2300SetupManager.Modbus.A2300.Measured;
 using A2300SetupManager.View.Parsers;
 using A2300SetupManager.Util;
 
-using static A2300SetupManager.UserMenu;
+using A2300SetupManager.UserMenu;
 
 namespace A2300SetupManager.View.A2300Measured
 {

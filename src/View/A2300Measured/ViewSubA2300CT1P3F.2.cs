@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using A2300SetupManager.Modbus.A2300.Measured;
-using A2300SetupManager.ViewModel.A2300Measured;
 using A2300SetupManager.View.Parsers;
 
 namespace A2300SetupManager.View.A2300Measured

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using Com.Lorrotix.A2300.Presentation.Controls;
-using A2300SetupManager.Properties;
 using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Config;
@@ -230,7 +229,6 @@ namespace A2300SetupManager.View.A2300Measured
         private PhaseOrderCT1P3F _phaseSelection1st = PhaseOrderCT1P3F.AN;
         private PhaseOrderCT1P3F _phaseSelection2nd = PhaseOrderCT1P3F.AN;
         private PhaseOrderCT1P3F _phaseSelection3rd = PhaseOrderCT1P3F.AN;
-        private IContainer components = null;
 
         public ViewSubA2300CT1P3F()
         {

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Measured;
 using A2300SetupManager.View.Parsers;
-using A2300SetupManager.View.Prism;
-using WELVINO.Xml.Serialization;
 
 namespace A2300SetupManager.View.A2300Measured
 {

@@ -7,7 +7,6 @@ using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Config;
 using A2300SetupManager.Modbus.A2300.Measured;
-using A2300SetupManager.Modbus.A2300.Watch;
 using A2300SetupManager.Util;
 using Timer = System.Threading.Timer;
 using System.IO;
@@ -15,10 +14,6 @@ namespace A2300SetupManager.View.A2300Measured
 {
     public partial class ViewSubA2300CT3P : UserControl, ISubunit, IRenewableEnergyUnit, IConfigurable
     {
-        private static readonly string MessageInvalidPath;
-
-        private static readonly string CaptionInvalidPath;
-
         public void Transform()
         {
             // Any level above Zero shows the quick panel; only Developer shows the second quick

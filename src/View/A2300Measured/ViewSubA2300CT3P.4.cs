@@ -1,16 +1,6 @@
 using System.Windows.Forms;
-using A2300SetupManager.Model;
-using A2300SetupManager.Model.RenewableEnergy;
-using A2300SetupManager.House;
-using A2300SetupManager.Controller;
-using A2300SetupManager.Controller.RenewableEnergy;
-using A2300SetupManager.Controller.Manager;
 using A2300SetupManager.View;
-using A2300SetupManager.Model.RenewableEnergy.A2300Measured;
-using A2300SetupManager.Controller.RenewableEnergy.A2300Measured;
-using A2300SetupManager.Exceptions;
 using System.IO.Ports;
-using A2300SetupManager.Siemens;
 
 namespace A2300SetupManager.View.A2300Measured
 {

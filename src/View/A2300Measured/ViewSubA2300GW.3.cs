@@ -13,11 +13,6 @@ namespace A2300SetupManager.View.A2300Measured
 {
     public partial class ViewSubA2300GW : UserControl, ISubunit, IConfigurable
     {
-        #region 다국어 처리
-        private static readonly string MessageInvalidPath;
-        private static readonly string CaptionInvalidPath;
-        #endregion
-
         public void Apply(MeasuredDataSubunit data)
         {
             // Anything other than gateway data clears the shown values and is not recorded.

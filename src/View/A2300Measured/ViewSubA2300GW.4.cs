@@ -1,10 +1,5 @@
 namespace A2300SetupManager.View.A2300Measured
 {
-    using A2300SetupManager.Models;
-    using A2300SetupManager.Properties;
-    using A2300SetupManager.Service;
-    using A2300SetupManager.Theme;
-    using A2300SetupManager.ViewModel;
     using System.Windows.Forms;
 
     /// <summary>

@@ -1,6 +1,5 @@
 using Com.Lorrotix.A2300.Presentation.Controls;
 using A2300SetupManager.Modbus.A2300.Measured;
-using A2300SetupManager.Modbus.A2300.Utility;
 using A2300SetupManager.UserMenu;
 using System;
 using System.ComponentModel;
@@ -48,12 +47,12 @@ namespace A2300SetupManager.View.A2300Measured
             ParseProviderFloat pv4p2rop = new ParseProviderFloat(1);
             ParseProviderFloat pv4pv3rop = new ParseProviderFloat(3);
 
-            usAnalog_Input_1.AddBindingWithEvents("Text", _viewSource.Analog_Input_1, i => i.Parameter, provider: pv4pv3rop);
-            usAnalog_Input_2.AddBindingWithEvents("Text", _viewSource.Analog_Input_2, i => i.Parameter, provider: pv4pv3rop);
-            usAnalog_Input_3.AddBindingWithEvents("Text", _viewSource.Analog_Input_3, i => i.Parameter, provider: pv4pv3rop);
-            usAnalog_Input_4.AddBindingWithEvents("Text", _viewSource.Analog_Input_4, i => i.Parameter, provider: pv4pv3rop);
-            usAnalog_Input_5.AddBindingWithEvents("Text", _viewSource.Analog_Input_5, i => i.Parameter, provider: pv4pv3rop);
-            usSmoke_Density.AddBindingWithEvents("Text", _viewSource.Smoke_Density, i => i.Parameter, provider: pv4p2rop);
+            usAnalog_Input_1.AddBindingWithEvents("Text", _viewSource.Analog_Input_1, i => i.Parameter, converter: pv4pv3rop);
+            usAnalog_Input_2.AddBindingWithEvents("Text", _viewSource.Analog_Input_2, i => i.Parameter, converter: pv4pv3rop);
+            usAnalog_Input_3.AddBindingWithEvents("Text", _viewSource.Analog_Input_3, i => i.Parameter, converter: pv4pv3rop);
+            usAnalog_Input_4.AddBindingWithEvents("Text", _viewSource.Analog_Input_4, i => i.Parameter, converter: pv4pv3rop);
+            usAnalog_Input_5.AddBindingWithEvents("Text", _viewSource.Analog_Input_5, i => i.Parameter, converter: pv4pv3rop);
+            usSmoke_Density.AddBindingWithEvents("Text", _viewSource.Smoke_Density, i => i.Parameter, converter: pv4p2rop);
 
             // Threshold flags are bound without a provider, so their parameter is displayed as is.
             usAnalog_Input_1_Threshold.AddBindingWithEvents("Text", _viewSource.Analog_Input_1_Exceeded_Threshold, i => i.Parameter);
@@ -66,7 +65,7 @@ namespace A2300SetupManager.View.A2300Measured
             // The doubled braces survive this Format as a literal {0}, which the provider later
             // fills with the bound subunit ID.
             ParseProviderFormat pvfmt = new ParseProviderFormat(string.Format("A2350-{0} [{{0}}]", SubunitTypeInfoEx.ToDisplayString(this.SubunitType)));
-            usTop.AddBindingWithEvents("Text", _viewSource.SubunitID, i => i.Parameter, provider: pvfmt);
+            usTop.AddBindingWithEvents("Text", _viewSource.SubunitID, i => i.Parameter, converter: pvfmt);
 
             // The base call comes last so that Load handlers run only after every binding exists.
             base.OnLoad(e);

@@ -2,14 +2,12 @@ using System.ComponentModel;
 using A2300SetupManager.View.Parsers;
 using A2300SetupManager.Modbus.A2300.Measured;
 using Com.Lorrotix.A2300.Presentation.Controls;
-using A2300SetupManager.Modbus.A2300.Setup;
 using A2300SetupManager.Modbus.A2300;
 using System.Windows.Forms;
 using A2300SetupManager.UserMenu;
 
 namespace A2300SetupManager.View.A2300Measured
 {
-    [ToolboxItem(false)]
     public partial class ViewSubA2300TEMP
     {
         private System.ComponentModel.IContainer components = null;

@@ -2,13 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using A2300SetupManager.Modbus;
-using A2300SetupManager.Modbus.A2300.Setup;
-using A2300SetupManager.View.A2300Dialog;
 using Com.Lorrotix.A2300.Presentation.Controls;
 using A2300SetupManager.View.Parsers;
 using A2300SetupManager.Modbus.A2300.Measured;
 using System.Linq.Expressions;
-using A2300SetupManager.View.Models;
 using System.ComponentModel;
 using A2300SetupManager.UserMenu;
 

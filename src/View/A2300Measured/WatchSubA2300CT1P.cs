@@ -1,4 +1,3 @@
-using A2300SetupManager.ModbusTcp;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Measured;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using A2300SetupManager.Modbus.A2300;
-using X.Person;
 using A2300SetupManager.Modbus.A2300.Measured;
 
 

@@ -3,7 +3,6 @@ namespace A2300SetupManager.View.A2300Measured
     using A2300SetupManager.Modbus.A2300.Measured;
     using System.CodeDom.Compiler;
     using System.Windows.Forms;
-    using ViewXCore;
 
     /// <summary>
     /// Display holder for one gateway subunit, tied by its base type to MeasuredDataGW. It carries

@@ -1,5 +1,4 @@
 using A2300SetupManager.Modbus.A2300.Measured;
-using Nova.LCU.Compon.AppManage;
 namespace A2300SetupManager.View.A2300Measured
 {
     /// <summary>

@@ -1,7 +1,3 @@
-using ACHE.Extdeterminator;
-using ACHE.Announcings;
-using ACHE.UI.Controls;
-using ACHE.NetView.Instrumentation;
 
 using A2300SetupManager.Modbus.A2300.Measured;
 

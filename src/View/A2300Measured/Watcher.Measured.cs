@@ -1,4 +1,3 @@
-using Com.Lorrotix.Generic;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Measured;
 using System.Xml.Serialization;

@@ -180,7 +180,7 @@ namespace A2300SetupManager.View.A2300Wide
                 // Refresh before the request starts.
                 new Task(PreFirstBefore).RunSynchronously();
 
-                this.RefreshManually(_lastIPAddress, GetLambda, _cts.Token, PostFirstAfter);
+                WatchableEx.RefreshManually(_lastIPAddress, GetLambda, _cts.Token, PostFirstAfter);
             }
         }
 

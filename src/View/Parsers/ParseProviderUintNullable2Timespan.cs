@@ -4,7 +4,6 @@ namespace A2300SetupManager.View.Parsers
 
 	using System;
 
-	using Com.Lorrotix.A2300.Data.Parsers;
 
 	#endregion
 

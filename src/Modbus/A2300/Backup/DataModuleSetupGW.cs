@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using A2300SetupManager.Modbus.A2300.Config;
-using A2300SetupManager.Properties;
 using A2300SetupManager.Util;
-using A2300SetupManager.Util.Schedule;
 
 namespace A2300SetupManager.Modbus.A2300.Backup
 {

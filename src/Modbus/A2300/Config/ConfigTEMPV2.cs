@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using A2300SetupManager.Modbus.Interfaces;
-using A2300SetupManager.Modbus.RTU.Data;
 
 namespace A2300SetupManager.Modbus.A2300.Config
 {

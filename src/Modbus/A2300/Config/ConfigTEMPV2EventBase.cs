@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using A2300SetupManager.Modbus.Interfaces;
-using A2300SetupManager.Modbus.RTU.Data;
 
 namespace A2300SetupManager.Modbus.A2300.Config
 {

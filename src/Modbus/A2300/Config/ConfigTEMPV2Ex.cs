@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using A2300SetupManager.Properties;
 using A2300SetupManager.Util;
-using A2300SetupManager.Util.Schedule;
 
 namespace A2300SetupManager.Modbus.A2300.Config
 {

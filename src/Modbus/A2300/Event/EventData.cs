@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using A2300SetupManager.Modbus.A2300.Event;
-using A2300SetupManager.Modbus.A2300.Setting;
 
 using System.Collections.Generic;
 

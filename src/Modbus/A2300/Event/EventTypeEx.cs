@@ -1,6 +1,5 @@
 namespace A2300SetupManager.Modbus.A2300.Event
 {
-    using A2300SetupManager.Properties;
 
     /// <summary>
     /// Extension methods of event type enums

@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using A2300SetupManager.Resource;
-using A2300SetupManager.Protocols.Modbus;
 
 namespace A2300SetupManager.Modbus.A2300.Measured
 {
@@ -24,9 +22,16 @@ namespace A2300SetupManager.Modbus.A2300.Measured
 		VeryLow20msVoltageError = 5,
 		OutOfNominalPowerError = 6,
 		NotSupported = 7,
-		ShortTimeError = 8
+		ShortTimeError = 8,
+		All = Valid,
+		SumExcept = 9
 	}
 
+	#endregion
+}
+
+namespace A2300SetupManager.Modbus.A2300
+{
 	/// <summary>
 	/// Explicit values for the same reason as EnergyValidityDCM; Celsius = 0 is also what a
 	/// zero-initialised field reads as.
@@ -36,8 +41,10 @@ namespace A2300SetupManager.Modbus.A2300.Measured
 		Celsius = 0,
 		Fahrenheit = 1
 	}
+}
 
-	#endregion
+namespace A2300SetupManager.Modbus.A2300.Measured
+{
 
 	#region [DCM sub data]
 

@@ -29,13 +29,26 @@ namespace A2300SetupManager.Modbus.A2300.Measured
         Aggregation13UnreleasedPeak = 0x71,
         Aggregation14UnreleasedPeak = 0x72,
         Aggregation15UnreleasedPeak = 0x73,
-        Event               = 0xc8
+        LUTFiltering        = 0x20,
+        SecondRawData       = 0x21,
+        TimeSlot            = 0x22,
+        SnapShot            = 0x23,
+        LUTFilteringMinMax  = 0x84,
+        SecondRawDataMinMax = 0x85,
+        TimeSlotMinMax      = 0x86,
+        SnapShotMinMax      = 0x87,
+        Event               = 0xc8,
+        Event1              = 0xc9,
+        Event2              = 0xca,
+        Event3              = 0xcb,
+        Other               = 0xff
     }
 
     public enum EnableType : ushort
     {
         Disable = 0,
-        Enable
+        Enable,
+        REMOTE_SETUP_DISABLE = Disable
     }
 
     public interface IMeasuredDataInfo
@@ -96,6 +109,7 @@ namespace A2300SetupManager.Modbus.A2300.Measured
         None = 0,
         Lead,
         Lag,
+        LagLead,
         Invalid = 0xffff
     }
 }

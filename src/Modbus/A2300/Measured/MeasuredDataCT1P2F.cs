@@ -1,4 +1,3 @@
-using A2300SetupManager.Modbus.A2300.Enums;
 
 namespace A2300SetupManager.Modbus.A2300.Measured
 {

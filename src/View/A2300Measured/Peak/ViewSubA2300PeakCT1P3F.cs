@@ -2,8 +2,6 @@ using System;
 using A2300SetupManager.Modbus.A2300.Measured;
 using A2300SetupManager.Modbus.A2300.Measured.Peak;
 using A2300SetupManager.UserMenu;
-using A2300SetupManager.View.A2300;
-using A2300SetupManager.View.A2300Measured.Peak.Watch;
 using Com.Lorrotix.A2300.Presentation.Controls;
 
 namespace A2300SetupManager.View.A2300Measured.Peak

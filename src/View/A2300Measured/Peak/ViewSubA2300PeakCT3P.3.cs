@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using A2300SetupManager.Controller;
 using A2300SetupManager.Modbus.A2300.Measured.Peak;
-using A2300SetupManager.Properties;
-using A2300SetupManager.Service;
 
 namespace A2300SetupManager.View.A2300Measured.Peak
 {

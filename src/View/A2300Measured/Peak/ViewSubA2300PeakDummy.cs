@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using A2300SetupManager.Modbus.A2300.Measured;
 using A2300SetupManager.Modbus.A2300.Measured.Peak;
-using A2300SetupManager.Resource;
-using A2300SetupManager.View.Controls;
 using A2300SetupManager.View.Parsers;
 using Com.Lorrotix.A2300.Presentation.Controls;
 using Drawing2D = System.Drawing.Drawing2D;

@@ -5,8 +5,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
-using A2300SetupManager.View.Interface;
-using A2300SetupManager.Modules;
 using System.ComponentModel;
 
 namespace A2300SetupManager.View.A2300Measured.Peak

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using A2300SetupManager.Modbus.A2300.Measured.Peak;
-using A2300SetupManager.Utilities;
 
 namespace A2300SetupManager.View.A2300Measured.Peak
 {

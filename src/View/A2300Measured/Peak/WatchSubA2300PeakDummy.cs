@@ -1,6 +1,4 @@
 using A2300SetupManager.Modbus.A2300.Measured.Peak;
-using A2300SetupManager.Xml;
-using A2300SetupManager.Xml.Document;
 
 namespace A2300SetupManager.View.A2300Measured.Peak
 {

@@ -1,7 +1,5 @@
 using A2300SetupManager.Modbus.A2300;
-using A2300SetupManager.Modbus.A2300.Device;
 using A2300SetupManager.Modbus.A2300.Measured.Peak;
-using A2300SetupManager.Modbus.A2300.Setting.MeasuremenealControl;
 
 namespace A2300SetupManager.View.A2300Measured.Peak
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using A2300SetupManager.Modbus.A2300.Measured;
 using A2300SetupManager.Modbus.A2300.Measured.Rms;
-using A2300SetupManager.Modbus.RBM;
 using A2300SetupManager.Modbus.A2300.Measured.Peak;
 
 namespace A2300SetupManager.View.A2300Measured.Peak

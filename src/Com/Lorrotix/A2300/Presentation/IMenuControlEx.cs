@@ -18,6 +18,9 @@ namespace Com.Lorrotix.A2300.Presentation {
             System.Reflection.FieldInfo eventPaintInfo = typeof(System.Windows.Forms.Control).GetField(
                 "EventPaint",
                 System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static
+            ) ?? typeof(System.Windows.Forms.Control).GetField( // Mono's name for the same key
+                "PaintEvent",
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static
             );
             Object eventPaintKey = eventPaintInfo.GetValue(ctrl);
             System.Reflection.PropertyInfo eventsInfo = ctrl.GetType().GetProperty(

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using A2300SetupManager.Settings;
 
 namespace A2300SetupManager.Modbus.A2300.Measured.Peak
 {

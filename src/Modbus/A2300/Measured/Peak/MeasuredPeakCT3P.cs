@@ -1,9 +1,5 @@
 namespace A2300SetupManager.Modbus.A2300.Measured.Peak
 {
-    using Driver.Class;
-    using Driver.Helper;
-    using Driver.Serial;
-    using Driver.Type;
     using System;
     using System.Linq;
 

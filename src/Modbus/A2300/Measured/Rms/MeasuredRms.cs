@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using A2300SetupManager.Settings;
 
 namespace A2300SetupManager.Modbus.A2300.Measured.Rms
 {

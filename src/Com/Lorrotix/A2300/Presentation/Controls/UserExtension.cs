@@ -39,7 +39,8 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 			// The list for the Paint event key holds every Paint handler as one combined delegate.
 			// Removing it clears all handlers on the control, including ones added elsewhere, so
 			// repeated calls replace the border instead of stacking another one.
-			FieldInfo fieldInfo = typeof(Control).GetField("EventPaint", BindingFlags.Static | BindingFlags.NonPublic);
+			FieldInfo fieldInfo = typeof(Control).GetField("EventPaint", BindingFlags.Static | BindingFlags.NonPublic)
+				?? typeof(Control).GetField("PaintEvent", BindingFlags.Static | BindingFlags.NonPublic); // Mono
 			object obj = fieldInfo.GetValue(ctrl);
 			PropertyInfo propertyInfo = ctrl.GetType().GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
 			EventHandlerList list = (EventHandlerList)propertyInfo.GetValue(ctrl, null);
@@ -95,7 +96,8 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 		/// </summary>
 		public static void SetStyleBorder(this Control ctrl, Color borderColor, DashStyle style = DashStyle.Solid, int dHeight = 0)
 		{
-			FieldInfo fieldInfo = typeof(Control).GetField("EventPaint", BindingFlags.Static | BindingFlags.NonPublic);
+			FieldInfo fieldInfo = typeof(Control).GetField("EventPaint", BindingFlags.Static | BindingFlags.NonPublic)
+				?? typeof(Control).GetField("PaintEvent", BindingFlags.Static | BindingFlags.NonPublic); // Mono
 			object obj = fieldInfo.GetValue(ctrl);
 			PropertyInfo propertyInfo = ctrl.GetType().GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
 			EventHandlerList list = (EventHandlerList)propertyInfo.GetValue(ctrl, null);
@@ -128,7 +130,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 		/// radius 4. The radius is capped at the width and height, and zero or less gives a plain
 		/// rectangle.
 		/// </summary>
-		internal static GraphicsPath GetRoundRectPathPartial(Rectangle rect, int radius, bool topLeft, bool topRight, bool bottomLeft, bool bottomRight)
+		internal static GraphicsPath GetRoundRectPathPartial(this Rectangle rect, int radius, bool topLeft, bool topRight, bool bottomLeft, bool bottomRight)
 		{
 			GraphicsPath path = new GraphicsPath();
 
@@ -279,7 +281,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 			};
 			return linearBrush;
 		}
-		internal static LinearGradientBrush GetLinearBrush(ColorBlend cblend, Rectangle rect, LinearGradientMode mode = LinearGradientMode.Vertical)
+		internal static LinearGradientBrush GetLinearBrush(this ColorBlend cblend, Rectangle rect, LinearGradientMode mode = LinearGradientMode.Vertical)
 		{
 			LinearGradientBrush linearBrush = new LinearGradientBrush(
 				rect, Color.White, Color.Black, mode)

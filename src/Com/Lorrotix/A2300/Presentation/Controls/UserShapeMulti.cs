@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.Lorrotix.A2300.Presentation.Controls.Data;
 
 namespace Com.Lorrotix.A2300.Presentation.Controls
 {

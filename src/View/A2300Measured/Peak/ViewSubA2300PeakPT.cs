@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Linq.Expressions;
+using System.Windows.Forms;
+using A2300SetupManager.Modbus.A2300;
+using A2300SetupManager.UserMenu;
+using A2300SetupManager.View.Parsers;
+using Com.Lorrotix.A2300.Presentation.Controls;
+
+namespace A2300SetupManager.View.A2300Measured.Peak
+{
+    /// <summary>
+    /// The voltage (PT) peaks: a row a quantity, phases A, B, C and the average in columns; each
+    /// cell shows the peak and, below it, the time of the peak (its _Timestamp partner). Each
+    /// value cell is named "us" + its WatchSubA2300PeakPT property.
+    /// </summary>
+    [ToolboxItem(false)]
+    public class ViewSubA2300PeakPT : UserControl
+    {
+        private WatchSubA2300PeakPT _viewSource = new WatchSubA2300PeakPT();
+        private readonly List<Tuple<UserShapeMulti, string, IParseProvider>> _cells = new List<Tuple<UserShapeMulti, string, IParseProvider>>();
+        private IContainer components = null;
+        private UserShape usTop;
+        private int _nextTop;
+
+        public WatchSubA2300PeakPT ViewSource { get => _viewSource; set => _viewSource = value; }
+
+        public ViewSubA2300PeakPT()
+        {
+            InitializeComponent();
+
+            usTop.Shape = UserShape.ShapeType.Custom;
+            usTop.PaintLabelCustom = LocalExtensions.PaintLabelAnchor_Left;
+            this.SetStyleRoundedBorder(SystemColors.ActiveBorder, 0, DashStyle.Solid);
+            usTop.Tag = ThemeType.BackColorLight;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            var parserTimestamp = new ParseProviderUint2Timespan();
+            foreach (var cell in _cells)
+            {
+                cell.Item1.AddBindingWithEvents("Text", Node(cell.Item2), i => i.Parameter, cell.Item3);
+                var timestamp = Node(cell.Item2 + "_Timestamp");
+                if (timestamp != null)
+                    cell.Item1.AddBindingWithEvents("TextSub", timestamp, i => i.Parameter, parserTimestamp);
+            }
+            base.OnLoad(e);
+        }
+
+        public void ApplyModel(ModelTypeA2300 model)
+        {
+            usTop.Text = string.Format("{0} [PT]", model);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private XObject Node(string name)
+        {
+            var info = typeof(WatchSubA2300PeakPT).GetProperty(name);
+            return info == null ? null : info.GetValue(_viewSource, null) as XObject;
+        }
+
+        private void AddRow(string caption, IParseProvider parser, params Expression<Func<WatchSubA2300PeakPT, XObject>>[] values)
+        {
+            var label = new UserShape(components)
+            {
+                Alignment = StringAlignment.Near,
+                AllowNarrowSetWidth = true,
+                Enabled = false,
+                Font = new Font("Segoe UI", 9F, FontStyle.Bold),
+                Location = new Point(6, _nextTop),
+                Margin = new Padding(1),
+                Offset = new Point(1, 0),
+                Shape = UserShape.ShapeType.Label,
+                Size = new Size(76, 30),
+                Text = caption,
+            };
+            Controls.Add(label);
+
+            for (int i = 0; i < values.Length; i++)
+            {
+                var name = ((MemberExpression)values[i].Body).Member.Name;
+                var cell = new UserShapeMulti(components)
+                {
+                    Alignment = StringAlignment.Far,
+                    AlignmentSub = StringAlignment.Far,
+                    BackColor = Color.WhiteSmoke,
+                    BorderCorner = 0,
+                    Location = new Point(84 + 58 * i, _nextTop),
+                    Margin = new Padding(1),
+                    Name = "us" + name,
+                    Padding = new Padding(0, 0, 2, 1),
+                    PortionFont = 0.9F,
+                    Shape = UserShapeMulti.ShapeType.LabelOutline,
+                    Size = new Size(56, 30),
+                };
+                Controls.Add(cell);
+                _cells.Add(Tuple.Create(cell, name, parser));
+            }
+            _nextTop += 31;
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.usTop = new UserShape(this.components);
+            this.SuspendLayout();
+            // 
+            // usTop
+            // 
+            this.usTop.Alignment = StringAlignment.Near;
+            this.usTop.AllowNarrowSetWidth = true;
+            this.usTop.BackColor = Color.Silver;
+            this.usTop.BorderCorner = 20;
+            this.usTop.CustomMode = UserShape.CustomModeType.Mode1;
+            this.usTop.Enabled = false;
+            this.usTop.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
+            this.usTop.LineAlignment = StringAlignment.Near;
+            this.usTop.Location = new Point(1, 1);
+            this.usTop.Margin = new Padding(0, 0, 0, 6);
+            this.usTop.Name = "usTop";
+            this.usTop.Offset = new Point(3, 3);
+            this.usTop.Shape = UserShape.ShapeType.Label;
+            this.usTop.Size = new Size(200, 22);
+            this.usTop.Text = "A2300 [PT]";
+            this.Controls.Add(this.usTop);
+
+            var columns = new[] { "A", "B", "C", "Avg" };
+            for (int i = 0; i < columns.Length; i++)
+            {
+                this.Controls.Add(new UserShape(this.components)
+                {
+                    Alignment = StringAlignment.Center,
+                    Enabled = false,
+                    Font = new Font("Segoe UI", 9F, FontStyle.Bold),
+                    Location = new Point(84 + 58 * i, 30),
+                    Shape = UserShape.ShapeType.Label,
+                    Size = new Size(56, 20),
+                    Text = columns[i],
+                });
+            }
+
+            var voltage = new ParseProviderFloatStdPrefix();
+            var percent = new ParseProviderFloat(1);
+            _nextTop = 52;
+            AddRow("V LN Max", voltage, w => w.Voltage_A_Max, w => w.Voltage_B_Max, w => w.Voltage_C_Max, w => w.Voltage_LN_Average_Max);
+            AddRow("V LN Min", voltage, w => w.Voltage_A_Min, w => w.Voltage_B_Min, w => w.Voltage_C_Min, w => w.Voltage_LN_Average_Min);
+            AddRow("V LL Max", voltage, w => w.Voltage_AB_Max, w => w.Voltage_BC_Max, w => w.Voltage_CA_Max, w => w.Voltage_LL_Average_Max);
+            AddRow("V LL Min", voltage, w => w.Voltage_AB_Min, w => w.Voltage_BC_Min, w => w.Voltage_CA_Min, w => w.Voltage_LL_Average_Min);
+            AddRow("THD Max [%]", percent, w => w.Voltage_THD_A_Max, w => w.Voltage_THD_B_Max, w => w.Voltage_THD_C_Max);
+            AddRow("Unb. LN/LL", percent, w => w.Voltage_LN_Unbalance_Max, w => w.Voltage_LL_Unbalance_Max);
+            AddRow("Unb. U0/U2", percent, w => w.Voltage_U0_Unbalance_Max, w => w.Voltage_U2_Unbalance_Max);
+            AddRow("Zero Seq. V", voltage, w => w.Zero_Sequence_Component_Voltage_Max, w => w.Zero_Sequence_Component_Voltage_Min);
+            AddRow("Temp. Max", percent, w => w.Temperature_Max);
+            AddRow("Validity", null, w => w.Validity);
+            // 
+            // ViewSubA2300PeakPT
+            // 
+            this.AutoScaleMode = AutoScaleMode.None;
+            this.BackColor = SystemColors.Window;
+            this.Font = new Font("Segoe UI", 9F);
+            this.Margin = new Padding(0, 0, 0, 1);
+            this.Name = "ViewSubA2300PeakPT";
+            this.Padding = new Padding(3, 3, 3, 8);
+            this.Size = new Size(320, 397);
+            this.ResumeLayout(false);
+        }
+    }
+}

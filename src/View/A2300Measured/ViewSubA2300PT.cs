@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Linq.Expressions;
+using System.Windows.Forms;
+using A2300SetupManager.Modbus.A2300;
+using A2300SetupManager.Modbus.A2300.Measured;
+using A2300SetupManager.UserMenu;
+using A2300SetupManager.View.Parsers;
+using Com.Lorrotix.A2300.Presentation.Controls;
+
+namespace A2300SetupManager.View.A2300Measured
+{
+    /// <summary>
+    /// The voltage (PT) values of the measured data: a row a quantity, phases A, B, C and the
+    /// average in columns. Each value cell is named "us" + its WatchSubA2300PT property.
+    /// </summary>
+    [ToolboxItem(false)]
+    public class ViewSubA2300PT : UserControl
+    {
+        private WatchSubA2300PT _viewSource = new WatchSubA2300PT();
+        private readonly List<Tuple<UserShape, Func<WatchSubA2300PT, XObject>, IParseProvider>> _cells = new List<Tuple<UserShape, Func<WatchSubA2300PT, XObject>, IParseProvider>>();
+        private IContainer components = null;
+        private UserShape usTop;
+        private int _nextTop;
+
+        public WatchSubA2300PT ViewSource { get => _viewSource; set => _viewSource = value; }
+
+        public ViewSubA2300PT()
+        {
+            InitializeComponent();
+
+            usTop.Shape = UserShape.ShapeType.Custom;
+            usTop.PaintLabelCustom = LocalExtensions.PaintLabelAnchor_Left;
+            this.SetStyleRoundedBorder(SystemColors.ActiveBorder, 0, DashStyle.Solid);
+            usTop.Tag = ThemeType.BackColorLight;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            foreach (var cell in _cells)
+                cell.Item1.AddBindingWithEvents("Text", cell.Item2(_viewSource), i => i.Parameter, cell.Item3);
+            base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Null clears the shown values.
+        /// </summary>
+        public void Apply(MeasuredDataPT data)
+        {
+            if (data != null) _viewSource.ApplyChanges(data);
+            else _viewSource.ResetChanges();
+        }
+
+        public void ApplyModel(ModelTypeA2300 model)
+        {
+            usTop.Text = string.Format("{0} [PT]", model);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void AddRow(string caption, IParseProvider parser, params Expression<Func<WatchSubA2300PT, XObject>>[] values)
+        {
+            var label = new UserShape(components)
+            {
+                Alignment = StringAlignment.Near,
+                AllowNarrowSetWidth = true,
+                Enabled = false,
+                Font = new Font("Segoe UI", 9F, FontStyle.Bold),
+                Location = new Point(6, _nextTop),
+                Margin = new Padding(1),
+                Offset = new Point(1, 0),
+                Shape = UserShape.ShapeType.Label,
+                Size = new Size(76, 23),
+                Text = caption,
+            };
+            Controls.Add(label);
+
+            for (int i = 0; i < values.Length; i++)
+            {
+                var name = ((MemberExpression)values[i].Body).Member.Name;
+                var cell = new UserShape(components)
+                {
+                    Alignment = StringAlignment.Far,
+                    AllowNarrowSetWidth = true,
+                    BorderCorner = 0,
+                    Enabled = false,
+                    Location = new Point(84 + 58 * i, _nextTop),
+                    Margin = new Padding(1),
+                    Name = "us" + name,
+                    Offset = new Point(-2, 1),
+                    Shape = UserShape.ShapeType.LabelOutline,
+                    Size = new Size(56, 23),
+                };
+                Controls.Add(cell);
+                _cells.Add(Tuple.Create(cell, values[i].Compile(), parser));
+            }
+            _nextTop += 25;
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.usTop = new UserShape(this.components);
+            this.SuspendLayout();
+            // 
+            // usTop
+            // 
+            this.usTop.Alignment = StringAlignment.Near;
+            this.usTop.AllowNarrowSetWidth = true;
+            this.usTop.BackColor = Color.Silver;
+            this.usTop.BorderCorner = 20;
+            this.usTop.CustomMode = UserShape.CustomModeType.Mode1;
+            this.usTop.Enabled = false;
+            this.usTop.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
+            this.usTop.LineAlignment = StringAlignment.Near;
+            this.usTop.Location = new Point(1, 1);
+            this.usTop.Margin = new Padding(0, 0, 0, 6);
+            this.usTop.Name = "usTop";
+            this.usTop.Offset = new Point(3, 3);
+            this.usTop.Shape = UserShape.ShapeType.Label;
+            this.usTop.Size = new Size(200, 22);
+            this.usTop.Text = "A2300 [PT]";
+            this.Controls.Add(this.usTop);
+
+            var columns = new[] { "A", "B", "C", "Avg" };
+            for (int i = 0; i < columns.Length; i++)
+            {
+                this.Controls.Add(new UserShape(this.components)
+                {
+                    Alignment = StringAlignment.Center,
+                    Enabled = false,
+                    Font = new Font("Segoe UI", 9F, FontStyle.Bold),
+                    Location = new Point(84 + 58 * i, 30),
+                    Shape = UserShape.ShapeType.Label,
+                    Size = new Size(56, 20),
+                    Text = columns[i],
+                });
+            }
+
+            var voltage = new ParseProviderFloatStdPrefix();
+            var percent = new ParseProviderFloat(1);
+            _nextTop = 52;
+            AddRow("Voltage LN", voltage, w => w.Voltage_A, w => w.Voltage_B, w => w.Voltage_C, w => w.Voltage_LN_Average);
+            AddRow("Voltage LL", voltage, w => w.Voltage_AB, w => w.Voltage_BC, w => w.Voltage_CA, w => w.Voltage_LL_Average);
+            AddRow("Fund. V", voltage, w => w.Fundamental_Voltage_A, w => w.Fundamental_Voltage_B, w => w.Fundamental_Voltage_C, w => w.Fundamental_Voltage_Average);
+            AddRow("THD [%]", percent, w => w.Voltage_THD_A, w => w.Voltage_THD_B, w => w.Voltage_THD_C);
+            AddRow("Phasor X", voltage, w => w.Voltage_Phasor_A_X, w => w.Voltage_Phasor_B_X, w => w.Voltage_Phasor_C_X);
+            AddRow("Phasor Y", voltage, w => w.Voltage_Phasor_A_Y, w => w.Voltage_Phasor_B_Y, w => w.Voltage_Phasor_C_Y);
+            AddRow("Unb. LN/LL", percent, w => w.Voltage_LN_Unbalance, w => w.Voltage_LL_Unbalance);
+            AddRow("Unb. U0/U2", percent, w => w.Voltage_U0_Unbalance, w => w.Voltage_U2_Unbalance);
+            AddRow("Zero Seq. V", voltage, w => w.Zero_Sequence_Component_Voltage);
+            AddRow("Freq. [Hz]", new ParseProviderFloat(3), w => w.Frequency);
+            AddRow("Temp. [°C]", percent, w => w.Temperature);
+            AddRow("Validity", null, w => w.Validity);
+            // 
+            // ViewSubA2300PT
+            // 
+            this.AutoScaleMode = AutoScaleMode.None;
+            this.BackColor = SystemColors.Window;
+            this.Font = new Font("Segoe UI", 9F);
+            this.Margin = new Padding(0, 0, 0, 1);
+            this.Name = "ViewSubA2300PT";
+            this.Padding = new Padding(3, 3, 3, 8);
+            this.Size = new Size(320, 367);
+            this.ResumeLayout(false);
+        }
+    }
+}
