@@ -37,21 +37,21 @@ namespace A2300SetupManager
             Font = new Font("Segoe UI", 9f);
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             ShowInTaskbar = false;
-            ClientSize = new Size(300, 460);
+            ClientSize = new Size(360, 460);
 
             clbMenu.Name = "clbMenu";
             clbMenu.CheckOnClick = true;
             clbMenu.IntegralHeight = false;
-            clbMenu.SetBounds(8, 8, 284, 410);
+            clbMenu.SetBounds(8, 8, 344, 410);
             btnYes.Name = "btnYes";
             btnYes.Text = "OK";
             btnYes.DialogResult = DialogResult.Yes;
-            btnYes.SetBounds(136, 426, 75, 25);
+            btnYes.SetBounds(196, 426, 75, 25);
             btnYes.Click += btnYes_Click;
             btnCancel.Name = "btnCancel";
             btnCancel.Text = "Cancel";
             btnCancel.DialogResult = DialogResult.Cancel;
-            btnCancel.SetBounds(217, 426, 75, 25);
+            btnCancel.SetBounds(277, 426, 75, 25);
 
             Controls.AddRange(new Control[] { clbMenu, btnYes, btnCancel });
             AcceptButton = btnYes;

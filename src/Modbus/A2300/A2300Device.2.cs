@@ -1,5 +1,4 @@
 using A2300SetupManager.Modbus.A2300.Measured;
-using A2300SetupManager.Util;
 using System;
 using System.Linq;
 

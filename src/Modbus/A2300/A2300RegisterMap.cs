@@ -33,6 +33,32 @@ namespace A2300SetupManager.Modbus.A2300
         public const ushort GeneralConfig = 41401;
 
         // General and event setups, controls, information (View/A2300Basic, View/A2300DataBackup): 42000-43999
+        // DI/DO state: DO state (written by SetDOOutput), DO pin state, DI1 state, DI2 state.
+        public const ushort DIDOControl = 42001;
+        // One word: the DisplayMode the front display shows.
+        public const ushort DisplayModeControl = 42011;
+        // Sub-demand sync, demand reset, min/max reset, energy reset (1: run), demo mode.
+        public const ushort MeasurementControl = 42021;
+        // The device's reset key; written back to SystemReset it restarts the device.
+        public const ushort ResetKey = 42031;
+        public const ushort SystemReset = 42032;
+        // Writing 1 clears the event alarms shown, the measurement events, the system events.
+        public const ushort EventDisplayClear = 42041;
+        public const ushort EventMeasurementClear = 42042;
+        public const ushort EventSystemClear = 42043;
+        // Setups below: apply word, then the words (written first, then 1 to the apply word).
+        // Power type, PCB revision, inverter.
+        public const ushort SystemConfig = 42051;
+        // Sensitivity, beep, sampling period, filter window, down and up thresholds, cover type.
+        public const ushort TouchConfig = 42061;
+        // The 12 words of StuffA2300UIConfig in its order.
+        public const ushort UIConfig = 42081;
+        // Product ID, serial (2), vendor name (16 words ASCII), hardware, application, firmware, map
+        // versions, MAC (3), bootloader, kernel, application revision, PT bootloader, switch type,
+        // flash type, PCB revision, watchdog.
+        public const ushort SystemInfo = 42101;
+        // Per unit ID n at SubunitInfo + 8 n: serial (2), hardware, firmware, bootloader versions.
+        public const ushort SubunitInfo = 42201;
 
         // Measured data, peaks, RMS (View/A2300Measured): 44000-45999
         // Two words: the AggregationSelection the measured, peak and RMS blocks show, then the index of

@@ -1,4 +1,4 @@
-
+using A2300SetupManager.Modbus.Extensions;
 
 namespace A2300SetupManager.Modbus.A2300
 {

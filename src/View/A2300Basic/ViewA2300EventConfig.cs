@@ -78,20 +78,20 @@ namespace A2300SetupManager.View.A2300Basic
 			comboBox1.AddBindingWithEvents("SelectedValue", _info.InstantaneousOverEnable, i => i.Parameter);
 			// Parser bounds set the accepted range: a start ratio from 50 to 9990, an end ratio
 			// from 0 to 9980, so the end can sit at least 10 below the highest start.
-			userTextBoxSplit2.AddBindingWithEvents("Text", _info.InstantaneousOverStartRatio, i => i.Parameter, new ParseProviderUshortExponent(50, 9990));
-			userTextBoxSplit3.AddBindingWithEvents("Text", _info.InstantaneousOverEndRatio, i => i.Parameter, new ParseProviderUshortExponent(0, 9980));
+			userTextBoxSplit2.AddBindingWithEvents("Text", _info.InstantaneousOverStartRatio, i => i.Parameter, new ParseProviderUshortExponent(50, 9990, 1));
+			userTextBoxSplit3.AddBindingWithEvents("Text", _info.InstantaneousOverEndRatio, i => i.Parameter, new ParseProviderUshortExponent(0, 9980, 1));
 			// Delay and leakage times are limited to 0 through 999, shown in seconds.
 			userTextBoxSplit4.AddBindingWithEvents("Text", _info.InstantaneousOverDelayTime, i => i.Parameter, new ParseProviderUshort(0, 999));
 			comboBox5.AddBindingWithEvents("SelectedValue", _info.DemandOverEnable, i => i.Parameter);
-			userTextBoxSplit6.AddBindingWithEvents("Text", _info.DemandOverStartRatio, i => i.Parameter, new ParseProviderUshortExponent(50, 9990));
+			userTextBoxSplit6.AddBindingWithEvents("Text", _info.DemandOverStartRatio, i => i.Parameter, new ParseProviderUshortExponent(50, 9990, 1));
 			comboBox7.AddBindingWithEvents("SelectedValue", _info.TemperatureOverEnable, i => i.Parameter);
 			// Temperature start is accepted from 20 to 9999 and end from 0 to 9998.
 			userTextBoxSplit8.AddBindingWithEvents("Text", _info.TemperatureOverStartValue, i => i.Parameter, new ParseProviderUshort(20, 9999));
 			userTextBoxSplit9.AddBindingWithEvents("Text", _info.TemperatureOverEndValue, i => i.Parameter, new ParseProviderUshort(0, 9998));
 			userTextBoxSplit11.AddBindingWithEvents("Text", _info.LeakageCurrentTimeThreshold, i => i.Parameter, new ParseProviderUshort(0, 999));
 			comboBox12.AddBindingWithEvents("SelectedValue", _info.PowerOverEnable, i => i.Parameter);
-			userTextBoxSplit13.AddBindingWithEvents("Text", _info.PowerOverStartRatio, i => i.Parameter, new ParseProviderUshortExponent(50, 9990));
-			userTextBoxSplit14.AddBindingWithEvents("Text", _info.PowerOverEndRatio, i => i.Parameter, new ParseProviderUshortExponent(0, 9980));
+			userTextBoxSplit13.AddBindingWithEvents("Text", _info.PowerOverStartRatio, i => i.Parameter, new ParseProviderUshortExponent(50, 9990, 1));
+			userTextBoxSplit14.AddBindingWithEvents("Text", _info.PowerOverEndRatio, i => i.Parameter, new ParseProviderUshortExponent(0, 9980, 1));
 			userTextBoxSplit15.AddBindingWithEvents("Text", _info.PowerOverDelayTime, i => i.Parameter, new ParseProviderUshort(0, 999));
 			comboBox20.AddBindingWithEvents("SelectedValue", _info.PhaseMissingDetectionMode, i => i.Parameter);
 			comboBox21.AddBindingWithEvents("SelectedValue", _info.FuseFailDetectionMode, i => i.Parameter);

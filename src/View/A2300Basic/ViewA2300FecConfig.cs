@@ -1,6 +1,5 @@
 namespace A2300SetupManager.View.A2300Basic
 {
-    using A2300SetupManager.FormUtil;
     using A2300SetupManager.Modbus;
     using A2300SetupManager.Modbus.A2300;
     using A2300SetupManager.Util;

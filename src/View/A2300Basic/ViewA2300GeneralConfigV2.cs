@@ -14,7 +14,6 @@ using Com.Lorrotix.A2300.Presentation.Controls;
 using A2300SetupManager.Util;
 using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
-using A2300SetupManager.Modbus.Function;
 using A2300SetupManager.Modbus.Shared;
 
 using A2300SetupManager.View.Parsers;

@@ -56,7 +56,7 @@ namespace A2300SetupManager.View.A2300Basic
             usApply.Offset = new Point(-5, 0);
 
             AResult.Try(() => usApply.PaintCustom += UserAuthority.PaintCustomButtonLock,
-                isHandlerIgnore: false);
+                true);
 
             // Both combo boxes list the BlinkType values with their display strings, and are bound
             // through SelectedValue below.
@@ -84,13 +84,13 @@ namespace A2300SetupManager.View.A2300Basic
 
             // With ignoreNull the label keeps its current colour when the bound BackColor is null.
             userShape1.AddBindingWithEvents("BackColor", _info.EthernetLedPeriod,
-                i => i.BackColor, ignoreNull: true);
+                i => i.BackColor, useLink: true);
             userShape2.AddBindingWithEvents("BackColor", _info.EthernetLedOnTime,
-                i => i.BackColor, ignoreNull: true);
+                i => i.BackColor, useLink: true);
             userShape3.AddBindingWithEvents("BackColor", _info.ModuleLedBlink,
-                i => i.BackColor, ignoreNull: true);
+                i => i.BackColor, useLink: true);
             userShape4.AddBindingWithEvents("BackColor", _info.AlarmLedBlink,
-                i => i.BackColor, ignoreNull: true);
+                i => i.BackColor, useLink: true);
         }
         #region [IPollable]
         public bool AssignMany(string singleAddress, List<string> addressList)

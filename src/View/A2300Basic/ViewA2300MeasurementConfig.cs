@@ -92,21 +92,21 @@ namespace A2300SetupManager.View.A2300Basic
 
             // The reference-voltage label is not bound here; its color is set by the two
             // PropertyChanged handlers below.
-            userShape1.AddBindingWithEvents("BackColor", _info.WiringMode, i => i.BackColor, refresh: true);
-            userShape2.AddBindingWithEvents("BackColor", _info.MinimumMeasuredVoltage, i => i.BackColor, refresh: true);
-            userShape3.AddBindingWithEvents("BackColor", _info.PrimaryVoltage, i => i.BackColor, refresh: true);
-            userShape4.AddBindingWithEvents("BackColor", _info.SecondaryVoltage, i => i.BackColor, refresh: true);
-            userShape5.AddBindingWithEvents("BackColor", _info.DemandPowerSource, i => i.BackColor, refresh: true);
-            userShape6.AddBindingWithEvents("BackColor", _info.NumOfSubdemand, i => i.BackColor, refresh: true);
-            userShape7.AddBindingWithEvents("BackColor", _info.SubDemandUpdatePeriod, i => i.BackColor, refresh: true);
-            userShape8.AddBindingWithEvents("BackColor", _info.QMethod, i => i.BackColor, refresh: true);
-            userShape9.AddBindingWithEvents("BackColor", _info.RotatingSequence, i => i.BackColor, refresh: true);
-            userShape10.AddBindingWithEvents("BackColor", _info.ZctMeasurementMethod, i => i.BackColor, refresh: true);
-            userShape11.AddBindingWithEvents("BackColor", _info.ZctImpedance, i => i.BackColor, refresh: true);
-            userShape12.AddBindingWithEvents("BackColor", _info.EnergyUnit, i => i.BackColor, refresh: true);
-            userShape13.AddBindingWithEvents("BackColor", _info.SMethod, i => i.BackColor, refresh: true);
-            userShape14.AddBindingWithEvents("BackColor", _info.PowerFactorSign, i => i.BackColor, refresh: true);
-            userShape15.AddBindingWithEvents("BackColor", _info.PowerFactorInvalid, i => i.BackColor, refresh: true);
+            userShape1.AddBindingWithEvents("BackColor", _info.WiringMode, i => i.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents("BackColor", _info.MinimumMeasuredVoltage, i => i.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents("BackColor", _info.PrimaryVoltage, i => i.BackColor, useLink: true);
+            userShape4.AddBindingWithEvents("BackColor", _info.SecondaryVoltage, i => i.BackColor, useLink: true);
+            userShape5.AddBindingWithEvents("BackColor", _info.DemandPowerSource, i => i.BackColor, useLink: true);
+            userShape6.AddBindingWithEvents("BackColor", _info.NumOfSubdemand, i => i.BackColor, useLink: true);
+            userShape7.AddBindingWithEvents("BackColor", _info.SubDemandUpdatePeriod, i => i.BackColor, useLink: true);
+            userShape8.AddBindingWithEvents("BackColor", _info.QMethod, i => i.BackColor, useLink: true);
+            userShape9.AddBindingWithEvents("BackColor", _info.RotatingSequence, i => i.BackColor, useLink: true);
+            userShape10.AddBindingWithEvents("BackColor", _info.ZctMeasurementMethod, i => i.BackColor, useLink: true);
+            userShape11.AddBindingWithEvents("BackColor", _info.ZctImpedance, i => i.BackColor, useLink: true);
+            userShape12.AddBindingWithEvents("BackColor", _info.EnergyUnit, i => i.BackColor, useLink: true);
+            userShape13.AddBindingWithEvents("BackColor", _info.SMethod, i => i.BackColor, useLink: true);
+            userShape14.AddBindingWithEvents("BackColor", _info.PowerFactorSign, i => i.BackColor, useLink: true);
+            userShape15.AddBindingWithEvents("BackColor", _info.PowerFactorInvalid, i => i.BackColor, useLink: true);
 
             // The value and the mode get separate aliases, "Ref. voltage Value" and "Ref. voltage
             // Mode", so reports can tell them apart although both share one label. The alias is

@@ -59,13 +59,13 @@ namespace A2300SetupManager.View.A2300Basic
             comboBox6.InitializeEnums((EnableState f) => f.ToString());
 
             comboBox1.AddBindingWithEvents("SelectedValue", _info.DhcpEnable, (XObject i) => i.Parameter); // ComboBox
-            userTextBox2.AddBindingWithEvents("Text", _info.IPAddress, (XObject i) => i.Parameter, parseProvider: new ParseProviderIPAddress());
+            userTextBox2.AddBindingWithEvents("Text", _info.IPAddress, (XObject i) => i.Parameter, converter: new ParseProviderIPAddress());
             comboBox3.AddBindingWithEvents("SelectedValue", _info.SubnetMask, (XObject i) => i.Parameter); // ComboBox
-            userTextBox5.AddBindingWithEvents("Text", _info.Gateway, (XObject i) => i.Parameter, parseProvider: new ParseProviderIPAddress());
+            userTextBox5.AddBindingWithEvents("Text", _info.Gateway, (XObject i) => i.Parameter, converter: new ParseProviderIPAddress());
             // Modbus timeout input is parsed as an unsigned short limited to 5 to 600 seconds.
-            userTextBoxSplit3.AddBindingWithEvents("Text", _info.ModbusTimeout, (XObject i) => i.Parameter, parseProvider: new ParseProviderUshort(5, 600));
+            userTextBoxSplit3.AddBindingWithEvents("Text", _info.ModbusTimeout, (XObject i) => i.Parameter, converter: new ParseProviderUshort(5, 600));
             comboBox6.AddBindingWithEvents("SelectedValue", _info.RstpDisable, (XObject i) => i.Parameter); // ComboBox
-            userTextBox7.AddBindingWithEvents("Text", _info.EthernetMacAddress, (XObject i) => i.Parameter, parseProvider: new ParseProviderMacAddress());
+            userTextBox7.AddBindingWithEvents("Text", _info.EthernetMacAddress, (XObject i) => i.Parameter, converter: new ParseProviderMacAddress());
 
             // Each field binds both its value and its BackColor to the same watched item, so
             // highlighting follows that item's state.
@@ -79,13 +79,13 @@ namespace A2300SetupManager.View.A2300Basic
 
             // The label shapes repeat the field's BackColor; forceRefresh is set on these label
             // bindings only.
-            userShape1.AddBindingWithEvents("BackColor", _info.DhcpEnable, (XObject i) => i.BackColor, forceRefresh: true);
-            userShape2.AddBindingWithEvents("BackColor", _info.IPAddress, (XObject i) => i.BackColor, forceRefresh: true);
-            userShape3.AddBindingWithEvents("BackColor", _info.SubnetMask, (XObject i) => i.BackColor, forceRefresh: true);
-            userShape4.AddBindingWithEvents("BackColor", _info.Gateway, (XObject i) => i.BackColor, forceRefresh: true);
-            userShape5.AddBindingWithEvents("BackColor", _info.ModbusTimeout, (XObject i) => i.BackColor, forceRefresh: true);
-            userShape6.AddBindingWithEvents("BackColor", _info.RstpDisable, (XObject i) => i.BackColor, forceRefresh: true);
-            userShape7.AddBindingWithEvents("BackColor", _info.EthernetMacAddress, (XObject i) => i.BackColor, forceRefresh: true);
+            userShape1.AddBindingWithEvents("BackColor", _info.DhcpEnable, (XObject i) => i.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents("BackColor", _info.IPAddress, (XObject i) => i.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents("BackColor", _info.SubnetMask, (XObject i) => i.BackColor, useLink: true);
+            userShape4.AddBindingWithEvents("BackColor", _info.Gateway, (XObject i) => i.BackColor, useLink: true);
+            userShape5.AddBindingWithEvents("BackColor", _info.ModbusTimeout, (XObject i) => i.BackColor, useLink: true);
+            userShape6.AddBindingWithEvents("BackColor", _info.RstpDisable, (XObject i) => i.BackColor, useLink: true);
+            userShape7.AddBindingWithEvents("BackColor", _info.EthernetMacAddress, (XObject i) => i.BackColor, useLink: true);
         }
 
         #region Polling

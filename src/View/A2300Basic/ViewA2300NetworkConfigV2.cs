@@ -103,14 +103,14 @@ namespace A2300SetupManager.View.A2300Basic
 
             // Labels bind the same colour in reverse so a changed or differing field is marked on
             // both the label and its input.
-            userShape1.AddBindingWithEvents("BackColor", _info.DhcpEnable, i => i.BackColor, isReverse: true);
-            userShape2.AddBindingWithEvents("BackColor", _info.IPAddress, i => i.BackColor, isReverse: true);
-            userShape3.AddBindingWithEvents("BackColor", _info.SubnetMask, i => i.BackColor, isReverse: true);
-            userShape4.AddBindingWithEvents("BackColor", _info.Gateway, i => i.BackColor, isReverse: true);
-            userShape5.AddBindingWithEvents("BackColor", _info.ModbusTimeout, i => i.BackColor, isReverse: true);
-            userShape6.AddBindingWithEvents("BackColor", _info.RstpDisable, i => i.BackColor, isReverse: true);
-            userShape7.AddBindingWithEvents("BackColor", _info.EthernetMacAddress, i => i.BackColor, isReverse: true);
-            userShape8.AddBindingWithEvents("BackColor", _info.DaldadexSearch, i => i.BackColor, isReverse: true);
+            userShape1.AddBindingWithEvents("BackColor", _info.DhcpEnable, i => i.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents("BackColor", _info.IPAddress, i => i.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents("BackColor", _info.SubnetMask, i => i.BackColor, useLink: true);
+            userShape4.AddBindingWithEvents("BackColor", _info.Gateway, i => i.BackColor, useLink: true);
+            userShape5.AddBindingWithEvents("BackColor", _info.ModbusTimeout, i => i.BackColor, useLink: true);
+            userShape6.AddBindingWithEvents("BackColor", _info.RstpDisable, i => i.BackColor, useLink: true);
+            userShape7.AddBindingWithEvents("BackColor", _info.EthernetMacAddress, i => i.BackColor, useLink: true);
+            userShape8.AddBindingWithEvents("BackColor", _info.DaldadexSearch, i => i.BackColor, useLink: true);
             #endregion // Control 정보 입력
             // Runs after the bindings so the hidden row and display-only flags apply to bound
             // items before the first layout.

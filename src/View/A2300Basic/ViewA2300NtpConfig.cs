@@ -7,12 +7,10 @@ using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using Lorrotix.Extensions;
 using Com.Lorrotix.A2300.Presentation;
 using Com.Lorrotix.A2300.Presentation.Controls;
 using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
-using A2300SetupManager.Model.Sharing;
 using A2300SetupManager.Util;
 using A2300SetupManager.View.Parsers;
 
@@ -206,7 +204,7 @@ namespace A2300SetupManager.View.A2300Basic {
         }
 
         private void ubCompare_Click(object sender, EventArgs e) {
-            (this as IPollable).CompareMany();
+            this.CompareMany();
         }
 
         private void ubClose_Click(object sender, EventArgs e) {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using A2300SetupManager.Model;
 using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Util;
@@ -15,7 +14,6 @@ using Com.Lorrotix.A2300.Presentation;
 using Com.Lorrotix.A2300.Presentation.Controls;
 using A2300SetupManager.View.Parsers;
 using Microsoft.Win32;
-using A2300SetupManager.View.Extra;
 
 namespace A2300SetupManager.View.A2300Basic
 {
@@ -104,21 +102,21 @@ namespace A2300SetupManager.View.A2300Basic
             #region 뷰 어태치
 
             //텍스트
-            userTextBox1.AddBindingWithEvents("Text", _info.BridgePriority, f => f.Parameter, parser: new ParseProviderUshort(0, 0xF000));
-            userTextBox2.AddBindingWithEvents("Text", _info.BridgeMaxAge, f => f.Parameter, parser: new ParseProviderUshort(6, 40));
-            userTextBox3.AddBindingWithEvents("Text", _info.BridgeHelloTime, f => f.Parameter, parser: new ParseProviderUshort(1, 2));
-            userTextBox4.AddBindingWithEvents("Text", _info.BridgeForwardDelay, f => f.Parameter, parser: new ParseProviderUshort(4, 30));
-            userTextBox5.AddBindingWithEvents("Text", _info.BridgeAgingValue, f => f.Parameter, parser: new ParseProviderUshort(125, 2000));
-            userTextBox6.AddBindingWithEvents("Text", _info.BridgeDetectionTime, f => f.Parameter, parser: new ParseProviderUshort(5, 10));
-            userTextBox7.AddBindingWithEvents("Text", _info.TransitionToForwardTime, f => f.Parameter, parser: new ParseProviderUshort(3, 10));
+            userTextBox1.AddBindingWithEvents("Text", _info.BridgePriority, f => f.Parameter, converter: new ParseProviderUshort(0, 0xF000));
+            userTextBox2.AddBindingWithEvents("Text", _info.BridgeMaxAge, f => f.Parameter, converter: new ParseProviderUshort(6, 40));
+            userTextBox3.AddBindingWithEvents("Text", _info.BridgeHelloTime, f => f.Parameter, converter: new ParseProviderUshort(1, 2));
+            userTextBox4.AddBindingWithEvents("Text", _info.BridgeForwardDelay, f => f.Parameter, converter: new ParseProviderUshort(4, 30));
+            userTextBox5.AddBindingWithEvents("Text", _info.BridgeAgingValue, f => f.Parameter, converter: new ParseProviderUshort(125, 2000));
+            userTextBox6.AddBindingWithEvents("Text", _info.BridgeDetectionTime, f => f.Parameter, converter: new ParseProviderUshort(5, 10));
+            userTextBox7.AddBindingWithEvents("Text", _info.TransitionToForwardTime, f => f.Parameter, converter: new ParseProviderUshort(3, 10));
             // Min equals max here and on the next line, so the only accepted values are 3 and 4.
             // The designer also makes both boxes read-only.
-            userTextBox8.AddBindingWithEvents("Text", _info.TcTransmissionTime, f => f.Parameter, parser: new ParseProviderUshort(3, 3));
-            userTextBox9.AddBindingWithEvents("Text", _info.RecentBackupDelayTime, f => f.Parameter, parser: new ParseProviderUshort(4, 4));
-            userTextBox10.AddBindingWithEvents("Text", _info.TxHoldCount, f => f.Parameter, parser: new ParseProviderUshort(1, 10));
-            userTextBox11.AddBindingWithEvents("Text", _info.BroadcastIntensiveInterval, f => f.Parameter, parser: new ParseProviderUshort(1000, 10000));
-            userTextBox12.AddBindingWithEvents("Text", _info.BroadcastMaxPeriod, f => f.Parameter, parser: new ParseProviderUshort(1000, 10000));
-            userTextBox13.AddBindingWithEvents("Text", _info.ConnectionPollPeriod, f => f.Parameter, parser: new ParseProviderUshort(50, 200));
+            userTextBox8.AddBindingWithEvents("Text", _info.TcTransmissionTime, f => f.Parameter, converter: new ParseProviderUshort(3, 3));
+            userTextBox9.AddBindingWithEvents("Text", _info.RecentBackupDelayTime, f => f.Parameter, converter: new ParseProviderUshort(4, 4));
+            userTextBox10.AddBindingWithEvents("Text", _info.TxHoldCount, f => f.Parameter, converter: new ParseProviderUshort(1, 10));
+            userTextBox11.AddBindingWithEvents("Text", _info.BroadcastIntensiveInterval, f => f.Parameter, converter: new ParseProviderUshort(1000, 10000));
+            userTextBox12.AddBindingWithEvents("Text", _info.BroadcastMaxPeriod, f => f.Parameter, converter: new ParseProviderUshort(1000, 10000));
+            userTextBox13.AddBindingWithEvents("Text", _info.ConnectionPollPeriod, f => f.Parameter, converter: new ParseProviderUshort(50, 200));
 
             //콤보박스
             comboBox14.AddBindingWithEvents("SelectedValue", _info.SendBroadcastEnable, f => f.Parameter);
@@ -131,27 +129,27 @@ namespace A2300SetupManager.View.A2300Basic
             comboBox21.AddBindingWithEvents("SelectedValue", _info.LogEnable, f => f.Parameter);
 
             //컬러 전용
-            userShape1.AddBindingWithEvents("BackColor", _info.BridgePriority, f => f.BackColor, fromOuter: true);
-            userShape2.AddBindingWithEvents("BackColor", _info.BridgeMaxAge, f => f.BackColor, fromOuter: true);
-            userShape3.AddBindingWithEvents("BackColor", _info.BridgeHelloTime, f => f.BackColor, fromOuter: true);
-            userShape4.AddBindingWithEvents("BackColor", _info.BridgeForwardDelay, f => f.BackColor, fromOuter: true);
-            userShape5.AddBindingWithEvents("BackColor", _info.BridgeAgingValue, f => f.BackColor, fromOuter: true);
-            userShape6.AddBindingWithEvents("BackColor", _info.BridgeDetectionTime, f => f.BackColor, fromOuter: true);
-            userShape7.AddBindingWithEvents("BackColor", _info.TransitionToForwardTime, f => f.BackColor, fromOuter: true);
-            userShape8.AddBindingWithEvents("BackColor", _info.TcTransmissionTime, f => f.BackColor, fromOuter: true);
-            userShape9.AddBindingWithEvents("BackColor", _info.RecentBackupDelayTime, f => f.BackColor, fromOuter: true);
-            userShape10.AddBindingWithEvents("BackColor", _info.TxHoldCount, f => f.BackColor, fromOuter: true);
-            userShape11.AddBindingWithEvents("BackColor", _info.BroadcastIntensiveInterval, f => f.BackColor, fromOuter: true);
-            userShape12.AddBindingWithEvents("BackColor", _info.BroadcastMaxPeriod, f => f.BackColor, fromOuter: true);
-            userShape13.AddBindingWithEvents("BackColor", _info.ConnectionPollPeriod, f => f.BackColor, fromOuter: true);
-            userShape14.AddBindingWithEvents("BackColor", _info.SendBroadcastEnable, f => f.BackColor, fromOuter: true);
-            userShape15.AddBindingWithEvents("BackColor", _info.RootPortMonitoringEnable, f => f.BackColor, fromOuter: true);
-            userShape16.AddBindingWithEvents("BackColor", _info.SendTCEnable, f => f.BackColor, fromOuter: true);
-            userShape17.AddBindingWithEvents("BackColor", _info.FlushMacEnable, f => f.BackColor, fromOuter: true);
-            userShape18.AddBindingWithEvents("BackColor", _info.EraseAgedReceivedInformation, f => f.BackColor, fromOuter: true);
-            userShape19.AddBindingWithEvents("BackColor", _info.AllowEdgePort, f => f.BackColor, fromOuter: true);
-            userShape20.AddBindingWithEvents("BackColor", _info.BeepEnable, f => f.BackColor, fromOuter: true);
-            userShape21.AddBindingWithEvents("BackColor", _info.LogEnable, f => f.BackColor, fromOuter: true);
+            userShape1.AddBindingWithEvents("BackColor", _info.BridgePriority, f => f.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents("BackColor", _info.BridgeMaxAge, f => f.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents("BackColor", _info.BridgeHelloTime, f => f.BackColor, useLink: true);
+            userShape4.AddBindingWithEvents("BackColor", _info.BridgeForwardDelay, f => f.BackColor, useLink: true);
+            userShape5.AddBindingWithEvents("BackColor", _info.BridgeAgingValue, f => f.BackColor, useLink: true);
+            userShape6.AddBindingWithEvents("BackColor", _info.BridgeDetectionTime, f => f.BackColor, useLink: true);
+            userShape7.AddBindingWithEvents("BackColor", _info.TransitionToForwardTime, f => f.BackColor, useLink: true);
+            userShape8.AddBindingWithEvents("BackColor", _info.TcTransmissionTime, f => f.BackColor, useLink: true);
+            userShape9.AddBindingWithEvents("BackColor", _info.RecentBackupDelayTime, f => f.BackColor, useLink: true);
+            userShape10.AddBindingWithEvents("BackColor", _info.TxHoldCount, f => f.BackColor, useLink: true);
+            userShape11.AddBindingWithEvents("BackColor", _info.BroadcastIntensiveInterval, f => f.BackColor, useLink: true);
+            userShape12.AddBindingWithEvents("BackColor", _info.BroadcastMaxPeriod, f => f.BackColor, useLink: true);
+            userShape13.AddBindingWithEvents("BackColor", _info.ConnectionPollPeriod, f => f.BackColor, useLink: true);
+            userShape14.AddBindingWithEvents("BackColor", _info.SendBroadcastEnable, f => f.BackColor, useLink: true);
+            userShape15.AddBindingWithEvents("BackColor", _info.RootPortMonitoringEnable, f => f.BackColor, useLink: true);
+            userShape16.AddBindingWithEvents("BackColor", _info.SendTCEnable, f => f.BackColor, useLink: true);
+            userShape17.AddBindingWithEvents("BackColor", _info.FlushMacEnable, f => f.BackColor, useLink: true);
+            userShape18.AddBindingWithEvents("BackColor", _info.EraseAgedReceivedInformation, f => f.BackColor, useLink: true);
+            userShape19.AddBindingWithEvents("BackColor", _info.AllowEdgePort, f => f.BackColor, useLink: true);
+            userShape20.AddBindingWithEvents("BackColor", _info.BeepEnable, f => f.BackColor, useLink: true);
+            userShape21.AddBindingWithEvents("BackColor", _info.LogEnable, f => f.BackColor, useLink: true);
             #endregion
         }
 

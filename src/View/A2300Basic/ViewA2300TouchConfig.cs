@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Com.Lorrotix.A2300.Presentation.Controls;
 using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
-using A2300SetupManager.ModelWatcher;
 using A2300SetupManager.Util;
 using A2300SetupManager.View.Parsers;
 

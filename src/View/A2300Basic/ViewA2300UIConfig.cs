@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using A2300SetupManager.Parser;
 using Com.Lorrotix.A2300.Presentation;
 using Com.Lorrotix.A2300.Presentation.Controls;
 using A2300SetupManager.Util;
@@ -72,17 +71,17 @@ namespace A2300SetupManager.View.A2300Basic
 
             // The label next to each field gets the same color through isTop, so a flagged value
             // also shows on its caption.
-            userShape1.AddBindingWithEvents(nameof(userShape1.BackColor), _info.BacklightOffTimeout, i => i.BackColor, isTop: true);
-            userShape2.AddBindingWithEvents(nameof(userShape2.BackColor), _info.SetupExitTimeout, i => i.BackColor, isTop: true);
-            userShape3.AddBindingWithEvents(nameof(userShape3.BackColor), _info.EnergyDisplayType, i => i.BackColor, isTop: true);
-            userShape4.AddBindingWithEvents(nameof(userShape4.BackColor), _info.LocalSetupLock, i => i.BackColor, isTop: true);
-            userShape5.AddBindingWithEvents(nameof(userShape5.BackColor), _info.EventBacklightTime, i => i.BackColor, isTop: true);
-            userShape6.AddBindingWithEvents(nameof(userShape6.BackColor), _info.EventLedTimeout, i => i.BackColor, isTop: true);
-            userShape7.AddBindingWithEvents(nameof(userShape7.BackColor), _info.BacklightDutyHigh, i => i.BackColor, isTop: true);
-            userShape8.AddBindingWithEvents(nameof(userShape8.BackColor), _info.BacklightDutyMiddle, i => i.BackColor, isTop: true);
-            userShape9.AddBindingWithEvents(nameof(userShape9.BackColor), _info.BacklightDutyLow, i => i.BackColor, isTop: true);
-            userShape10.AddBindingWithEvents(nameof(userShape10.BackColor), _info.EventBacklightOnPeriod, i => i.BackColor, isTop: true);
-            userShape11.AddBindingWithEvents(nameof(userShape11.BackColor), _info.EventBacklightOnHoldTime, i => i.BackColor, isTop: true);
+            userShape1.AddBindingWithEvents(nameof(userShape1.BackColor), _info.BacklightOffTimeout, i => i.BackColor, useLink: true);
+            userShape2.AddBindingWithEvents(nameof(userShape2.BackColor), _info.SetupExitTimeout, i => i.BackColor, useLink: true);
+            userShape3.AddBindingWithEvents(nameof(userShape3.BackColor), _info.EnergyDisplayType, i => i.BackColor, useLink: true);
+            userShape4.AddBindingWithEvents(nameof(userShape4.BackColor), _info.LocalSetupLock, i => i.BackColor, useLink: true);
+            userShape5.AddBindingWithEvents(nameof(userShape5.BackColor), _info.EventBacklightTime, i => i.BackColor, useLink: true);
+            userShape6.AddBindingWithEvents(nameof(userShape6.BackColor), _info.EventLedTimeout, i => i.BackColor, useLink: true);
+            userShape7.AddBindingWithEvents(nameof(userShape7.BackColor), _info.BacklightDutyHigh, i => i.BackColor, useLink: true);
+            userShape8.AddBindingWithEvents(nameof(userShape8.BackColor), _info.BacklightDutyMiddle, i => i.BackColor, useLink: true);
+            userShape9.AddBindingWithEvents(nameof(userShape9.BackColor), _info.BacklightDutyLow, i => i.BackColor, useLink: true);
+            userShape10.AddBindingWithEvents(nameof(userShape10.BackColor), _info.EventBacklightOnPeriod, i => i.BackColor, useLink: true);
+            userShape11.AddBindingWithEvents(nameof(userShape11.BackColor), _info.EventBacklightOnHoldTime, i => i.BackColor, useLink: true);
         }
 
         #endregion Constructors

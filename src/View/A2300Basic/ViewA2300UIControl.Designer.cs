@@ -60,7 +60,7 @@ namespace A2300SetupManager.View.A2300Basic
             comboBox2.ValueMember = "Value";
             comboBox2.DataSource = (
             from f in z
-            select new fj<String, DisplayMode>(f.ToDisplayString(), f)
+            select new { Display = f.ToDisplayString(), Value = f }
             )
             .ToList();
 

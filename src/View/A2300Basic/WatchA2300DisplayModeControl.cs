@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using A2300SetupManager.Modbus.A2300;
-using AndroidUtility.MyControl;
 
 namespace A2300SetupManager.View.A2300Basic
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Config;
 using A2300SetupManager.Modbus.A2300.Event;
-using A2300SetupManager.Modbus.A2300.Measured;
 
 namespace A2300SetupManager.View.Popups
 {
