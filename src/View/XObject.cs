@@ -20,6 +20,9 @@ namespace A2300SetupManager.View
         private Color _backColor = COLOR_DEFAULT;
 
         public event PropertyChangedEventHandler PropertyChanged;
+        // The Changed events serve Mono's bindings, which don't listen to PropertyChanged.
+        public event EventHandler ParameterChanged;
+        public event EventHandler BackColorChanged;
 
         /// <summary>
         /// Setting a different value (as a bound control does) marks it with COLOR_CHANGED.
@@ -76,6 +79,7 @@ namespace A2300SetupManager.View
         protected void OnPropertyChanged(string propertyName)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+            (propertyName == nameof(Parameter) ? ParameterChanged : BackColorChanged)?.Invoke(this, EventArgs.Empty);
         }
 
         public override string ToString()
