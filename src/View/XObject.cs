@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -32,7 +33,7 @@ namespace A2300SetupManager.View
             get { return _parameter; }
             set
             {
-                if (Equals(_parameter, value)) return;
+                if (Same(_parameter, value)) return;
                 SetValue(value, COLOR_CHANGED);
             }
         }
@@ -57,7 +58,7 @@ namespace A2300SetupManager.View
 
         public void SetValue(object value, Color color)
         {
-            var changed = !Equals(_parameter, value);
+            var changed = !Same(_parameter, value);
             _parameter = value;
             if (changed) OnPropertyChanged(nameof(Parameter));
             BackColor = color;
@@ -74,6 +75,12 @@ namespace A2300SetupManager.View
         public void RefreshParameter()
         {
             OnPropertyChanged(nameof(Parameter));
+        }
+
+        // Byte arrays (addresses) are compared by content, so re-parsing the same text is no change.
+        private static bool Same(object a, object b)
+        {
+            return a is Array && b is Array ? StructuralComparisons.StructuralEqualityComparer.Equals(a, b) : Equals(a, b);
         }
 
         protected void OnPropertyChanged(string propertyName)

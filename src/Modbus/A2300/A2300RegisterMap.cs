@@ -69,9 +69,26 @@ namespace A2300SetupManager.Modbus.A2300
         public const ushort MeasuredRms = 44101;
         public const ushort MeasuredRmsPoints = 60;
 
-        // Trends, harmonics, waveform, events, calibration, module setups (View/A2300Wide): 46000-49999
+        // Trends, harmonics, waveform, events, calibration, module information (View/A2300Wide): 46000-47999
 
-        // GW, user expression, TEMP setups, ring (View/A2300Wide/GWSetup, TEMPSetup, View/Ring): 50000-51999
+        // Module setups and controls (View/A2300Wide): 48000-49999
+
+        // GW, user expression, TEMP setups (View/A2300Wide/GWSetup, TEMPSetup): 50000-51499
+        // Next unique numbers of the flow types: PCW, CDA, DI, PN, GN.
+        public const ushort AnnotationGlobal = 50001;
+        // Results of the user expressions, six words each (index n at 50011 + 6 n): validity, data type,
+        // then the value in 8 bytes, high byte first.
+        public const ushort MeasuredUserExpr = 50011;
+        // Gateway channel values window: unit ID, then the 60 channels, five words each: data type,
+        // then the value in 8 bytes, high byte first.
+        public const ushort MeasuredGWChannelSelect = 50201;
+
+        // Ring diagram (View/Ring): 51500-51999
+        // RSTP state of the meter (DaldadexDevice.GetRstpState): own MAC (3), model (8 words ASCII), user
+        // area (16 words ASCII), then partner 1 and partner 2, nine words each: port number, PortRole,
+        // PartnerValidityState (2, high word first), IP (2), MAC (3).
+        public const ushort RstpState = 51501;
+        public const ushort RstpStateLength = 45;
 
         // Main window and the menu's own views: 52000-53999
     }

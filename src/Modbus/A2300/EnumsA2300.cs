@@ -485,9 +485,9 @@ namespace A2300SetupManager.Modbus.A2300
         EOS = 0,
         MODULE = 1,
         OP = 2,
-        CAST = 3,
-        AGG = 4,
-        NUM = 5
+        NUM = 3,
+        CAST = 4,
+        AGG = 5
     }
 
     public enum UserExprModuleType : byte

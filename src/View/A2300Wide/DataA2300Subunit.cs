@@ -50,7 +50,7 @@ namespace A2300SetupManager.View.A2300Wide
 					// Lists every unit in others that shares this GroupID, each as model name then
 					// ID in brackets; units without a ConfigGroup are skipped.
 					var ary = others
-						.Select(f => new IdTypeItem<ushort, ushort, ConfigGroup>(f.UnitID, f.UnitType, f.Optional == null ? null : f.Optional.OfType<ConfigGroup>().FirstOrDefault()))
+						.Select(f => new { ID = f.UnitID, Type = f.UnitType, Sub = f.Optional == null ? null : f.Optional.OfType<ConfigGroup>().FirstOrDefault() })
 						.Where(f => f.Sub != null && f.Sub.GroupID == config.GroupID)
 						.Select(f => string.Format("{1} [{0}]", f.ID, SubunitTypeTranslater.GetModelName(f.Type)))
 						.ToList();

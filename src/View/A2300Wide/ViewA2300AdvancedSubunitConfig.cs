@@ -17,8 +17,6 @@ using A2300SetupManager.Util;
 using A2300SetupManager.View.Popups;
 using Com.Lorrotix.A2300.Presentation;
 using Com.Lorrotix.A2300.Presentation.Controls;
-using Com.Lorrotix.A2300.Presentation.Util.Priority;
-using Com.Lorrotix.A2300.Presentation.Contract;
 
 namespace A2300SetupManager.View.A2300Wide
 {

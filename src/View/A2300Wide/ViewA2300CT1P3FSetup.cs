@@ -364,8 +364,8 @@ namespace A2300SetupManager.View.A2300Wide
             // sorted. This gives every subunit on either side one slot, in a fixed order. Each
             // slot advances addressBase by 1000, so the addresses in the change list depend on
             // this ordering.
-            var indexes = returns.Select(f => new hd<ushort>(f.SubunitID))
-                .Concat(current.Select(f => new hd<ushort>(f.SubunitID)))
+            var indexes = returns.Select(f => new { f.SubunitID })
+                .Concat(current.Select(f => new { f.SubunitID }))
                 .Distinct()
                 .OrderBy(f => f.SubunitID)
                 .ToList();

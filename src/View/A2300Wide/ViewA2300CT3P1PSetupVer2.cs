@@ -98,8 +98,8 @@ namespace A2300SetupManager.View.A2300Wide
 			this._comparer = new ComparerIPAddress ();
 
 			this.dvSource.Initalize (
-				cellsAlignment: DataGridViewContentAlignment.MiddleCenter,
-				showRowErrors: DataGridViewTriState.True);
+				alignment: DataGridViewContentAlignment.MiddleCenter,
+				wrapMode: DataGridViewTriState.True);
 
 			this.dvSource.DefaultCellStyle.ApplyStyle (this._styleDefault);
 			this.dvSource.EnableHeadersVisualStyles = false;

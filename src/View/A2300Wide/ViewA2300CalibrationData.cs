@@ -1,12 +1,5 @@
 using Com.Lorrotix.A2300.Presentation;
 using Com.Lorrotix.A2300.Presentation.Controls;
-using Com.Lorrotix.A2300.Presentation.Generic;
-using Com.Lorrotix.A2300.Presentation.Information;
-using Com.Lorrotix.A2300.Presentation.UserExtentions;
-using A2300SetupManager.Controls;
-using A2300SetupManager.DAO.TableDetail;
-using A2300SetupManager.Helpers;
-using A2300SetupManager.I18n;
 using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Calib;
@@ -208,7 +201,7 @@ namespace A2300SetupManager.View.A2300Wide
                         else
                             this.dvTable.Rows.Clear();
                     },
-                    catch_trace: true);
+                    true);
 
                     // Controls are re-enabled after the try block, so a failure inside the fill
                     // still leaves the panel usable.

@@ -263,8 +263,8 @@ namespace A2300SetupManager.View.A2300Wide
             // The sub-unit list is the union of IDs read from the device and IDs shown in the
             // grid, so an ID present on only one side still gets visited, once, in ascending
             // order.
-            var subUnitIDs = (from f in itemsSrc.Select(f => new hd<ushort>(f.SubunitID))
-                .Concat(itemsDst.Select(f => new hd<ushort>(f.SubunitID)))
+            var subUnitIDs = (from f in itemsSrc.Select(f => new { f.SubunitID })
+                .Concat(itemsDst.Select(f => new { f.SubunitID }))
                 .Distinct() select f).OrderBy(f => f.SubunitID).ToList();
 
             var result = new List<XChanges>();

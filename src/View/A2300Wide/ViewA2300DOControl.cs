@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using A2300SetupManager.Util;
 using A2300SetupManager.View;
 using A2300SetupManager.View.Popups;
-using A2300SetupManager.Presentation;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Config;
 using A2300SetupManager.Modbus;

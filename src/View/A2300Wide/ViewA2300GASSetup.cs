@@ -10,7 +10,6 @@ using A2300SetupManager.View.Popups;
 
 using Com.Lorrotix.A2300.Presentation;
 using System.Threading.Tasks;
-using A2300SetupManager.Modbus.A2300.Mirror;
 using A2300SetupManager.Modbus;
 using A2300SetupManager.View.Parsers;
 using System.Drawing;
@@ -207,7 +206,7 @@ namespace A2300SetupManager.View.A2300Wide {
             foreach (var item in current) item.IPAddress = ipAddr;
 
             var prev = _configs.OfType<ConfigGAS>().Where(f => f.IPAddress == ipAddr).Where(f => f != null).ToList();
-            var subunits = current.Select(f => new hd<ushort>(f.SubunitID)).Concat(prev.Select(f => new hd<ushort>(f.SubunitID))).Distinct().OrderBy(f => f.SubunitID).ToList();
+            var subunits = current.Select(f => new { f.SubunitID }).Concat(prev.Select(f => new { f.SubunitID })).Distinct().OrderBy(f => f.SubunitID).ToList();
 
             #region OnParse decelare
             WatchableEx.OnParseDelegate<ConfigGAS> onParse = (config, propName, ssrc) => {

@@ -1,7 +1,6 @@
 #region Using directives
 
 using Com.Lorrotix.A2300.Presentation.Controls;
-using Com.Lorrotix.A2300.Presentation.Formats;
 
 using System;
 using System.Collections.Generic;
@@ -18,7 +17,6 @@ using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Waveform;
 using A2300SetupManager.Modbus.Shared;
 using A2300SetupManager.UserMenu;
-using A2300SetupManager.View.Formats;
 using A2300SetupManager.View.Parsers;
 
 #endregion
@@ -175,7 +173,7 @@ public class ViewA2300Harmonic : UserControl, IPollable, IReportee {
         cboVScale.InitializeNormal(null, null);
         cboVScale.DisplayMember = "Display";
         cboVScale.ValueMember = "Value";
-        cboVScale.DataSource = SCALES.Select(f => new ComboItem<string, double>($"{f:f1}", f)).ToList();
+        cboVScale.DataSource = SCALES.Select(f => new { Display = $"{f:f1}", Value = f }).ToList();
         cboVScale.SelectedValue = _deltaY1;
 
 
@@ -292,7 +290,7 @@ public class ViewA2300Harmonic : UserControl, IPollable, IReportee {
                 // The PT entry is always the first item. It is also the fallback selection
                 // whenever the device returns no subunit list.
                 DataA2300Subunit ptSubunit = new DataA2300Subunit { UnitID = 0xFFFF, UnitType = 0x00 };
-                ComboItem<string, object, ushort> ptItem = new ComboItem<string, object, ushort>("[PT]\tA2300", ptSubunit, PT_UNIT_ID);
+                var ptItem = new { Display = "[PT]\tA2300", Value = (object)ptSubunit, UnitID = PT_UNIT_ID };
                 var defaults = Enumerable.Repeat(ptItem, 1).ToArray();
 
                 if( list.Count <= 0 ) {
@@ -322,12 +320,12 @@ public class ViewA2300Harmonic : UserControl, IPollable, IReportee {
 
                 var packList = src.Select(f => new { Module = f.UnitType.GetProductType(), Value = DataA2300Subunit.GetDataSubunit(f.UnitID, f.UnitType, f.Optional, src), f.UnitID, f.UnitType }).
                                    Where(f => f.Value != null && f.UnitID < 40 && validItems.Contains(f.Module)).OrderBy(f => f.UnitID).
-                                   Select(f => new ComboItem<string, object, ushort>(f.Value.FullName, f.Value, f.UnitID)).ToList();
+                                   Select(f => new { Display = f.Value.FullName, Value = (object)f.Value, f.UnitID }).ToList();
 
                 // A selected module that is no longer reported stays in the list, marked invalid,
                 // so the user's selection is not silently switched.
                 if( _selectedUnit != null && _selectedUnit.UnitID != PT_UNIT_ID && packList.All(f => f.UnitID != _selectedUnit.UnitID) )
-                    packList.Add(new ComboItem<string, object, ushort>($"[{_selectedUnit.UnitID}]\tInvalid Module", _selectedUnit, _selectedUnit.UnitID));
+                    packList.Add(new { Display = $"[{_selectedUnit.UnitID}]\tInvalid Module", Value = (object)_selectedUnit, _selectedUnit.UnitID });
 
                 var old = cboSubunits.SelectedValue as DataA2300Subunit;
                 var full = defaults.Concat(packList).ToArray();

@@ -286,8 +286,8 @@ namespace A2300SetupManager.View.A2300Wide
 
             // Union of the sub-unit IDs on the device and in the grid, each taken once, in
             // ascending ID order. Each ID is given its own block of 1000 change numbers.
-            List<SubunitKey<ushort>> finds = src.Select(f => new SubunitKey<ushort>(f.SubunitID))
-                .Concat(dst.Select(f => new SubunitKey<ushort>(f.SubunitID)))
+            var finds = src.Select(f => new { f.SubunitID })
+                .Concat(dst.Select(f => new { f.SubunitID }))
                 .Distinct()
                 .OrderBy(f => f.SubunitID)
                 .ToList();
@@ -305,7 +305,7 @@ namespace A2300SetupManager.View.A2300Wide
 
             int beginNo = 0;
             int increment = 1000;
-            foreach (SubunitKey<ushort> idx in finds)
+            foreach (var idx in finds)
             {
                 ConfigSM src1 = src.Where(f => f.SubunitID == idx.SubunitID).FirstOrDefault();
                 ConfigSM dst1 = dst.Where(f => f.SubunitID == idx.SubunitID).FirstOrDefault();

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
 using Com.Lorrotix.A2300.Presentation;
-using A2300SetupManager.Properties;
 using A2300SetupManager.Util;
 using A2300SetupManager.View.Parsers;
 using A2300SetupManager.View.Popups;

@@ -262,7 +262,7 @@ namespace A2300SetupManager.View.A2300Wide
             var configsXaml = this._configs.Where(f => f.IPAddress == ipAddr).OfType<ConfigTEMP>().Where(f => f != null).ToList();
             // The ids are the union of those read from the device and those shown in the grid,
             // with duplicates removed and sorted, so the offsets stay in ascending id order.
-            var ids = configsGet.Select(f => new hd<ushort>(f.SubunitID)).Concat(configsXaml.Select(f => new hd<ushort>(f.SubunitID))).Distinct().OrderBy(f => f.SubunitID).ToList();
+            var ids = configsGet.Select(f => new { f.SubunitID }).Concat(configsXaml.Select(f => new { f.SubunitID })).Distinct().OrderBy(f => f.SubunitID).ToList();
             var onTryToFormat = new WatchableEx.OnParseDelegate<ConfigTEMP>((config, propName, ssrc) =>
             {
                 object sdest = null;

@@ -13,7 +13,6 @@ namespace A2300SetupManager.View.A2300Wide
     using Com.Lorrotix.A2300.Presentation;
     using Com.Lorrotix.A2300.Presentation.Controls;
 
-    using A2300SetupManager.Model;
     using A2300SetupManager.Modbus;
     using A2300SetupManager.Modbus.A2300;
     using A2300SetupManager.Modbus.A2300.Waveform;

@@ -1,8 +1,4 @@
-using Com.Lorrotix.A2300.Core;
-using Com.Lorrotix.A2300.Infrastructures;
 using Com.Lorrotix.A2300.Presentation.Controls;
-using Com.Lorrotix.A2300.Presentation.Extensions;
-using Com.Lorrotix.A2300.Presentation.Presenters;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -144,7 +140,7 @@ namespace A2300SetupManager.View.A2300Wide
 		{
 			this.InitializeComponent();
 
-			ComboBoxEx.InitializeSplit(this.cboSubunits, "\t", reserved: 30);
+			ComboBoxEx.InitializeSplit(this.cboSubunits, "\t", widthLeft: 30);
 			this.cboSubunits.DisplayMember = "Display";
 			this.cboSubunits.ValueMember = "Value";
 
@@ -167,13 +163,13 @@ namespace A2300SetupManager.View.A2300Wide
 			ComboBoxEx.InitializeNormal(this.cboVScale);
 			this.cboVScale.DisplayMember = "Display";
 			this.cboVScale.ValueMember = "Value";
-			this.cboVScale.DataSource = SCALES.Select(f => new DisplayItem<string, double>(string.Format("{0:f1} [V]", f), f)).ToList();
+			this.cboVScale.DataSource = SCALES.Select(f => new { Display = string.Format("{0:f1} [V]", f), Value = f }).ToList();
 			this.cboVScale.SelectedValue = this._deltaY1;
 
 			ComboBoxEx.InitializeNormal(this.cboIScale);
 			this.cboIScale.DisplayMember = "Display";
 			this.cboIScale.ValueMember = "Value";
-			this.cboIScale.DataSource = SCALES.Select(f => new DisplayItem<string, double>(string.Format("{0:f1} [A]", f), f)).ToList();
+			this.cboIScale.DataSource = SCALES.Select(f => new { Display = string.Format("{0:f1} [A]", f), Value = f }).ToList();
 			this.cboIScale.SelectedValue = this._deltaY2;
 
 			this.pWaveform.SetStyle(ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
@@ -321,7 +317,7 @@ namespace A2300SetupManager.View.A2300Wide
 					// The main unit is always offered first, under the reserved ID 0xFFFF that no
 					// sensor module uses.
 					var ptItem = new DataA2300Subunit() { UnitID = PT_UNIT_ID, UnitType = 0x00, };
-					var pt = new DisplayItem<string, object, ushort>("[PT]\tA2300", ptItem, PT_UNIT_ID);
+					var pt = new { Display = "[PT]\tA2300", Value = (object)ptItem, UnitID = PT_UNIT_ID };
 					var fixedItems = new[] { pt }.ToArray();
 
 					// With no state list, or a null first entry, only the main unit is offered and
@@ -352,22 +348,22 @@ namespace A2300SetupManager.View.A2300Wide
 							ManagedSubunitType.CT1P,  ManagedSubunitType.CT1P3,
 							ManagedSubunitType.CT1P3FD, ManagedSubunitType.CT1P3F,
 						};
-					var ctItems = src.Select(f => new ModuleItem<ManagedSubunitType, DataA2300Subunit, ushort, ushort>(
-																SubunitTypeTranslater.GetProductType(f.UnitType),
-																DataA2300Subunit.GetDataSubunit(f.UnitID, f.UnitType, f.Optional, src),
-																f.UnitID, f.UnitType))
+					var ctItems = src.Select(f => new {
+																Module = SubunitTypeTranslater.GetProductType(f.UnitType),
+																Value = DataA2300Subunit.GetDataSubunit(f.UnitID, f.UnitType, f.Optional, src),
+																f.UnitID, f.UnitType })
 								.Where(f => f.Value != null)
 								.Where(f => f.UnitID < 40)
 								.Where(f => validItems.Contains(f.Module))
 								.OrderBy(f => f.UnitID)
-								.Select(f => new DisplayItem<string, object, ushort>(f.Value.FullName, f.Value, f.UnitID))
+								.Select(f => new { Display = f.Value.FullName, Value = (object)f.Value, f.UnitID })
 								.ToList();
 					// A selected module that is no longer reported is kept in the list as "Invalid
 					// Module", so the user's choice survives a refresh instead of jumping back to
 					// the main unit.
 					if (this._selectedUnit != null && this._selectedUnit.UnitID != PT_UNIT_ID
 						&& ctItems.All(f => f.UnitID != this._selectedUnit.UnitID))
-						ctItems.Add(new DisplayItem<string, object, ushort>(string.Format("[{0}]\tInvalid Module", this._selectedUnit.UnitID), this._selectedUnit, this._selectedUnit.UnitID));
+						ctItems.Add(new { Display = string.Format("[{0}]\tInvalid Module", this._selectedUnit.UnitID), Value = (object)this._selectedUnit, this._selectedUnit.UnitID });
 
 					var prev = this.cboSubunits.SelectedValue as DataA2300Subunit;
 					var finalItems = fixedItems.Concat(ctItems).ToArray();

@@ -4,7 +4,6 @@ namespace A2300SetupManager.View.Parsers
 
 	using System;
 
-
 	#endregion
 
 	public class ParseProviderUintNullable2Timespan : IParseProvider

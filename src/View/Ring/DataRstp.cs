@@ -3,10 +3,7 @@ using A2300SetupManager.Modbus.DaldadexRstp;
 using A2300SetupManager.Util;
 using System;
 using System.Collections.Generic;
-using System.Drawing.Drawing2D;
 using System.Linq;
-using System.Net;
-using System.Windows.Forms;
 
 namespace A2300SetupManager.View.Ring
 {
@@ -73,11 +70,11 @@ namespace A2300SetupManager.View.Ring
                         TcpClientInfo client = ManagerTcpClient.GetDevice((AddressPair)ipaddressStr);
                         ModbusTcpClient mtc;
                         // Reuses a registered connection when there is one. Otherwise it opens a
-                        // new Modbus TCP connection on port 502 with a 2000 timeout and registers
+                        // new Modbus TCP connection on the Modbus TCP port with a 2000 timeout and registers
                         // it for later use.
                         if (client == null || client.Device == null)
                         {
-                            mtc = ModbusTcpClient.Create(ipaddressStr, 502);
+                            mtc = ModbusTcpClient.Create(ipaddressStr, ManagerTcpClient.PortNumber);
                             mtc.Open(2000);
                             ManagerTcpClient.AddConnectionIfNotExist((AddressPair)ipaddressStr, mtc);
                         }
@@ -136,7 +133,7 @@ namespace A2300SetupManager.View.Ring
                         ModbusTcpClient mtc;
                         if (client == null || client.Device == null)
                         {
-                            mtc = ModbusTcpClient.Create(ipaddressStr, 502);
+                            mtc = ModbusTcpClient.Create(ipaddressStr, ManagerTcpClient.PortNumber);
                             mtc.Open(2000);
                             ManagerTcpClient.AddConnectionIfNotExist((AddressPair)ipaddressStr, mtc);
                         }

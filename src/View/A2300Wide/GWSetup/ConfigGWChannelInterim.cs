@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Config;
 using A2300SetupManager.Modbus.A2300.UserExpr;
-using A2300SetupManager.Modbus.Gateway;
 
 namespace A2300SetupManager.View.A2300Wide.GWSetup
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Com.Lorrotix.Generic;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.UserExpr;
 

@@ -63,7 +63,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
 
                 // The next number is one past the highest UniqueNumber of that kind, so unique
                 // numbers 0, 3 and 7 give 8.
-                maxNumber = list.Max(f => f.UniqueNumber + 1);
+                maxNumber = (uint)list.Max(f => f.UniqueNumber + 1);
                 // The cast to ushort keeps only the low 16 bits.
                 return ((ushort)maxNumber);
             };

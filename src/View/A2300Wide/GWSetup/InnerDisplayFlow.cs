@@ -1,6 +1,5 @@
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Config;
-using A2300SetupManager.Modbus.A2300.Info;
 using A2300SetupManager.Modbus.A2300.Measured;
 using A2300SetupManager.Modbus.A2300.UserExpr;
 using System;

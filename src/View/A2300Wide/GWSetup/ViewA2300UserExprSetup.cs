@@ -144,7 +144,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
 			{
 				usApply.PaintCustom += UserAuthority.PaintCustomButtonLock;
 			};
-			actCheck.Try(false);
+			AResult.Try(actCheck, false);
 		}
 
 
@@ -243,7 +243,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
 				{
 					FillGridView(data);
 				};
-				actRefresh.Try(true);
+				AResult.Try(actRefresh, true);
 				usReset.Enabled = true;
 				userLoading.Visible = false;
 			};
@@ -336,8 +336,8 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
 
 			// Duplicate indexes collapse to one entry and are visited in ascending order, so the
 			// change list has a fixed order.
-			List<IndexKey<ushort>> indexList            = gridItems
-				.Select(f => new IndexKey<ushort>(f.Index))
+			var indexList                               = gridItems
+				.Select(f => new { f.Index })
 				.Distinct()
 				.OrderBy(f => f.Index)
 				.ToList();
@@ -348,7 +348,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
 			// two digits. For example, indices 3, 7 and 12 get offsets 0, 1000 and 2000 and
 			// prefixes "03", "07" and "12".
 			int inc                                     = 1000;
-			foreach (IndexKey<ushort> idx in indexList)
+			foreach (var idx in indexList)
 			{
 				ItemA2300UserExpr mLastItem             = deviceItems.FirstOrDefault(f => f.Index == idx.Index);
 				// An index that is in the grid but not on the device is skipped, and the offset

@@ -28,7 +28,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
         /// A null or unlisted gateway type maps to INT16, the same default used for unknown
         /// channels in TryConvertExpressionToBytes.
         /// </summary>
-        internal static UserExprDataType Interpret(GatewayDataType? value)
+        internal static UserExprDataType Interpret(this GatewayDataType? value)
         {
             if (value == null)
                 return UserExprDataType.INT16;
@@ -121,7 +121,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
         /// if any module belongs to a module other than moduleIDAssert, or is not a gateway module.
         /// Reading stops at EOS.
         /// </summary>
-        internal static String ToExpressionString(Byte[] bytes, UInt16 moduleIDAssert)
+        internal static String ToExpressionString(this Byte[] bytes, UInt16 moduleIDAssert)
         {
             var sb = new StringBuilder();
             for (var i = 0; i < bytes.Length; i++)
@@ -200,7 +200,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
         /// Parses the text left to right, consuming one matched element at a time and trimming the
         /// rest. The first unrecognised fragment ends the parse with its first word in the message.
         /// </summary>
-        internal static Boolean TryConvertExpressionToBytes(String text, Byte moduleID, Dictionary<UInt16, UserExprDataType> channels, out Byte[] buffer, out String errorMessage)
+        internal static Boolean TryConvertExpressionToBytes(this String text, Byte moduleID, Dictionary<UInt16, UserExprDataType> channels, out Byte[] buffer, out String errorMessage)
         {
             buffer = null;
             var channelIDs = new List<UInt16>();
@@ -468,7 +468,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
         /// A missing value shows the placeholder dash. A value that is not Valid shows its validity
         /// text instead of a number.
         /// </summary>
-        public static String ToDisplayString(MeasuredUserExpr it)
+        public static String ToDisplayString(this MeasuredUserExpr it)
         {
             if (it == null)
                 return TextInvalid;
@@ -495,7 +495,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
             return TextInvalid;
         }
 
-        public static String ToDisplayString(MeasuredGWChannel it)
+        public static String ToDisplayString(this MeasuredGWChannel it)
         {
             if (it == null)
                 return TextInvalid;
@@ -516,7 +516,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
         /// Hex with a space after the first two bytes. For example, 12 34 56 78 is shown as "1234
         /// 5678". Fewer than two bytes makes Insert throw, and exactly two leaves a trailing space.
         /// </summary>
-        public static String ToDisplayStringWithHex(MeasuredGWChannel it)
+        public static String ToDisplayStringWithHex(this MeasuredGWChannel it)
         {
             if (it == null)
                 return TextInvalid;

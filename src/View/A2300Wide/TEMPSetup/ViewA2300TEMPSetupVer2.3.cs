@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Config;
-using A2300SetupManager.Modbus.A2300.Monitor;
 using A2300SetupManager.UserMenu;
 using A2300SetupManager.View.Parsers;
 
@@ -102,7 +101,7 @@ namespace A2300SetupManager.View.A2300Wide.TEMPSetup
                         parseProps,
                         IgnoreComparisonType.BrowsableAttribute
                         )
-                    .Where(f => !propIgnored.Contains(f.PropertyName))
+                    .Where(f => !propIgnored.Contains(f.Name))
                     .ToList();
                 if (ch.Count > 0) changes.AddRange(ch);
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Com.Lorrotix.A2300.Presentation;
 using Com.Lorrotix.A2300.Presentation.Controls;
-using A2300SetupManager.LanguageResources;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Config;
 using A2300SetupManager.UserMenu;
