@@ -70,6 +70,46 @@ namespace A2300SetupManager.Modbus.A2300
         public const ushort MeasuredRmsPoints = 60;
 
         // Trends, harmonics, waveform, events, calibration, module information (View/A2300Wide): 46000-47999
+        // Writing 1 opens the calibration parameters for the double-precision reads, 0 closes them.
+        public const ushort CalibrationLock = 46001;
+        // RMS trend frame [0.5 s]: index, start UTC seconds (2) and ms, end UTC seconds (2) and ms,
+        // PT phases A, B, C (floats), then 40 module slots of 7 words: SubunitTypeInfo (INVALID:
+        // none), phases A, B, C (floats).
+        public const ushort TrendRms = 46011;
+        // TEMPV2 trend window: unit ID, sensor (0 TEMP, 1-5 TSEN), then the number of valid points,
+        // TempUnit and TrendTempPoints floats.
+        public const ushort TrendTempSelect = 46311;
+        public const ushort TrendTempPoints = 64;
+        // PT harmonics: phases A, B, C of HarmonicOrders floats each (orders 0-31); the extended
+        // block holds orders 32-63 in the same way.
+        public const ushort HarmonicPT = 46451;
+        public const ushort HarmonicPTExtended = 46651;
+        public const ushort HarmonicOrders = 32;
+        // Module harmonics window: unit ID, validity (0: no data), then the block as the PT's.
+        public const ushort HarmonicSubunitSelect = 46851;
+        // PT waveform: scale factors A, B, C (floats), then 64 signed samples per phase A, B, C.
+        // PT phasor: X, Y of phases A, B, C (floats).
+        public const ushort WaveformPT = 47051;
+        public const ushort PhasorPT = 47251;
+        // Module waveform window: unit ID, validity (0: no data), the waveform (198 words) and the
+        // phasor (12 words) laid out as the PT's.
+        public const ushort WaveformSubunitSelect = 47271;
+        // Measurement events: newest event index (0xFFFF: none), number of events held. Window:
+        // event index to read, then its record of 32 words: index, EventType, UTC seconds (2), ms,
+        // measured data indexes on event, pre-event start, post-event end, base aggregation, then
+        // the words of the event's own properties in their order (16-bit values one word, 32-bit
+        // two words high first, value arrays two words).
+        public const ushort EventInfo = 47491;
+        public const ushort EventSelect = 47501;
+        public const ushort EventRecordLength = 32;
+        // System events: as the measurement events; record: index, UTC seconds (2), ms, message
+        // (32 words ASCII, high byte first, NUL-padded).
+        public const ushort SystemEventInfo = 47541;
+        public const ushort SystemEventSelect = 47551;
+        public const ushort SystemEventRecordLength = 36;
+        // TEMPV2 sensor information window: unit ID, then 5 sensors of 8 words: TSEN ID (0: none),
+        // serial number (prefix, number (2)), hardware, application, bootloader, PCB versions.
+        public const ushort TsenInfoSelect = 47601;
 
         // Module setups and controls (View/A2300Wide): 48000-49999
 
