@@ -158,7 +158,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
             AddRow("V LN Min", voltage, w => w.Voltage_A_Min, w => w.Voltage_B_Min, w => w.Voltage_C_Min, w => w.Voltage_LN_Average_Min);
             AddRow("V LL Max", voltage, w => w.Voltage_AB_Max, w => w.Voltage_BC_Max, w => w.Voltage_CA_Max, w => w.Voltage_LL_Average_Max);
             AddRow("V LL Min", voltage, w => w.Voltage_AB_Min, w => w.Voltage_BC_Min, w => w.Voltage_CA_Min, w => w.Voltage_LL_Average_Min);
-            AddRow("THD Max [%]", percent, w => w.Voltage_THD_A_Max, w => w.Voltage_THD_B_Max, w => w.Voltage_THD_C_Max);
+            AddRow("THD Max", percent, w => w.Voltage_THD_A_Max, w => w.Voltage_THD_B_Max, w => w.Voltage_THD_C_Max);
             AddRow("Unb. LN/LL", percent, w => w.Voltage_LN_Unbalance_Max, w => w.Voltage_LL_Unbalance_Max);
             AddRow("Unb. U0/U2", percent, w => w.Voltage_U0_Unbalance_Max, w => w.Voltage_U2_Unbalance_Max);
             AddRow("Zero Seq. V", voltage, w => w.Zero_Sequence_Component_Voltage_Max, w => w.Zero_Sequence_Component_Voltage_Min);
