@@ -11,14 +11,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public Chart()
         {
+            ChartAreas = new ChartNamedElementCollection<ChartArea>(this);
+            Series = new ChartNamedElementCollection<Series>(this);
+            Legends = new ChartNamedElementCollection<Legend>(this);
+            Titles = new ChartNamedElementCollection<Title>(this);
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
             BackColor = Color.White;
         }
 
-        public ChartNamedElementCollection<ChartArea> ChartAreas { get; } = new ChartNamedElementCollection<ChartArea>();
-        public ChartNamedElementCollection<Series> Series { get; } = new ChartNamedElementCollection<Series>();
-        public ChartNamedElementCollection<Legend> Legends { get; } = new ChartNamedElementCollection<Legend>();
-        public ChartNamedElementCollection<Title> Titles { get; } = new ChartNamedElementCollection<Title>();
+        public ChartNamedElementCollection<ChartArea> ChartAreas { get; }
+        public ChartNamedElementCollection<Series> Series { get; }
+        public ChartNamedElementCollection<Legend> Legends { get; }
+        public ChartNamedElementCollection<Title> Titles { get; }
         public ChartColorPalette Palette { get; set; }
         public Color[] PaletteCustomColors { get; set; } = new Color[0];
         public Color BorderlineColor { get; set; }

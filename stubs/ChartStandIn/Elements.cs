@@ -10,11 +10,22 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class ChartNamedElement
     {
         public string Name { get; set; }
+        internal Chart Chart;
     }
 
+    // Elements added are drawn on the chart, which paints again.
     public class ChartNamedElementCollection<T> : Collection<T> where T : ChartNamedElement
     {
+        readonly Chart _chart;
+        internal ChartNamedElementCollection(Chart chart) { _chart = chart; }
         public T this[string name] => this.First(e => e.Name == name);
+
+        protected override void InsertItem(int index, T item)
+        {
+            item.Chart = _chart;
+            base.InsertItem(index, item);
+            _chart.Invalidate();
+        }
     }
 
     // Position in percent of the chart size.
@@ -135,7 +146,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Series : ChartNamedElement
     {
-        public DataPointCollection Points { get; } = new DataPointCollection();
+        public Series() { Points = new DataPointCollection(this); }
+        public DataPointCollection Points { get; }
         public string ChartArea { get; set; }
         public SeriesChartType ChartType { get; set; }
         public AxisType YAxisType { get; set; }
@@ -159,9 +171,24 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public bool IsEmpty { get; set; }
     }
 
+    // Points added or cleared make the series' chart paint again.
     public class DataPointCollection : Collection<DataPoint>
     {
+        readonly Series _series;
+        internal DataPointCollection(Series series) { _series = series; }
         public int AddXY(double xValue, double yValue) { Add(new DataPoint(xValue, yValue)); return Count - 1; }
+
+        protected override void InsertItem(int index, DataPoint item)
+        {
+            base.InsertItem(index, item);
+            _series.Chart?.Invalidate();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            _series.Chart?.Invalidate();
+        }
     }
 
     public class Title : ChartNamedElement

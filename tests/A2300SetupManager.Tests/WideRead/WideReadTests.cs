@@ -4,9 +4,9 @@ using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Threading;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using A2300DeviceStandIn;
 using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
@@ -20,9 +20,8 @@ using Xunit;
 namespace A2300SetupManager.Tests
 {
     /// <summary>
-    /// The reading views of View/A2300Wide against the stand-in. Mono's Chart is a stub (BeginInit
-    /// throws), so the chart views are not built: their poll lambdas (GetLambda) run on a view
-    /// object made without its constructor, with the module selected as the combo box would.
+    /// The reading views of View/A2300Wide against the stand-in. The poll lambdas (GetLambda) of the
+    /// chart views run with the module selected as the combo box would.
     /// </summary>
     public class WideReadTests : IDisposable
     {
@@ -70,10 +69,10 @@ namespace A2300SetupManager.Tests
                 r[at + i / 2] = (ushort)(text[i] << 8 | (i + 1 < text.Length ? text[i + 1] : 0));
         }
 
-        /// <summary>A chart view without its controls, with the module of unitID selected.</summary>
-        static T ChartView<T>(ushort unitID)
+        /// <summary>A chart view with the module of unitID selected.</summary>
+        static T ChartView<T>(ushort unitID) where T : new()
         {
-            var view = (T)FormatterServices.GetUninitializedObject(typeof(T));
+            var view = new T();
             var unit = Activator.CreateInstance(typeof(ViewA2300Harmonic).Assembly.GetType("A2300SetupManager.View.A2300Wide.DataA2300Subunit"), true);
             unit.GetType().GetProperty("UnitID").SetValue(unit, unitID);
             typeof(T).GetField("_selectedUnit", Any).SetValue(view, unit);
@@ -88,12 +87,13 @@ namespace A2300SetupManager.Tests
             R[1014] = unitType;
         }
 
-        Control Open<T>() where T : Control, IPollable, new()
+        Control Open<T>(bool waitForModules = false) where T : Control, IPollable, new()
         {
             var view = new T();
             _form.Controls.Add(view);
             SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
             view.AssignMany(Address, new List<string> { Address });
+            if (waitForModules) Assert.True(WaitFor(() => Field(view, "_selectedUnit") != null && !(bool)Field(view, "_suspendEvent")));
             Refresh(view, 1);
             return view;
         }
@@ -158,11 +158,12 @@ namespace A2300SetupManager.Tests
             PutFloat(R, HarmonicPT + 2 * 3, 3f);
             PutFloat(R, HarmonicPTExtended + 2 * 1, 4f);
 
-            var data = (HarmonicData)Call(ChartView<ViewA2300Harmonic>(0xFFFF), "GetLambda", _device);
+            var view = Open<ViewA2300Harmonic>(waitForModules: true);
 
-            Assert.Equal(64, data.Size);
-            Assert.Equal(4f, data.PhaseA_Harmonics[33]);
-            Assert.Equal(50f, data.PhaseA_Thd, 3);
+            var chart = (Chart)Field(view, "chtFreq");
+            Assert.Equal(64, chart.Series[0].Points.Count);
+            Assert.Equal(new[] { 10.0, 3.0, 4.0 }, new[] { 1, 3, 33 }.Select(i => chart.Series[0].Points[i].YValues[0]));
+            Assert.Equal("V A\r\n50.0\r\n10.00", chart.Legends[0].CustomItems[1].Cells[1].Text);
         }
 
         [Fact]
@@ -225,8 +226,7 @@ namespace A2300SetupManager.Tests
             R[at + 14] = 1500;
             R[at + 15] = (ushort)EventPhaseType.BN;
 
-            var view = (ViewA2300MeasurementEventData)FormatterServices.GetUninitializedObject(typeof(ViewA2300MeasurementEventData));
-            typeof(ViewA2300MeasurementEventData).GetField("_lastIndex", Any).SetValue(view, (ushort)0xFFFF);
+            var view = new ViewA2300MeasurementEventData();
             var events = view.GetLambda(_device, CancellationToken.None);
 
             var e = Assert.IsType<EventDataDipSwellEnd>(Assert.Single(events));

@@ -1,5 +1,4 @@
 using A2300SetupManager.Modbus.A2300;
-using A2300SetupManager.Modbus.A2300.UserExpr;
 using System;
 
 namespace A2300SetupManager.View.A2300Wide.GWSetup

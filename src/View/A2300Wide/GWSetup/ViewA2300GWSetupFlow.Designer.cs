@@ -6,15 +6,8 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using Com.Lorrotix.A2300.Presentation;
 using Com.Lorrotix.A2300.Presentation.Controls;
-using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300;
-using A2300SetupManager.Modbus.A2300.Config;
-using A2300SetupManager.Modbus.A2300.UserExpr;
-using A2300SetupManager.Modbus.A2300.Measured;
 using A2300SetupManager.UserMenu;
-using A2300SetupManager.Util;
-using A2300SetupManager.View.Parsers;
-using A2300SetupManager.View.Popups;
 
 namespace A2300SetupManager.View.A2300Wide.GWSetup
 {

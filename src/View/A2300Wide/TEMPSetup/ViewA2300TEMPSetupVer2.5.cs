@@ -4,12 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Com.Lorrotix.A2300.Presentation;
-using Com.Lorrotix.A2300.Presentation.Controls;
 using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Config;
 using A2300SetupManager.UserMenu;
-using A2300SetupManager.View.Popups;
 
 namespace A2300SetupManager.View.A2300Wide.TEMPSetup
 {

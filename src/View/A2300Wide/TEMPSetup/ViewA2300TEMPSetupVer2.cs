@@ -2,11 +2,9 @@
 
 using Com.Lorrotix.A2300.Presentation;
 using Com.Lorrotix.A2300.Presentation.Controls;
-using A2300SetupManager.Modbus;
 using A2300SetupManager.Modbus.A2300.Config;
 using A2300SetupManager.UserMenu;
 using A2300SetupManager.Util;
-using A2300SetupManager.View.Parsers;
 using A2300SetupManager.View.Popups;
 using System;
 using System.Collections.Generic;
