@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using Com.Lorrotix.A2300.Presentation.Controls;

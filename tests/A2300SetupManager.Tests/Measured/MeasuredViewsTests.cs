@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using A2300DeviceStandIn;
+using A2300SetupManager.Modbus;
+using A2300SetupManager.Modbus.A2300;
+using A2300SetupManager.Modbus.A2300.Measured;
+using A2300SetupManager.View;
+using A2300SetupManager.View.A2300Measured;
+using A2300SetupManager.View.A2300Measured.Peak;
+using Com.Lorrotix.A2300.Presentation.Controls;
+using Xunit;
+
+namespace A2300SetupManager.Tests
+{
+    public class MeasuredViewsTests
+    {
+        const int Info = 11001;
+        // A2300RegisterMap: AggregationSelect (selection, index) and the RMS block.
+        const int Select = 44001, Rms = 44101;
+
+        static object Get(object o, string name) =>
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        static string TextOf(Control root, string name) => root.Controls.Find(name, true).Single().Text;
+
+        static void PutFloat(ushort[] regs, int address, float value)
+        {
+            uint bits = BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
+            regs[address] = (ushort)(bits >> 16);
+            regs[address + 1] = (ushort)bits;
+        }
+
+        /// <summary>
+        /// A frame of the given aggregation with data index 5; the subunit slots hold the given
+        /// types, the others none.
+        /// </summary>
+        static void PutFrame(ushort[] regs, AggregationSelection selection, params ushort[] slots)
+        {
+            regs[Info] = (ushort)selection;
+            regs[Info + 43] = 5;
+            regs[Info + 44] = 1;
+            for (int i = 0; i < 40; i++) regs[Info + 45 + i] = i < slots.Length ? slots[i] : (ushort)SubunitTypeInfo.INVALID;
+        }
+
+        /// <summary>
+        /// Shows the view in a form, points it at the stand-in as the main window does (AssignMany,
+        /// RefreshMany) and waits for its first refresh.
+        /// </summary>
+        /// <summary>
+        /// Mono binds the WinForms context to the first thread that makes one, so every test runs
+        /// on this one STA thread, as Main runs the window.
+        /// </summary>
+        static readonly BlockingCollection<Action> UiQueue = new BlockingCollection<Action>();
+
+        static MeasuredViewsTests()
+        {
+            var thread = new Thread(() =>
+            {
+                // Mono posts for every WindowsFormsSynchronizationContext through one control, made on the
+                // thread that made the first control (maybe another test class's, which pumps no messages).
+                var invoker = new Control();
+                invoker.CreateControl();
+                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, invoker);
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action action in UiQueue.GetConsumingEnumerable()) action();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        /// <summary>
+        /// Shows the view in a form, points it at the stand-in as the main window does (AssignMany,
+        /// RefreshMany) and waits for its first refresh.
+        /// </summary>
+        static void WithView<T>(Action<ushort[]> preload, Action<T, ModbusServer> test) where T : Control, IPollable, new()
+        {
+            Exception error = null;
+            var done = new ManualResetEventSlim();
+            UiQueue.Add(() =>
+            {
+                var dev = new ModbusServer(IPAddress.Loopback, 0);
+                dev.Start();
+                var address = "127.0.0.1:" + dev.Port;
+                var client = new A2300Device("127.0.0.1", dev.Port);
+                try
+                {
+                    preload(dev.Registers);
+                    client.Open(2000);
+                    ManagerTcpClient.AddConnectionIfNotExist((AddressPair)address, client);
+                    using (var form = new Form { Width = 1400, Height = 900 })
+                    {
+                        var view = new T();
+                        form.Controls.Add(view);
+                        form.Show();
+                        view.AssignMany(address, new List<string> { address });
+                        view.RefreshMany();
+                        var bottom = (UserShape)Get(view, "usBottom");
+                        var watch = Stopwatch.StartNew();
+                        while (!bottom.Text.StartsWith("Refresh | #") && watch.ElapsedMilliseconds < 10000)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(10);
+                        }
+                        for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(5); }
+                        Assert.StartsWith("Refresh | #", bottom.Text);
+                        test(view, dev);
+                    }
+                }
+                catch (Exception e) { error = e; }
+                finally
+                {
+                    client.Close();
+                    dev.Stop();
+                    done.Set();
+                }
+            });
+            done.Wait();
+            if (error != null) throw new Exception("UI thread failed", error);
+        }
+
+        [Fact]
+        public void MeasuredDataShowsThePTAndAModule()
+        {
+            WithView<ViewA2300MeasuredData>(regs =>
+            {
+                PutFrame(regs, AggregationSelection.Aggregation1, (ushort)SubunitTypeInfo.CT3P);
+                PutFloat(regs, 11101, 230.5f);
+                PutFloat(regs, 11201, 12.25f);
+            }, (view, dev) =>
+            {
+                Assert.Equal("230.5", TextOf((Control)Get(view, "subPT"), "usVoltage_A"));
+                var ct = Assert.IsType<ViewSubA2300CT3P>(Assert.Single(((FlowLayoutPanel)Get(view, "flpSubunits")).Controls.Cast<Control>()));
+                Assert.Equal("12.25", TextOf(ct, "usCurrent_A"));
+                // The view asks the device for the aggregation its combo box shows.
+                Assert.Equal((ushort)AggregationSelection.Aggregation1, dev.Registers[Select]);
+                Assert.Equal(0xFFFF, dev.Registers[Select + 1]);
+            });
+        }
+
+        [Fact]
+        public void ModuleViewIsPickedByTypeAndAnUnknownTypeShowsTheDummy()
+        {
+            WithView<ViewA2300MeasuredData>(regs =>
+                PutFrame(regs, AggregationSelection.Aggregation1, (ushort)SubunitTypeInfo.CT1P3, 1234, (ushort)SubunitTypeInfo.CT1P3F),
+            (view, dev) =>
+            {
+                var subs = ((FlowLayoutPanel)Get(view, "flpSubunits")).Controls.Cast<Control>().ToList();
+                Assert.Equal(3, subs.Count);
+                Assert.IsType<ViewSubA2300CT1P>(subs[0]);
+                Assert.Equal((SubunitTypeInfo)1234, Assert.IsType<ViewSubA2300Dummy>(subs[1]).SubunitType);
+                Assert.IsType<ViewSubA2300CT1P3F>(subs[2]);
+            });
+        }
+
+        [Fact]
+        public void MeasuredPeakShowsThePTPeakAndItsTime()
+        {
+            WithView<ViewA2300MeasuredPeak>(regs =>
+            {
+                PutFrame(regs, AggregationSelection.Aggregation1);
+                PutFloat(regs, 17201, 231.5f);
+                regs[17201 + 53] = 10400;
+            }, (view, dev) =>
+            {
+                var cell = (UserShapeMulti)((Control)Get(view, "subPT")).Controls.Find("usVoltage_A_Max", true).Single();
+                Assert.Equal("231.5", cell.Text);
+                Assert.Equal("10.4", cell.TextSub);
+            });
+        }
+
+        /// <summary>
+        /// Mono's Chart is a stub (ChartArea and Series throw NotImplementedException), so
+        /// ViewA2300MeasuredRms cannot be built here; its poll (GetLambda) is run on the device.
+        /// </summary>
+        [Fact]
+        public void MeasuredRmsReadsTheValidPointsOfEachPhaseAndNothingWhileTheIndexStays()
+        {
+            var dev = new ModbusServer(IPAddress.Loopback, 0);
+            dev.Start();
+            var device = new A2300Device("127.0.0.1", dev.Port);
+            try
+            {
+                device.Open(2000);
+                PutFrame(dev.Registers, AggregationSelection.BaseAggregation);
+                dev.Registers[Select] = 0xAAAA;
+                dev.Registers[Rms] = 1;
+                dev.Registers[Rms + 1] = 3;
+                PutFloat(dev.Registers, Rms + 2 + 2 * 1, 229.75f);
+                PutFloat(dev.Registers, Rms + 2 + 2 * (2 * 60), 231f);
+
+                device.SetAggregationSelection(AggregationSelection.BaseAggregation);
+                var rms = device.GetMeasuredRms(ushort.MaxValue);
+
+                Assert.Equal((ushort)AggregationSelection.BaseAggregation, dev.Registers[Select]);
+                Assert.Equal(5, rms.Info.MeasuredDataIndex);
+                Assert.True(rms.Validity);
+                Assert.Equal(3, rms.NumuberOfValidPoints);
+                Assert.Equal(229.75f, rms.PhaseA[1]);
+                Assert.Equal(231f, rms.PhaseC[0]);
+                Assert.Null(device.GetMeasuredRms(5));
+            }
+            finally
+            {
+                device.Close();
+                dev.Stop();
+            }
+        }
+    }
+}
