@@ -1044,6 +1044,8 @@ namespace A2300SetupManager
             DataGridViewRow dataGridViewRow = this.dvIPAddress.Rows[e.RowIndex];
             if (dataGridViewRow.IsNewRow)
             {
+                // Mono ends the edit of the new row before it commits the row: look again once it has.
+                this.BeginInvoke((Action)(() => { if (e.RowIndex < this.dvIPAddress.Rows.Count && !this.dvIPAddress.Rows[e.RowIndex].IsNewRow) this.dvIPAddress_CellEndEdit(sender, e); }));
                 return;
             }
             if (e.ColumnIndex != this.colIPAddress.Index)

@@ -15,6 +15,16 @@ namespace A2300SetupManager.View
             it.DropDownStyle = ComboBoxStyle.DropDownList;
             if (font != null) it.Font = font;
             if (foreColor.HasValue) it.ForeColor = foreColor.Value;
+            it.DrawItem += DrawText;
+        }
+
+        static void DrawText(object sender, DrawItemEventArgs ee)
+        {
+            var it = (ComboBox)sender;
+            ee.DrawBackground();
+            if (ee.Index >= 0 && ee.Index < it.Items.Count)
+                TextRenderer.DrawText(ee.Graphics, it.GetItemText(it.Items[ee.Index]), it.Font, ee.Bounds, (ee.State & DrawItemState.Selected) != 0 ? SystemColors.HighlightText : it.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
+            ee.DrawFocusRectangle();
         }
 
         /// <summary>
@@ -36,6 +46,7 @@ namespace A2300SetupManager.View
         public static void InitializeSplit(this ComboBox it, string delimiter, Font font = null, Color? foreColor = null, bool autoDropDownWidth = true, int widthLeft = 0)
         {
             InitializeNormal(it, font, foreColor);
+            it.DrawItem -= DrawText;
             it.DrawMode = DrawMode.OwnerDrawFixed;
 
             Func<object, string[]> split = item =>

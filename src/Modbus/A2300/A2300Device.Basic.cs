@@ -46,7 +46,15 @@ namespace A2300SetupManager.Modbus.A2300
         public StuffA2300DIDOConfig GetDIDOConfig() => _client.GetStuff(new BizA2300DIDOConfig());
         public void SetDIDOConfig(StuffA2300DIDOConfig r) => _client.SetStuff(new BizA2300DIDOConfig(), r);
 
-        public StuffA2300NetworkConfig GetNetworkConfig() => _client.GetStuff(new BizA2300NetworkConfig());
+        /// <summary>
+        /// The MAC address, outside the handler's block, comes from the system information.
+        /// </summary>
+        public StuffA2300NetworkConfig GetNetworkConfig()
+        {
+            StuffA2300NetworkConfig r = _client.GetStuff(new BizA2300NetworkConfig());
+            if (r != null) r.EthernetMacAddress = ReadWords(A2300RegisterMap.SystemInfo + 23u, 3).ToByteArray(0, 3);
+            return r;
+        }
         public void SetNetworkConfig(StuffA2300NetworkConfig r) => _client.SetStuff(new BizA2300NetworkConfig(), r);
 
         public StuffA2300SerialConfig GetSerialConfig() => _client.GetStuff(new BizA2300SerialConfig());

@@ -296,7 +296,6 @@ namespace A2300SetupManager.View.A2300Basic
     private void InitializeComponent()
     {
       this.components = new System.ComponentModel.Container();
-      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewA2300DIDOConfig));
       this.comboBox4 = new System.Windows.Forms.ComboBox();
       this.comboBox1 = new System.Windows.Forms.ComboBox();
       this.comboBox9 = new System.Windows.Forms.ComboBox();
@@ -328,7 +327,9 @@ namespace A2300SetupManager.View.A2300Basic
       // 
       this.comboBox4.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
       this.comboBox4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      resources.ApplyResources(this.comboBox4, "comboBox4");
+      this.comboBox4.Location = new System.Drawing.Point(122, 107);
+      this.comboBox4.Size = new System.Drawing.Size(115, 23);
+      this.comboBox4.TabIndex = 18;
       this.comboBox4.FormattingEnabled = true;
       this.comboBox4.Name = "comboBox4";
       // 
@@ -336,7 +337,9 @@ namespace A2300SetupManager.View.A2300Basic
       // 
       this.comboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
       this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      resources.ApplyResources(this.comboBox1, "comboBox1");
+      this.comboBox1.Location = new System.Drawing.Point(122, 32);
+      this.comboBox1.Size = new System.Drawing.Size(115, 23);
+      this.comboBox1.TabIndex = 12;
       this.comboBox1.FormattingEnabled = true;
       this.comboBox1.Name = "comboBox1";
       this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
@@ -345,7 +348,9 @@ namespace A2300SetupManager.View.A2300Basic
       // 
       this.comboBox9.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
       this.comboBox9.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      resources.ApplyResources(this.comboBox9, "comboBox9");
+      this.comboBox9.Location = new System.Drawing.Point(122, 207);
+      this.comboBox9.Size = new System.Drawing.Size(115, 23);
+      this.comboBox9.TabIndex = 26;
       this.comboBox9.FormattingEnabled = true;
       this.comboBox9.Name = "comboBox9";
       // 
@@ -354,7 +359,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.userShape4.Alignment = System.Drawing.StringAlignment.Near;
       this.userShape4.AllowNarrowSetWidth = true;
       this.userShape4.CustomObject = null;
-      resources.ApplyResources(this.userShape4, "userShape4");
+      this.userShape4.Location = new System.Drawing.Point(13, 107);
+      this.userShape4.Size = new System.Drawing.Size(105, 23);
+      this.userShape4.TabIndex = 17;
+      this.userShape4.Text = "Parameter";
       this.userShape4.Name = "userShape4";
       this.userShape4.Offset = new System.Drawing.Point(1, 0);
       this.userShape4.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -365,7 +373,9 @@ namespace A2300SetupManager.View.A2300Basic
       this.userTextBox8.BorderCorner = 0;
       this.userTextBox8.DefaultText = "";
       this.userTextBox8.EditingTextBoxOffset = new System.Drawing.Point(0, 1);
-      resources.ApplyResources(this.userTextBox8, "userTextBox8");
+      this.userTextBox8.Location = new System.Drawing.Point(122, 182);
+      this.userTextBox8.Size = new System.Drawing.Size(115, 23);
+      this.userTextBox8.TabIndex = 24;
       this.userTextBox8.Name = "userTextBox8";
       this.userTextBox8.ReadOnly = false;
       this.userTextBox8.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBox.ShapeType.InnerShadow;
@@ -376,7 +386,9 @@ namespace A2300SetupManager.View.A2300Basic
       this.userTextBox7.BorderCorner = 0;
       this.userTextBox7.DefaultText = "";
       this.userTextBox7.EditingTextBoxOffset = new System.Drawing.Point(0, 1);
-      resources.ApplyResources(this.userTextBox7, "userTextBox7");
+      this.userTextBox7.Location = new System.Drawing.Point(122, 157);
+      this.userTextBox7.Size = new System.Drawing.Size(115, 23);
+      this.userTextBox7.TabIndex = 22;
       this.userTextBox7.Name = "userTextBox7";
       this.userTextBox7.ReadOnly = false;
       this.userTextBox7.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBox.ShapeType.InnerShadow;
@@ -387,7 +399,9 @@ namespace A2300SetupManager.View.A2300Basic
       this.userTextBox6.BorderCorner = 0;
       this.userTextBox6.DefaultText = "";
       this.userTextBox6.EditingTextBoxOffset = new System.Drawing.Point(0, 1);
-      resources.ApplyResources(this.userTextBox6, "userTextBox6");
+      this.userTextBox6.Location = new System.Drawing.Point(122, 132);
+      this.userTextBox6.Size = new System.Drawing.Size(115, 23);
+      this.userTextBox6.TabIndex = 20;
       this.userTextBox6.Name = "userTextBox6";
       this.userTextBox6.ReadOnly = false;
       this.userTextBox6.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBox.ShapeType.InnerShadow;
@@ -397,14 +411,19 @@ namespace A2300SetupManager.View.A2300Basic
       this.userTextBoxSplit3.BorderCorner = 0;
       this.userTextBoxSplit3.DefaultText = "";
       this.userTextBoxSplit3.Description = "[msec]";
-      resources.ApplyResources(this.userTextBoxSplit3, "userTextBoxSplit3");
+      this.userTextBoxSplit3.Location = new System.Drawing.Point(122, 82);
+      this.userTextBoxSplit3.Size = new System.Drawing.Size(115, 23);
+      this.userTextBoxSplit3.TabIndex = 16;
       this.userTextBoxSplit3.Name = "userTextBoxSplit3";
       this.userTextBoxSplit3.ReadOnly = false;
       this.userTextBoxSplit3.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
       // 
       // userLoading
       // 
-      resources.ApplyResources(this.userLoading, "userLoading");
+      this.userLoading.Location = new System.Drawing.Point(53, 240);
+      this.userLoading.Size = new System.Drawing.Size(25, 25);
+      this.userLoading.TabIndex = 33;
+      this.userLoading.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
       this.userLoading.ForeColor = System.Drawing.Color.Gray;
       this.userLoading.IsActive = true;
       this.userLoading.Name = "userLoading";
@@ -415,7 +434,10 @@ namespace A2300SetupManager.View.A2300Basic
       // 
       // ubClose
       // 
-      resources.ApplyResources(this.ubClose, "ubClose");
+      this.ubClose.Location = new System.Drawing.Point(231, 5);
+      this.ubClose.Size = new System.Drawing.Size(16, 16);
+      this.ubClose.TabIndex = 31;
+      this.ubClose.Text = "X";
       this.ubClose.BackColor = System.Drawing.Color.Silver;
       this.ubClose.BorderCorner = 0;
       this.ubClose.BorderWidth = 0;
@@ -428,7 +450,11 @@ namespace A2300SetupManager.View.A2300Basic
       // ubCompare
       // 
       this.ubCompare.AllowNarrowSetWidth = true;
-      resources.ApplyResources(this.ubCompare, "ubCompare");
+      this.ubCompare.Location = new System.Drawing.Point(13, 240);
+      this.ubCompare.Size = new System.Drawing.Size(25, 25);
+      this.ubCompare.TabIndex = 32;
+      this.ubCompare.Text = "...";
+      this.ubCompare.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
       this.ubCompare.BorderWidth = 2;
       this.ubCompare.Name = "ubCompare";
       this.ubCompare.ThemeBackColor = System.Drawing.Color.LightGray;
@@ -440,7 +466,9 @@ namespace A2300SetupManager.View.A2300Basic
       this.userTextBoxSplit2.BorderCorner = 0;
       this.userTextBoxSplit2.DefaultText = "";
       this.userTextBoxSplit2.Description = "[msec]";
-      resources.ApplyResources(this.userTextBoxSplit2, "userTextBoxSplit2");
+      this.userTextBoxSplit2.Location = new System.Drawing.Point(122, 57);
+      this.userTextBoxSplit2.Size = new System.Drawing.Size(115, 23);
+      this.userTextBoxSplit2.TabIndex = 14;
       this.userTextBoxSplit2.Name = "userTextBoxSplit2";
       this.userTextBoxSplit2.ReadOnly = false;
       this.userTextBoxSplit2.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
@@ -448,7 +476,11 @@ namespace A2300SetupManager.View.A2300Basic
       // usReset
       // 
       this.usReset.AllowNarrowSetWidth = true;
-      resources.ApplyResources(this.usReset, "usReset");
+      this.usReset.Location = new System.Drawing.Point(81, 240);
+      this.usReset.Size = new System.Drawing.Size(75, 25);
+      this.usReset.TabIndex = 34;
+      this.usReset.Text = "Refresh";
+      this.usReset.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
       this.usReset.BorderWidth = 2;
       this.usReset.Name = "usReset";
       this.usReset.ThemeBackColor = System.Drawing.Color.FromArgb(197, 224, 180);
@@ -457,7 +489,11 @@ namespace A2300SetupManager.View.A2300Basic
       // 
       // usApply
       // 
-      resources.ApplyResources(this.usApply, "usApply");
+      this.usApply.Location = new System.Drawing.Point(162, 240);
+      this.usApply.Size = new System.Drawing.Size(75, 25);
+      this.usApply.TabIndex = 35;
+      this.usApply.Text = "Apply";
+      this.usApply.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
       this.usApply.BorderWidth = 2;
       this.usApply.Name = "usApply";
       this.usApply.Click += new System.EventHandler(this.usApply_Click);
@@ -469,7 +505,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.usRight.BorderCorner = 0;
       this.usRight.CustomObject = null;
       this.usRight.DefaultText = "";
-      resources.ApplyResources(this.usRight, "usRight");
+      this.usRight.Location = new System.Drawing.Point(240, 25);
+      this.usRight.Size = new System.Drawing.Size(10, 248);
+      this.usRight.TabIndex = 29;
+      this.usRight.Dock = System.Windows.Forms.DockStyle.Right;
       this.usRight.Name = "usRight";
       this.usRight.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelRight;
       // 
@@ -480,7 +519,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.usLeft.BorderCorner = 0;
       this.usLeft.CustomObject = null;
       this.usLeft.DefaultText = "";
-      resources.ApplyResources(this.usLeft, "usLeft");
+      this.usLeft.Location = new System.Drawing.Point(0, 25);
+      this.usLeft.Size = new System.Drawing.Size(10, 248);
+      this.usLeft.TabIndex = 28;
+      this.usLeft.Dock = System.Windows.Forms.DockStyle.Left;
       this.usLeft.Name = "usLeft";
       this.usLeft.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelLeft;
       // 
@@ -492,7 +534,11 @@ namespace A2300SetupManager.View.A2300Basic
       this.usTop.BorderCorner = 0;
       this.usTop.CustomMode = Com.Lorrotix.A2300.Presentation.Controls.UserShape.CustomModeType.Mode1;
       this.usTop.CustomObject = null;
-      resources.ApplyResources(this.usTop, "usTop");
+      this.usTop.Location = new System.Drawing.Point(0, 0);
+      this.usTop.Size = new System.Drawing.Size(250, 25);
+      this.usTop.TabIndex = 27;
+      this.usTop.Text = "DI/DO Setup";
+      this.usTop.Dock = System.Windows.Forms.DockStyle.Top;
       this.usTop.Name = "usTop";
       this.usTop.Offset = new System.Drawing.Point(6, 0);
       this.usTop.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelTopdown;
@@ -505,7 +551,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.usBottom.BorderCorner = 0;
       this.usBottom.CustomObject = null;
       this.usBottom.DefaultText = "";
-      resources.ApplyResources(this.usBottom, "usBottom");
+      this.usBottom.Location = new System.Drawing.Point(0, 273);
+      this.usBottom.Size = new System.Drawing.Size(250, 15);
+      this.usBottom.TabIndex = 30;
+      this.usBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
       this.usBottom.Name = "usBottom";
       this.usBottom.Offset = new System.Drawing.Point(-12, -1);
       this.usBottom.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelTrailDown;
@@ -515,7 +564,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.userShape9.Alignment = System.Drawing.StringAlignment.Near;
       this.userShape9.AllowNarrowSetWidth = true;
       this.userShape9.CustomObject = null;
-      resources.ApplyResources(this.userShape9, "userShape9");
+      this.userShape9.Location = new System.Drawing.Point(13, 207);
+      this.userShape9.Size = new System.Drawing.Size(105, 23);
+      this.userShape9.TabIndex = 25;
+      this.userShape9.Text = "Polarity";
       this.userShape9.Name = "userShape9";
       this.userShape9.Offset = new System.Drawing.Point(1, 0);
       this.userShape9.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -525,7 +577,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.userShape8.Alignment = System.Drawing.StringAlignment.Near;
       this.userShape8.AllowNarrowSetWidth = true;
       this.userShape8.CustomObject = null;
-      resources.ApplyResources(this.userShape8, "userShape8");
+      this.userShape8.Location = new System.Drawing.Point(13, 182);
+      this.userShape8.Size = new System.Drawing.Size(105, 23);
+      this.userShape8.TabIndex = 23;
+      this.userShape8.Text = "Linked Module ID";
       this.userShape8.Name = "userShape8";
       this.userShape8.Offset = new System.Drawing.Point(1, 0);
       this.userShape8.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -535,7 +590,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.userShape7.Alignment = System.Drawing.StringAlignment.Near;
       this.userShape7.AllowNarrowSetWidth = true;
       this.userShape7.CustomObject = null;
-      resources.ApplyResources(this.userShape7, "userShape7");
+      this.userShape7.Location = new System.Drawing.Point(13, 157);
+      this.userShape7.Size = new System.Drawing.Size(105, 23);
+      this.userShape7.TabIndex = 21;
+      this.userShape7.Text = "Pulse Limit";
       this.userShape7.Name = "userShape7";
       this.userShape7.Offset = new System.Drawing.Point(1, 0);
       this.userShape7.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -545,7 +603,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.userShape6.Alignment = System.Drawing.StringAlignment.Near;
       this.userShape6.AllowNarrowSetWidth = true;
       this.userShape6.CustomObject = null;
-      resources.ApplyResources(this.userShape6, "userShape6");
+      this.userShape6.Location = new System.Drawing.Point(13, 132);
+      this.userShape6.Size = new System.Drawing.Size(105, 23);
+      this.userShape6.TabIndex = 19;
+      this.userShape6.Text = "Pulse Scale";
       this.userShape6.Name = "userShape6";
       this.userShape6.Offset = new System.Drawing.Point(1, 0);
       this.userShape6.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -555,7 +616,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.userShape3.Alignment = System.Drawing.StringAlignment.Near;
       this.userShape3.AllowNarrowSetWidth = true;
       this.userShape3.CustomObject = null;
-      resources.ApplyResources(this.userShape3, "userShape3");
+      this.userShape3.Location = new System.Drawing.Point(13, 82);
+      this.userShape3.Size = new System.Drawing.Size(105, 23);
+      this.userShape3.TabIndex = 15;
+      this.userShape3.Text = "Period";
       this.userShape3.Name = "userShape3";
       this.userShape3.Offset = new System.Drawing.Point(1, 0);
       this.userShape3.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -565,7 +629,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.userShape2.Alignment = System.Drawing.StringAlignment.Near;
       this.userShape2.AllowNarrowSetWidth = true;
       this.userShape2.CustomObject = null;
-      resources.ApplyResources(this.userShape2, "userShape2");
+      this.userShape2.Location = new System.Drawing.Point(13, 57);
+      this.userShape2.Size = new System.Drawing.Size(105, 23);
+      this.userShape2.TabIndex = 13;
+      this.userShape2.Text = "On Time";
       this.userShape2.Name = "userShape2";
       this.userShape2.Offset = new System.Drawing.Point(1, 0);
       this.userShape2.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -575,7 +642,10 @@ namespace A2300SetupManager.View.A2300Basic
       this.userShape1.Alignment = System.Drawing.StringAlignment.Near;
       this.userShape1.AllowNarrowSetWidth = true;
       this.userShape1.CustomObject = null;
-      resources.ApplyResources(this.userShape1, "userShape1");
+      this.userShape1.Location = new System.Drawing.Point(13, 32);
+      this.userShape1.Size = new System.Drawing.Size(105, 23);
+      this.userShape1.TabIndex = 11;
+      this.userShape1.Text = "DO Mode";
       this.userShape1.Name = "userShape1";
       this.userShape1.Offset = new System.Drawing.Point(1, 0);
       this.userShape1.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -609,7 +679,7 @@ namespace A2300SetupManager.View.A2300Basic
       this.Controls.Add(this.userShape3);
       this.Controls.Add(this.userShape2);
       this.Controls.Add(this.userShape1);
-      resources.ApplyResources(this, "$this");
+      this.Size = new System.Drawing.Size(250, 288);
       this.ForeColor = System.Drawing.SystemColors.ControlText;
       this.Name = "ViewA2300DIDOConfig";
       this.ResumeLayout(false);

@@ -18,7 +18,6 @@ namespace A2300SetupManager.View.A2300Basic
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewA2300EventConfig));
 			this.comboBox1 = new System.Windows.Forms.ComboBox();
 			this.comboBox5 = new System.Windows.Forms.ComboBox();
 			this.comboBox7 = new System.Windows.Forms.ComboBox();
@@ -72,7 +71,9 @@ namespace A2300SetupManager.View.A2300Basic
 			// 
 			this.comboBox1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.comboBox1, "comboBox1");
+			this.comboBox1.Location = new System.Drawing.Point(122, 132);
+			this.comboBox1.Size = new System.Drawing.Size(115, 23);
+			this.comboBox1.TabIndex = 18;
 			this.comboBox1.FormattingEnabled = true;
 			this.comboBox1.Name = "comboBox1";
 			// 
@@ -80,7 +81,9 @@ namespace A2300SetupManager.View.A2300Basic
 			// 
 			this.comboBox5.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.comboBox5.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.comboBox5, "comboBox5");
+			this.comboBox5.Location = new System.Drawing.Point(122, 257);
+			this.comboBox5.Size = new System.Drawing.Size(115, 23);
+			this.comboBox5.TabIndex = 27;
 			this.comboBox5.FormattingEnabled = true;
 			this.comboBox5.Name = "comboBox5";
 			// 
@@ -88,7 +91,9 @@ namespace A2300SetupManager.View.A2300Basic
 			// 
 			this.comboBox7.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.comboBox7.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.comboBox7, "comboBox7");
+			this.comboBox7.Location = new System.Drawing.Point(122, 332);
+			this.comboBox7.Size = new System.Drawing.Size(115, 23);
+			this.comboBox7.TabIndex = 32;
 			this.comboBox7.FormattingEnabled = true;
 			this.comboBox7.Name = "comboBox7";
 			// 
@@ -96,7 +101,9 @@ namespace A2300SetupManager.View.A2300Basic
 			// 
 			this.comboBox12.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.comboBox12.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.comboBox12, "comboBox12");
+			this.comboBox12.Location = new System.Drawing.Point(122, 482);
+			this.comboBox12.Size = new System.Drawing.Size(115, 23);
+			this.comboBox12.TabIndex = 42;
 			this.comboBox12.FormattingEnabled = true;
 			this.comboBox12.Name = "comboBox12";
 			// 
@@ -104,7 +111,9 @@ namespace A2300SetupManager.View.A2300Basic
 			// 
 			this.comboBox20.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.comboBox20.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.comboBox20, "comboBox20");
+			this.comboBox20.Location = new System.Drawing.Point(122, 57);
+			this.comboBox20.Size = new System.Drawing.Size(115, 23);
+			this.comboBox20.TabIndex = 13;
 			this.comboBox20.FormattingEnabled = true;
 			this.comboBox20.Name = "comboBox20";
 			// 
@@ -112,7 +121,9 @@ namespace A2300SetupManager.View.A2300Basic
 			// 
 			this.comboBox21.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
 			this.comboBox21.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			resources.ApplyResources(this.comboBox21, "comboBox21");
+			this.comboBox21.Location = new System.Drawing.Point(122, 82);
+			this.comboBox21.Size = new System.Drawing.Size(115, 23);
+			this.comboBox21.TabIndex = 15;
 			this.comboBox21.FormattingEnabled = true;
 			this.comboBox21.Name = "comboBox21";
 			// 
@@ -121,7 +132,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape20.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape20.AllowNarrowSetWidth = true;
 			this.userShape20.CustomObject = null;
-			resources.ApplyResources(this.userShape20, "userShape20");
+			this.userShape20.Location = new System.Drawing.Point(13, 57);
+			this.userShape20.Size = new System.Drawing.Size(105, 23);
+			this.userShape20.TabIndex = 12;
+			this.userShape20.Text = "Phase Missing";
 			this.userShape20.Name = "userShape20";
 			this.userShape20.Offset = new System.Drawing.Point(1, 0);
 			this.userShape20.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -131,7 +145,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape21.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape21.AllowNarrowSetWidth = true;
 			this.userShape21.CustomObject = null;
-			resources.ApplyResources(this.userShape21, "userShape21");
+			this.userShape21.Location = new System.Drawing.Point(13, 82);
+			this.userShape21.Size = new System.Drawing.Size(105, 23);
+			this.userShape21.TabIndex = 14;
+			this.userShape21.Text = "Fuse Fail";
 			this.userShape21.Name = "userShape21";
 			this.userShape21.Offset = new System.Drawing.Point(1, 0);
 			this.userShape21.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -141,7 +158,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape15.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape15.AllowNarrowSetWidth = true;
 			this.userShape15.CustomObject = null;
-			resources.ApplyResources(this.userShape15, "userShape15");
+			this.userShape15.Location = new System.Drawing.Point(13, 557);
+			this.userShape15.Size = new System.Drawing.Size(105, 23);
+			this.userShape15.TabIndex = 47;
+			this.userShape15.Text = "Delay Time";
 			this.userShape15.Name = "userShape15";
 			this.userShape15.Offset = new System.Drawing.Point(1, 0);
 			this.userShape15.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -151,7 +171,9 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userTextBoxSplit15.BorderCorner = 0;
 			this.userTextBoxSplit15.DefaultText = "";
 			this.userTextBoxSplit15.Description = "[sec]";
-			resources.ApplyResources(this.userTextBoxSplit15, "userTextBoxSplit15");
+			this.userTextBoxSplit15.Location = new System.Drawing.Point(122, 557);
+			this.userTextBoxSplit15.Size = new System.Drawing.Size(115, 23);
+			this.userTextBoxSplit15.TabIndex = 48;
 			this.userTextBoxSplit15.Name = "userTextBoxSplit15";
 			this.userTextBoxSplit15.ReadOnly = false;
 			this.userTextBoxSplit15.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
@@ -161,7 +183,9 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userTextBoxSplit14.BorderCorner = 0;
 			this.userTextBoxSplit14.DefaultText = "";
 			this.userTextBoxSplit14.Description = "[%]";
-			resources.ApplyResources(this.userTextBoxSplit14, "userTextBoxSplit14");
+			this.userTextBoxSplit14.Location = new System.Drawing.Point(122, 532);
+			this.userTextBoxSplit14.Size = new System.Drawing.Size(115, 23);
+			this.userTextBoxSplit14.TabIndex = 46;
 			this.userTextBoxSplit14.Name = "userTextBoxSplit14";
 			this.userTextBoxSplit14.ReadOnly = false;
 			this.userTextBoxSplit14.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
@@ -171,7 +195,9 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userTextBoxSplit13.BorderCorner = 0;
 			this.userTextBoxSplit13.DefaultText = "";
 			this.userTextBoxSplit13.Description = "[%]";
-			resources.ApplyResources(this.userTextBoxSplit13, "userTextBoxSplit13");
+			this.userTextBoxSplit13.Location = new System.Drawing.Point(122, 507);
+			this.userTextBoxSplit13.Size = new System.Drawing.Size(115, 23);
+			this.userTextBoxSplit13.TabIndex = 44;
 			this.userTextBoxSplit13.Name = "userTextBoxSplit13";
 			this.userTextBoxSplit13.ReadOnly = false;
 			this.userTextBoxSplit13.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
@@ -181,7 +207,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape14.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape14.AllowNarrowSetWidth = true;
 			this.userShape14.CustomObject = null;
-			resources.ApplyResources(this.userShape14, "userShape14");
+			this.userShape14.Location = new System.Drawing.Point(13, 532);
+			this.userShape14.Size = new System.Drawing.Size(105, 23);
+			this.userShape14.TabIndex = 45;
+			this.userShape14.Text = "End Ratio";
 			this.userShape14.Name = "userShape14";
 			this.userShape14.Offset = new System.Drawing.Point(1, 0);
 			this.userShape14.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -191,7 +220,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape13.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape13.AllowNarrowSetWidth = true;
 			this.userShape13.CustomObject = null;
-			resources.ApplyResources(this.userShape13, "userShape13");
+			this.userShape13.Location = new System.Drawing.Point(13, 507);
+			this.userShape13.Size = new System.Drawing.Size(105, 23);
+			this.userShape13.TabIndex = 43;
+			this.userShape13.Text = "Start Ratio";
 			this.userShape13.Name = "userShape13";
 			this.userShape13.Offset = new System.Drawing.Point(1, 0);
 			this.userShape13.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -201,7 +233,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape12.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape12.AllowNarrowSetWidth = true;
 			this.userShape12.CustomObject = null;
-			resources.ApplyResources(this.userShape12, "userShape12");
+			this.userShape12.Location = new System.Drawing.Point(13, 482);
+			this.userShape12.Size = new System.Drawing.Size(105, 23);
+			this.userShape12.TabIndex = 41;
+			this.userShape12.Text = "Enable";
 			this.userShape12.Name = "userShape12";
 			this.userShape12.Offset = new System.Drawing.Point(1, 0);
 			this.userShape12.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -213,7 +248,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.usTitle5.BackColor = System.Drawing.Color.Silver;
 			this.usTitle5.CustomMode = Com.Lorrotix.A2300.Presentation.Controls.UserShape.CustomModeType.Mode1;
 			this.usTitle5.CustomObject = null;
-			resources.ApplyResources(this.usTitle5, "usTitle5");
+			this.usTitle5.Location = new System.Drawing.Point(13, 457);
+			this.usTitle5.Size = new System.Drawing.Size(224, 23);
+			this.usTitle5.TabIndex = 40;
+			this.usTitle5.Text = "Power Over";
 			this.usTitle5.ForeColor = System.Drawing.Color.DimGray;
 			this.usTitle5.Name = "usTitle5";
 			this.usTitle5.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelTopdown;
@@ -225,7 +263,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.usTitle6.BackColor = System.Drawing.Color.Silver;
 			this.usTitle6.CustomMode = Com.Lorrotix.A2300.Presentation.Controls.UserShape.CustomModeType.Mode1;
 			this.usTitle6.CustomObject = null;
-			resources.ApplyResources(this.usTitle6, "usTitle6");
+			this.usTitle6.Location = new System.Drawing.Point(13, 32);
+			this.usTitle6.Size = new System.Drawing.Size(224, 23);
+			this.usTitle6.TabIndex = 11;
+			this.usTitle6.Text = "Voltage";
 			this.usTitle6.ForeColor = System.Drawing.Color.DimGray;
 			this.usTitle6.Name = "usTitle6";
 			this.usTitle6.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelTopdown;
@@ -237,7 +278,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.usTitle4.BackColor = System.Drawing.Color.Silver;
 			this.usTitle4.CustomMode = Com.Lorrotix.A2300.Presentation.Controls.UserShape.CustomModeType.Mode1;
 			this.usTitle4.CustomObject = null;
-			resources.ApplyResources(this.usTitle4, "usTitle4");
+			this.usTitle4.Location = new System.Drawing.Point(13, 407);
+			this.usTitle4.Size = new System.Drawing.Size(224, 23);
+			this.usTitle4.TabIndex = 37;
+			this.usTitle4.Text = "Leakage Current";
 			this.usTitle4.ForeColor = System.Drawing.Color.DimGray;
 			this.usTitle4.Name = "usTitle4";
 			this.usTitle4.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelTopdown;
@@ -249,7 +293,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.usTitle3.BackColor = System.Drawing.Color.Silver;
 			this.usTitle3.CustomMode = Com.Lorrotix.A2300.Presentation.Controls.UserShape.CustomModeType.Mode1;
 			this.usTitle3.CustomObject = null;
-			resources.ApplyResources(this.usTitle3, "usTitle3");
+			this.usTitle3.Location = new System.Drawing.Point(13, 307);
+			this.usTitle3.Size = new System.Drawing.Size(224, 23);
+			this.usTitle3.TabIndex = 30;
+			this.usTitle3.Text = "Temperature Over";
 			this.usTitle3.ForeColor = System.Drawing.Color.DimGray;
 			this.usTitle3.Name = "usTitle3";
 			this.usTitle3.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelTopdown;
@@ -261,7 +308,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.usTitle2.BackColor = System.Drawing.Color.Silver;
 			this.usTitle2.CustomMode = Com.Lorrotix.A2300.Presentation.Controls.UserShape.CustomModeType.Mode1;
 			this.usTitle2.CustomObject = null;
-			resources.ApplyResources(this.usTitle2, "usTitle2");
+			this.usTitle2.Location = new System.Drawing.Point(13, 232);
+			this.usTitle2.Size = new System.Drawing.Size(224, 23);
+			this.usTitle2.TabIndex = 25;
+			this.usTitle2.Text = "Demand Over Current";
 			this.usTitle2.ForeColor = System.Drawing.Color.DimGray;
 			this.usTitle2.Name = "usTitle2";
 			this.usTitle2.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelTopdown;
@@ -273,7 +323,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.usTitle1.BackColor = System.Drawing.Color.Silver;
 			this.usTitle1.CustomMode = Com.Lorrotix.A2300.Presentation.Controls.UserShape.CustomModeType.Mode1;
 			this.usTitle1.CustomObject = null;
-			resources.ApplyResources(this.usTitle1, "usTitle1");
+			this.usTitle1.Location = new System.Drawing.Point(13, 107);
+			this.usTitle1.Size = new System.Drawing.Size(224, 23);
+			this.usTitle1.TabIndex = 16;
+			this.usTitle1.Text = "Instantaneous Over Current";
 			this.usTitle1.ForeColor = System.Drawing.Color.DimGray;
 			this.usTitle1.Name = "usTitle1";
 			this.usTitle1.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelTopdown;
@@ -283,7 +336,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape11.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape11.AllowNarrowSetWidth = true;
 			this.userShape11.CustomObject = null;
-			resources.ApplyResources(this.userShape11, "userShape11");
+			this.userShape11.Location = new System.Drawing.Point(13, 432);
+			this.userShape11.Size = new System.Drawing.Size(105, 23);
+			this.userShape11.TabIndex = 38;
+			this.userShape11.Text = "Time Threshold";
 			this.userShape11.Name = "userShape11";
 			this.userShape11.Offset = new System.Drawing.Point(1, 0);
 			this.userShape11.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -293,7 +349,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape4.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape4.AllowNarrowSetWidth = true;
 			this.userShape4.CustomObject = null;
-			resources.ApplyResources(this.userShape4, "userShape4");
+			this.userShape4.Location = new System.Drawing.Point(13, 207);
+			this.userShape4.Size = new System.Drawing.Size(105, 23);
+			this.userShape4.TabIndex = 23;
+			this.userShape4.Text = "Delay Time";
 			this.userShape4.Name = "userShape4";
 			this.userShape4.Offset = new System.Drawing.Point(1, 0);
 			this.userShape4.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -303,7 +362,9 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userTextBoxSplit11.BorderCorner = 0;
 			this.userTextBoxSplit11.DefaultText = "";
 			this.userTextBoxSplit11.Description = "[sec]";
-			resources.ApplyResources(this.userTextBoxSplit11, "userTextBoxSplit11");
+			this.userTextBoxSplit11.Location = new System.Drawing.Point(122, 432);
+			this.userTextBoxSplit11.Size = new System.Drawing.Size(115, 23);
+			this.userTextBoxSplit11.TabIndex = 39;
 			this.userTextBoxSplit11.Name = "userTextBoxSplit11";
 			this.userTextBoxSplit11.ReadOnly = false;
 			this.userTextBoxSplit11.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
@@ -313,7 +374,9 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userTextBoxSplit9.BorderCorner = 0;
 			this.userTextBoxSplit9.DefaultText = "";
 			this.userTextBoxSplit9.Description = "[°C]";
-			resources.ApplyResources(this.userTextBoxSplit9, "userTextBoxSplit9");
+			this.userTextBoxSplit9.Location = new System.Drawing.Point(122, 382);
+			this.userTextBoxSplit9.Size = new System.Drawing.Size(115, 23);
+			this.userTextBoxSplit9.TabIndex = 36;
 			this.userTextBoxSplit9.Name = "userTextBoxSplit9";
 			this.userTextBoxSplit9.ReadOnly = false;
 			this.userTextBoxSplit9.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
@@ -323,7 +386,9 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userTextBoxSplit4.BorderCorner = 0;
 			this.userTextBoxSplit4.DefaultText = "";
 			this.userTextBoxSplit4.Description = "[sec]";
-			resources.ApplyResources(this.userTextBoxSplit4, "userTextBoxSplit4");
+			this.userTextBoxSplit4.Location = new System.Drawing.Point(122, 207);
+			this.userTextBoxSplit4.Size = new System.Drawing.Size(115, 23);
+			this.userTextBoxSplit4.TabIndex = 24;
 			this.userTextBoxSplit4.Name = "userTextBoxSplit4";
 			this.userTextBoxSplit4.ReadOnly = false;
 			this.userTextBoxSplit4.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
@@ -333,14 +398,19 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userTextBoxSplit3.BorderCorner = 0;
 			this.userTextBoxSplit3.DefaultText = "";
 			this.userTextBoxSplit3.Description = "[%]";
-			resources.ApplyResources(this.userTextBoxSplit3, "userTextBoxSplit3");
+			this.userTextBoxSplit3.Location = new System.Drawing.Point(122, 182);
+			this.userTextBoxSplit3.Size = new System.Drawing.Size(115, 23);
+			this.userTextBoxSplit3.TabIndex = 22;
 			this.userTextBoxSplit3.Name = "userTextBoxSplit3";
 			this.userTextBoxSplit3.ReadOnly = false;
 			this.userTextBoxSplit3.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
 			// 
 			// userLoading
 			// 
-			resources.ApplyResources(this.userLoading, "userLoading");
+			this.userLoading.Location = new System.Drawing.Point(53, 590);
+			this.userLoading.Size = new System.Drawing.Size(25, 25);
+			this.userLoading.TabIndex = 55;
+			this.userLoading.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 			this.userLoading.ForeColor = System.Drawing.Color.Gray;
 			this.userLoading.IsActive = true;
 			this.userLoading.Name = "userLoading";
@@ -351,7 +421,10 @@ namespace A2300SetupManager.View.A2300Basic
 			// 
 			// ubClose
 			// 
-			resources.ApplyResources(this.ubClose, "ubClose");
+			this.ubClose.Location = new System.Drawing.Point(231, 5);
+			this.ubClose.Size = new System.Drawing.Size(16, 16);
+			this.ubClose.TabIndex = 53;
+			this.ubClose.Text = "X";
 			this.ubClose.BackColor = System.Drawing.Color.Silver;
 			this.ubClose.BorderCorner = 0;
 			this.ubClose.BorderWidth = 0;
@@ -364,7 +437,11 @@ namespace A2300SetupManager.View.A2300Basic
 			// ubCompare
 			// 
 			this.ubCompare.AllowNarrowSetWidth = true;
-			resources.ApplyResources(this.ubCompare, "ubCompare");
+			this.ubCompare.Location = new System.Drawing.Point(13, 590);
+			this.ubCompare.Size = new System.Drawing.Size(25, 25);
+			this.ubCompare.TabIndex = 54;
+			this.ubCompare.Text = "...";
+			this.ubCompare.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 			this.ubCompare.BorderWidth = 2;
 			this.ubCompare.Name = "ubCompare";
 			this.ubCompare.ThemeBackColor = System.Drawing.Color.LightGray;
@@ -376,7 +453,9 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userTextBoxSplit6.BorderCorner = 0;
 			this.userTextBoxSplit6.DefaultText = "";
 			this.userTextBoxSplit6.Description = "[%]";
-			resources.ApplyResources(this.userTextBoxSplit6, "userTextBoxSplit6");
+			this.userTextBoxSplit6.Location = new System.Drawing.Point(122, 282);
+			this.userTextBoxSplit6.Size = new System.Drawing.Size(115, 23);
+			this.userTextBoxSplit6.TabIndex = 29;
 			this.userTextBoxSplit6.Name = "userTextBoxSplit6";
 			this.userTextBoxSplit6.ReadOnly = false;
 			this.userTextBoxSplit6.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
@@ -386,7 +465,9 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userTextBoxSplit8.BorderCorner = 0;
 			this.userTextBoxSplit8.DefaultText = "";
 			this.userTextBoxSplit8.Description = "[°C]";
-			resources.ApplyResources(this.userTextBoxSplit8, "userTextBoxSplit8");
+			this.userTextBoxSplit8.Location = new System.Drawing.Point(122, 357);
+			this.userTextBoxSplit8.Size = new System.Drawing.Size(115, 23);
+			this.userTextBoxSplit8.TabIndex = 34;
 			this.userTextBoxSplit8.Name = "userTextBoxSplit8";
 			this.userTextBoxSplit8.ReadOnly = false;
 			this.userTextBoxSplit8.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
@@ -396,7 +477,9 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userTextBoxSplit2.BorderCorner = 0;
 			this.userTextBoxSplit2.DefaultText = "";
 			this.userTextBoxSplit2.Description = "[%]";
-			resources.ApplyResources(this.userTextBoxSplit2, "userTextBoxSplit2");
+			this.userTextBoxSplit2.Location = new System.Drawing.Point(122, 157);
+			this.userTextBoxSplit2.Size = new System.Drawing.Size(115, 23);
+			this.userTextBoxSplit2.TabIndex = 20;
 			this.userTextBoxSplit2.Name = "userTextBoxSplit2";
 			this.userTextBoxSplit2.ReadOnly = false;
 			this.userTextBoxSplit2.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserTextBoxSplit.ShapeType.InnerShadow;
@@ -404,7 +487,11 @@ namespace A2300SetupManager.View.A2300Basic
 			// usReset
 			// 
 			this.usReset.AllowNarrowSetWidth = true;
-			resources.ApplyResources(this.usReset, "usReset");
+			this.usReset.Location = new System.Drawing.Point(81, 590);
+			this.usReset.Size = new System.Drawing.Size(75, 25);
+			this.usReset.TabIndex = 56;
+			this.usReset.Text = "Refresh";
+			this.usReset.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 			this.usReset.BorderWidth = 2;
 			this.usReset.Name = "usReset";
 			this.usReset.ThemeBackColor = System.Drawing.Color.FromArgb(197, 224, 180);
@@ -413,7 +500,11 @@ namespace A2300SetupManager.View.A2300Basic
 			// 
 			// usApply
 			// 
-			resources.ApplyResources(this.usApply, "usApply");
+			this.usApply.Location = new System.Drawing.Point(162, 590);
+			this.usApply.Size = new System.Drawing.Size(75, 25);
+			this.usApply.TabIndex = 57;
+			this.usApply.Text = "Apply";
+			this.usApply.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 			this.usApply.BorderWidth = 2;
 			this.usApply.Name = "usApply";
 			this.usApply.Click += new System.EventHandler(this.usApply_Click);
@@ -425,7 +516,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.usRight.BorderCorner = 0;
 			this.usRight.CustomObject = null;
 			this.usRight.DefaultText = "";
-			resources.ApplyResources(this.usRight, "usRight");
+			this.usRight.Location = new System.Drawing.Point(240, 25);
+			this.usRight.Size = new System.Drawing.Size(10, 598);
+			this.usRight.TabIndex = 51;
+			this.usRight.Dock = System.Windows.Forms.DockStyle.Right;
 			this.usRight.Name = "usRight";
 			this.usRight.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelRight;
 			// 
@@ -436,7 +530,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.usLeft.BorderCorner = 0;
 			this.usLeft.CustomObject = null;
 			this.usLeft.DefaultText = "";
-			resources.ApplyResources(this.usLeft, "usLeft");
+			this.usLeft.Location = new System.Drawing.Point(0, 25);
+			this.usLeft.Size = new System.Drawing.Size(10, 598);
+			this.usLeft.TabIndex = 50;
+			this.usLeft.Dock = System.Windows.Forms.DockStyle.Left;
 			this.usLeft.Name = "usLeft";
 			this.usLeft.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelLeft;
 			// 
@@ -448,7 +545,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.usBottom.BorderCorner = 0;
 			this.usBottom.CustomObject = null;
 			this.usBottom.DefaultText = "";
-			resources.ApplyResources(this.usBottom, "usBottom");
+			this.usBottom.Location = new System.Drawing.Point(0, 623);
+			this.usBottom.Size = new System.Drawing.Size(250, 15);
+			this.usBottom.TabIndex = 52;
+			this.usBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.usBottom.Name = "usBottom";
 			this.usBottom.Offset = new System.Drawing.Point(-12, -1);
 			this.usBottom.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelTrailDown;
@@ -458,7 +558,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape9.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape9.AllowNarrowSetWidth = true;
 			this.userShape9.CustomObject = null;
-			resources.ApplyResources(this.userShape9, "userShape9");
+			this.userShape9.Location = new System.Drawing.Point(13, 382);
+			this.userShape9.Size = new System.Drawing.Size(105, 23);
+			this.userShape9.TabIndex = 35;
+			this.userShape9.Text = "End Value";
 			this.userShape9.Name = "userShape9";
 			this.userShape9.Offset = new System.Drawing.Point(1, 0);
 			this.userShape9.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -468,7 +571,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape3.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape3.AllowNarrowSetWidth = true;
 			this.userShape3.CustomObject = null;
-			resources.ApplyResources(this.userShape3, "userShape3");
+			this.userShape3.Location = new System.Drawing.Point(13, 182);
+			this.userShape3.Size = new System.Drawing.Size(105, 23);
+			this.userShape3.TabIndex = 21;
+			this.userShape3.Text = "End Ratio";
 			this.userShape3.Name = "userShape3";
 			this.userShape3.Offset = new System.Drawing.Point(1, 0);
 			this.userShape3.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -478,7 +584,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape6.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape6.AllowNarrowSetWidth = true;
 			this.userShape6.CustomObject = null;
-			resources.ApplyResources(this.userShape6, "userShape6");
+			this.userShape6.Location = new System.Drawing.Point(13, 257);
+			this.userShape6.Size = new System.Drawing.Size(105, 23);
+			this.userShape6.TabIndex = 26;
+			this.userShape6.Text = "Enable";
 			this.userShape6.Name = "userShape6";
 			this.userShape6.Offset = new System.Drawing.Point(1, 0);
 			this.userShape6.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -488,7 +597,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape8.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape8.AllowNarrowSetWidth = true;
 			this.userShape8.CustomObject = null;
-			resources.ApplyResources(this.userShape8, "userShape8");
+			this.userShape8.Location = new System.Drawing.Point(13, 357);
+			this.userShape8.Size = new System.Drawing.Size(105, 23);
+			this.userShape8.TabIndex = 33;
+			this.userShape8.Text = "Start Value";
 			this.userShape8.Name = "userShape8";
 			this.userShape8.Offset = new System.Drawing.Point(1, 0);
 			this.userShape8.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -498,7 +610,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape2.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape2.AllowNarrowSetWidth = true;
 			this.userShape2.CustomObject = null;
-			resources.ApplyResources(this.userShape2, "userShape2");
+			this.userShape2.Location = new System.Drawing.Point(13, 157);
+			this.userShape2.Size = new System.Drawing.Size(105, 23);
+			this.userShape2.TabIndex = 19;
+			this.userShape2.Text = "Start Ratio";
 			this.userShape2.Name = "userShape2";
 			this.userShape2.Offset = new System.Drawing.Point(1, 0);
 			this.userShape2.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -508,7 +623,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape5.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape5.AllowNarrowSetWidth = true;
 			this.userShape5.CustomObject = null;
-			resources.ApplyResources(this.userShape5, "userShape5");
+			this.userShape5.Location = new System.Drawing.Point(13, 282);
+			this.userShape5.Size = new System.Drawing.Size(105, 23);
+			this.userShape5.TabIndex = 28;
+			this.userShape5.Text = "Start Ratio";
 			this.userShape5.Name = "userShape5";
 			this.userShape5.Offset = new System.Drawing.Point(1, 0);
 			this.userShape5.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -518,7 +636,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape7.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape7.AllowNarrowSetWidth = true;
 			this.userShape7.CustomObject = null;
-			resources.ApplyResources(this.userShape7, "userShape7");
+			this.userShape7.Location = new System.Drawing.Point(13, 332);
+			this.userShape7.Size = new System.Drawing.Size(105, 23);
+			this.userShape7.TabIndex = 31;
+			this.userShape7.Text = "Enable";
 			this.userShape7.Name = "userShape7";
 			this.userShape7.Offset = new System.Drawing.Point(1, 0);
 			this.userShape7.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -528,7 +649,10 @@ namespace A2300SetupManager.View.A2300Basic
 			this.userShape1.Alignment = System.Drawing.StringAlignment.Near;
 			this.userShape1.AllowNarrowSetWidth = true;
 			this.userShape1.CustomObject = null;
-			resources.ApplyResources(this.userShape1, "userShape1");
+			this.userShape1.Location = new System.Drawing.Point(13, 132);
+			this.userShape1.Size = new System.Drawing.Size(105, 23);
+			this.userShape1.TabIndex = 17;
+			this.userShape1.Text = "Enable";
 			this.userShape1.Name = "userShape1";
 			this.userShape1.Offset = new System.Drawing.Point(1, 0);
 			this.userShape1.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelUnderline;
@@ -541,7 +665,11 @@ namespace A2300SetupManager.View.A2300Basic
 			this.usTop.BorderCorner = 0;
 			this.usTop.CustomMode = Com.Lorrotix.A2300.Presentation.Controls.UserShape.CustomModeType.Mode1;
 			this.usTop.CustomObject = null;
-			resources.ApplyResources(this.usTop, "usTop");
+			this.usTop.Location = new System.Drawing.Point(0, 0);
+			this.usTop.Size = new System.Drawing.Size(250, 25);
+			this.usTop.TabIndex = 49;
+			this.usTop.Text = "Event Setup";
+			this.usTop.Dock = System.Windows.Forms.DockStyle.Top;
 			this.usTop.Name = "usTop";
 			this.usTop.Offset = new System.Drawing.Point(6, 0);
 			this.usTop.Shape = Com.Lorrotix.A2300.Presentation.Controls.UserShape.ShapeType.LabelTopdown;
@@ -597,7 +725,7 @@ namespace A2300SetupManager.View.A2300Basic
 			this.Controls.Add(this.userShape7);
 			this.Controls.Add(this.userShape1);
 			this.Controls.Add(this.usTop);
-			resources.ApplyResources(this, "$this");
+			this.Size = new System.Drawing.Size(250, 638);
 			this.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.Name = "ViewA2300EventConfig";
 			this.ResumeLayout(false);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
+using A2300SetupManager.View;
 using Com.Lorrotix.A2300.Presentation;
 using Com.Lorrotix.A2300.Presentation.Controls;
 using Xunit;
@@ -170,6 +171,55 @@ namespace A2300SetupManager.Tests
                 }
                 Assert.Equal(0, oldPaints);
             }
+        }
+    
+
+        public enum Pick { Alpha, Bravo }
+
+        class ProbeCombo : ComboBox
+        {
+            public void Draw(DrawItemEventArgs e) { OnDrawItem(e); }
+        }
+
+        [Fact]
+        public void OwnerDrawnCombo_InitializedThroughComboBoxEx_DrawsItsSelectedText()
+        {
+            using (var form = new Form())
+            {
+                var cb = new ProbeCombo { DrawMode = DrawMode.OwnerDrawFixed, Size = new Size(80, 20) };
+                form.Controls.Add(cb);
+                cb.InitializeEnums<Pick>(f => "WWWWWWWW");
+                cb.SelectedValue = Pick.Bravo;
+                using (var bmp = new Bitmap(80, 20))
+                {
+                    using (var g = Graphics.FromImage(bmp))
+                    {
+                        g.Clear(Color.White);
+                        cb.Draw(new DrawItemEventArgs(g, cb.Font, new Rectangle(0, 0, 80, 20), cb.SelectedIndex, DrawItemState.None, Color.Black, Color.White));
+                    }
+                    int dark = 0;
+                    for (int x = 0; x < 80; x++)
+                        for (int y = 0; y < 20; y++)
+                            if (bmp.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+                    Assert.True(dark > 20, "dark pixels " + dark);
+                }
+            }
+        }
+
+        [Fact]
+        public void DisposingFormHoldingShownView_ThrowsNothing_AlsoWhenFocusReachesATextBoxBeingDisposed()
+        {
+            var form = new Form();
+            var view = new A2300SetupManager.View.A2300Basic.ViewA2300SerialConfig();
+            form.Controls.Add(view);
+            form.Show();
+            Application.DoEvents();
+            var boxes = new Control[] { (Control)typeof(A2300SetupManager.View.A2300Basic.ViewA2300SerialConfig).GetField("userTextBox1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view), new UserTextBoxSplit { Shape = UserTextBoxSplit.ShapeType.InnerShadow } };
+            view.Controls.Add(boxes[1]);
+            // Focus moving while a box is being disposed enters it after its parent and edit box are gone.
+            foreach (var box in boxes) box.Controls[0].Disposed += (s, e) => Raise(box, "OnEnter", EventArgs.Empty);
+            form.Dispose();
+            Assert.True(view.IsDisposed && boxes[1].IsDisposed);
         }
     }
 }

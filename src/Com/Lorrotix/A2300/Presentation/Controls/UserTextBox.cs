@@ -322,7 +322,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
             // Guards against nested calls while the edit box is being shown. Focus() below can
             // raise focus events that call back into BeginEdit. A nested call returns false and
             // leaves the box alone.
-            if (_isReentrant)
+            if (_isReentrant || Disposing || IsDisposed)
                 return false;
 
             bool retVal = false;

@@ -513,7 +513,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 		private bool BeginEdit()
 		{
 			// A nested call returns false without touching layout.
-			if (_isReentrant)
+			if (_isReentrant || Disposing || IsDisposed)
 				return false;
 
 			bool is_ok = false;
