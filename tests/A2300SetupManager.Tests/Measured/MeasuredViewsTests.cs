@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
@@ -53,37 +52,9 @@ namespace A2300SetupManager.Tests
         /// Shows the view in a form, points it at the stand-in as the main window does (AssignMany,
         /// RefreshMany) and waits for its first refresh.
         /// </summary>
-        /// <summary>
-        /// Mono binds the WinForms context to the first thread that makes one, so every test runs
-        /// on this one STA thread, as Main runs the window.
-        /// </summary>
-        static readonly BlockingCollection<Action> UiQueue = new BlockingCollection<Action>();
-
-        static MeasuredViewsTests()
-        {
-            var thread = new Thread(() =>
-            {
-                // Mono posts for every WindowsFormsSynchronizationContext through one control, made on the
-                // thread that made the first control (maybe another test class's, which pumps no messages).
-                var invoker = new Control();
-                invoker.CreateControl();
-                typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, invoker);
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                foreach (Action action in UiQueue.GetConsumingEnumerable()) action();
-            }) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-        }
-
-        /// <summary>
-        /// Shows the view in a form, points it at the stand-in as the main window does (AssignMany,
-        /// RefreshMany) and waits for its first refresh.
-        /// </summary>
         static void WithView<T>(Action<ushort[]> preload, Action<T, ModbusServer> test) where T : Control, IPollable, new()
         {
-            Exception error = null;
-            var done = new ManualResetEventSlim();
-            UiQueue.Add(() =>
+            UiThread.Run(() =>
             {
                 var dev = new ModbusServer(IPAddress.Loopback, 0);
                 dev.Start();
@@ -113,16 +84,12 @@ namespace A2300SetupManager.Tests
                         test(view, dev);
                     }
                 }
-                catch (Exception e) { error = e; }
                 finally
                 {
                     client.Close();
                     dev.Stop();
-                    done.Set();
                 }
             });
-            done.Wait();
-            if (error != null) throw new Exception("UI thread failed", error);
         }
 
         [Fact]
