@@ -18,7 +18,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         readonly Chart _chart;
         internal ChartNamedElementCollection(Chart chart) { _chart = chart; }
-        public T this[string name] => this.First(e => e.Name == name);
 
         protected override void InsertItem(int index, T item)
         {

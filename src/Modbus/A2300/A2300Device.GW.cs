@@ -121,7 +121,7 @@ namespace A2300SetupManager.Modbus.A2300
                     list.Add(new MeasuredGWChannel
                     {
                         SubunitID = id,
-                        ChannelID = (ushort)i,
+                        ChannelID = (ushort)(i + 1),
                         DataType = (GatewayDataType)d[o],
                         BytesValue = d.ToByteArray(o + 1, 4),
                     });

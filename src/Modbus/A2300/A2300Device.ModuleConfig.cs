@@ -42,6 +42,29 @@ namespace A2300SetupManager.Modbus.A2300
             data[index + 1] = (ushort)(value & 0xFFFF);
         }
 
+        /// <summary>
+        /// One item a channel; make gets the channel index and the offset of its words.
+        /// </summary>
+        private static List<T> MakeChannels<T>(int count, int width, int first, Func<int, int, T> make)
+        {
+            List<T> list = new List<T>();
+            for (int i = 0; i < count; i++) list.Add(make(i, first + width * i));
+            return list;
+        }
+
+        /// <summary>
+        /// Puts each listed channel at the offset of its words; indexes out of range are passed over,
+        /// so channels missing from the list keep what the device holds.
+        /// </summary>
+        private static void PutChannels<T>(IEnumerable<T> channels, Func<T, int> indexOf, int count, int width, int first, Action<T, int> put)
+        {
+            foreach (T c in channels)
+            {
+                int i = indexOf(c);
+                if (i >= 0 && i < count) put(c, first + width * i);
+            }
+        }
+
         #region CT3P / CT1P / CT1P3F
 
         // Words of the 16-register block: 0 CTRatio, 1 RatingCurrent, 2 TddSource,
@@ -185,26 +208,20 @@ namespace A2300SetupManager.Modbus.A2300
         public List<ConfigIDCChannel> MakeConfigIDCChannel(ushort unitID)
         {
             ushort[] d = ReadModuleConfig(unitID, 8 * 14);
-            List<ConfigIDCChannel> list = new List<ConfigIDCChannel>();
-            for (int i = 0; i < 8; i++)
+            return MakeChannels(8, 14, 0, (i, o) => new ConfigIDCChannel
             {
-                int o = 14 * i;
-                list.Add(new ConfigIDCChannel
-                {
-                    SubunitID = unitID,
-                    ChannelID = (ushort)(i + 1),
-                    UseAbsoluteValue = (AbsoluteValueType)d[o],
-                    CurrentRange = (CurrentRangeType)d[o + 1],
-                    EvaluationInterval = d[o + 2],
-                    ConversionLow = d.ToFloat(o + 3),
-                    ConversionHigh = d.ToFloat(o + 5),
-                    Threshold = d.ToFloat(o + 7),
-                    Hysteresis = d.ToFloat(o + 9),
-                    MinMeasuredRatio = d.ToFloat(o + 11),
-                    EventEdge = (EventEdgeType)d[o + 13],
-                });
-            }
-            return list;
+                SubunitID = unitID,
+                ChannelID = (ushort)(i + 1),
+                UseAbsoluteValue = (AbsoluteValueType)d[o],
+                CurrentRange = (CurrentRangeType)d[o + 1],
+                EvaluationInterval = d[o + 2],
+                ConversionLow = d.ToFloat(o + 3),
+                ConversionHigh = d.ToFloat(o + 5),
+                Threshold = d.ToFloat(o + 7),
+                Hysteresis = d.ToFloat(o + 9),
+                MinMeasuredRatio = d.ToFloat(o + 11),
+                EventEdge = (EventEdgeType)d[o + 13],
+            });
         }
 
         /// <summary>
@@ -213,10 +230,8 @@ namespace A2300SetupManager.Modbus.A2300
         public void SetConfigIDCChannel(ushort unitID, List<ConfigIDCChannel> channels)
         {
             ushort[] d = ReadModuleConfig(unitID, 8 * 14);
-            foreach (ConfigIDCChannel c in channels)
+            PutChannels(channels, c => c.ChannelID - 1, 8, 14, 0, (c, o) =>
             {
-                if (c.ChannelID < 1 || c.ChannelID > 8) continue;
-                int o = 14 * (c.ChannelID - 1);
                 d[o] = (ushort)c.UseAbsoluteValue;
                 d[o + 1] = (ushort)c.CurrentRange;
                 d[o + 2] = c.EvaluationInterval;
@@ -226,7 +241,7 @@ namespace A2300SetupManager.Modbus.A2300
                 PutFloat(d, o + 9, c.Hysteresis);
                 PutFloat(d, o + 11, c.MinMeasuredRatio);
                 d[o + 13] = (ushort)c.EventEdge;
-            }
+            });
             WriteModuleConfig(unitID, d);
         }
 
@@ -235,39 +250,31 @@ namespace A2300SetupManager.Modbus.A2300
         public List<ConfigVDCChannel> MakeConfigVDCChannel(ushort unitID)
         {
             ushort[] d = ReadModuleConfig(unitID, 8 * 9);
-            List<ConfigVDCChannel> list = new List<ConfigVDCChannel>();
-            for (int i = 0; i < 8; i++)
+            return MakeChannels(8, 9, 0, (i, o) => new ConfigVDCChannel
             {
-                int o = 9 * i;
-                list.Add(new ConfigVDCChannel
-                {
-                    SubunitID = unitID,
-                    ChannelID = (ushort)(i + 1),
-                    UseAbsoluteValue = (AbsoluteValueType)d[o],
-                    EvaluationInterval = d[o + 1],
-                    Threshold = d.ToFloat(o + 2),
-                    Hysteresis = d.ToFloat(o + 4),
-                    MinMeasuredRatio = d.ToFloat(o + 6),
-                    EventEdge = (EventEdgeType)d[o + 8],
-                });
-            }
-            return list;
+                SubunitID = unitID,
+                ChannelID = (ushort)(i + 1),
+                UseAbsoluteValue = (AbsoluteValueType)d[o],
+                EvaluationInterval = d[o + 1],
+                Threshold = d.ToFloat(o + 2),
+                Hysteresis = d.ToFloat(o + 4),
+                MinMeasuredRatio = d.ToFloat(o + 6),
+                EventEdge = (EventEdgeType)d[o + 8],
+            });
         }
 
         public void SetConfigVDCChannel(ushort unitID, List<ConfigVDCChannel> channels)
         {
             ushort[] d = ReadModuleConfig(unitID, 8 * 9);
-            foreach (ConfigVDCChannel c in channels)
+            PutChannels(channels, c => c.ChannelID - 1, 8, 9, 0, (c, o) =>
             {
-                if (c.ChannelID < 1 || c.ChannelID > 8) continue;
-                int o = 9 * (c.ChannelID - 1);
                 d[o] = (ushort)c.UseAbsoluteValue;
                 d[o + 1] = c.EvaluationInterval;
                 PutFloat(d, o + 2, c.Threshold);
                 PutFloat(d, o + 4, c.Hysteresis);
                 PutFloat(d, o + 6, c.MinMeasuredRatio);
                 d[o + 8] = (ushort)c.EventEdge;
-            }
+            });
             WriteModuleConfig(unitID, d);
         }
 
@@ -276,33 +283,25 @@ namespace A2300SetupManager.Modbus.A2300
         public List<ConfigDOChannel> MakeConfigDOChannel(ushort unitID)
         {
             ushort[] d = ReadModuleConfig(unitID, 8 * 7);
-            List<ConfigDOChannel> list = new List<ConfigDOChannel>();
-            for (int i = 0; i < 8; i++)
+            return MakeChannels(8, 7, 0, (i, o) => new ConfigDOChannel
             {
-                int o = 7 * i;
-                list.Add(new ConfigDOChannel
-                {
-                    SubunitID = unitID,
-                    ChannelID = (ushort)(i + 1),
-                    Polarity = (Polarity)d[o],
-                    Mode = (DigitalOutputMode)d[o + 1],
-                    Period = d[o + 2],
-                    OnTime = d[o + 3],
-                    EventTypePredefined = (DigitalOutputParam)d[o + 4],
-                    EventTypeUserDefined = d[o + 5],
-                    LEDHold = (EnableState)d[o + 6],
-                });
-            }
-            return list;
+                SubunitID = unitID,
+                ChannelID = (ushort)(i + 1),
+                Polarity = (Polarity)d[o],
+                Mode = (DigitalOutputMode)d[o + 1],
+                Period = d[o + 2],
+                OnTime = d[o + 3],
+                EventTypePredefined = (DigitalOutputParam)d[o + 4],
+                EventTypeUserDefined = d[o + 5],
+                LEDHold = (EnableState)d[o + 6],
+            });
         }
 
         public void SetConfigDOChannel(ushort unitID, List<ConfigDOChannel> channels)
         {
             ushort[] d = ReadModuleConfig(unitID, 8 * 7);
-            foreach (ConfigDOChannel c in channels)
+            PutChannels(channels, c => c.ChannelID - 1, 8, 7, 0, (c, o) =>
             {
-                if (c.ChannelID < 1 || c.ChannelID > 8) continue;
-                int o = 7 * (c.ChannelID - 1);
                 d[o] = (ushort)c.Polarity;
                 d[o + 1] = (ushort)c.Mode;
                 d[o + 2] = c.Period;
@@ -310,7 +309,7 @@ namespace A2300SetupManager.Modbus.A2300
                 d[o + 4] = (ushort)c.EventTypePredefined;
                 d[o + 5] = c.EventTypeUserDefined;
                 d[o + 6] = (ushort)c.LEDHold;
-            }
+            });
             WriteModuleConfig(unitID, d);
         }
 
@@ -496,24 +495,20 @@ namespace A2300SetupManager.Modbus.A2300
                 AutoClearTime = d[10],
                 VoltageReverse = (VoltageReverseDCM)d[11],
             };
-            for (int i = 0; i < DCMEventCount; i++)
+            c.ConfigEvents.AddRange(MakeChannels(DCMEventCount, 12, 12, (i, o) => new ConfigDCMEvent
             {
-                int o = 12 + 12 * i;
-                c.ConfigEvents.Add(new ConfigDCMEvent
-                {
-                    SubunitID = unitID,
-                    SubunitType = unitType,
-                        ChannelID = i + 1,
-                    Category = GetCategoryEventDCM(i + 1),
-                    EventType = (EventEdgeType)d[o],
-                    SourceSelect = (SourceEventDCM)d[o + 1],
-                    Threshold = d.ToFloat(o + 2),
-                    Threshold2 = d.ToFloat(o + 4),
-                    Hysteresis = d.ToFloat(o + 6),
-                    TimeDelay = d.ToFloat(o + 8),
-                    EnableEventDO = (EnableState)d[o + 10],
-                });
-            }
+                SubunitID = unitID,
+                SubunitType = unitType,
+                ChannelID = i + 1,
+                Category = GetCategoryEventDCM(i + 1),
+                EventType = (EventEdgeType)d[o],
+                SourceSelect = (SourceEventDCM)d[o + 1],
+                Threshold = d.ToFloat(o + 2),
+                Threshold2 = d.ToFloat(o + 4),
+                Hysteresis = d.ToFloat(o + 6),
+                TimeDelay = d.ToFloat(o + 8),
+                EnableEventDO = (EnableState)d[o + 10],
+            }));
             return c;
         }
 
@@ -535,10 +530,8 @@ namespace A2300SetupManager.Modbus.A2300
             d[11] = (ushort)c.VoltageReverse;
             if (c.ConfigEvents != null)
             {
-                foreach (ConfigDCMEvent e in c.ConfigEvents)
+                PutChannels(c.ConfigEvents, e => e.ChannelID - 1, DCMEventCount, 12, 12, (e, o) =>
                 {
-                    if (e.ChannelID < 1 || e.ChannelID > DCMEventCount) continue;
-                    int o = 12 + 12 * (e.ChannelID - 1);
                     d[o] = (ushort)e.EventType;
                     d[o + 1] = (ushort)e.SourceSelect;
                     PutFloat(d, o + 2, e.Threshold);
@@ -546,7 +539,7 @@ namespace A2300SetupManager.Modbus.A2300
                     PutFloat(d, o + 6, e.Hysteresis);
                     PutFloat(d, o + 8, e.TimeDelay);
                     d[o + 10] = (ushort)e.EnableEventDO;
-                }
+                });
             }
             WriteModuleConfig(unitID, d);
         }
@@ -579,29 +572,23 @@ namespace A2300SetupManager.Modbus.A2300
             });
         }
 
-        // The 60 gateway channels (0-59, as in the measured GW block) follow the six gateway
+        // The 60 gateway channels (1-60, as the GW flow view numbers them) follow the six gateway
         // words, six words each: DeviceID, FuncCode, RequestAddress (two words), Validity, Value.
         private const int GWChannelCount = 60;
 
         private List<ConfigGWChannel> MakeConfigGWChannel(ushort unitID)
         {
             ushort[] d = ReadModuleConfig(unitID, 6 + 6 * GWChannelCount);
-            List<ConfigGWChannel> list = new List<ConfigGWChannel>();
-            for (int i = 0; i < GWChannelCount; i++)
+            return MakeChannels(GWChannelCount, 6, 6, (i, o) => new ConfigGWChannel
             {
-                int o = 6 + 6 * i;
-                list.Add(new ConfigGWChannel
-                {
-                    SubunitID = unitID,
-                    ChannelID = (ushort)i,
-                    DeviceID = (byte)d[o],
-                    FuncCode = (GatewayFuncCode)d[o + 1],
-                    RequestAddress = d.ToUInt32(o + 2),
-                    Validity = (EnableState)d[o + 4],
-                    Value = (byte)d[o + 5],
-                });
-            }
-            return list;
+                SubunitID = unitID,
+                ChannelID = (ushort)(i + 1),
+                DeviceID = (byte)d[o],
+                FuncCode = (GatewayFuncCode)d[o + 1],
+                RequestAddress = d.ToUInt32(o + 2),
+                Validity = (EnableState)d[o + 4],
+                Value = (byte)d[o + 5],
+            });
         }
 
         /// <summary>
@@ -611,16 +598,14 @@ namespace A2300SetupManager.Modbus.A2300
         public void SetConfigGWChannel(ushort unitID, List<ConfigGWChannel> channels)
         {
             ushort[] d = ReadModuleConfig(unitID, 6 + 6 * GWChannelCount);
-            foreach (ConfigGWChannel c in channels)
+            PutChannels(channels, c => c.ChannelID - 1, GWChannelCount, 6, 6, (c, o) =>
             {
-                if (c.ChannelID >= GWChannelCount) continue;
-                int o = 6 + 6 * c.ChannelID;
                 d[o] = c.DeviceID;
                 d[o + 1] = (ushort)c.FuncCode;
                 PutUInt32(d, o + 2, c.RequestAddress);
                 d[o + 4] = (ushort)c.Validity;
                 d[o + 5] = c.Value;
-            }
+            });
             WriteModuleConfig(unitID, d);
         }
 

@@ -31,11 +31,6 @@ namespace A2300SetupManager.View.A2300Measured
         public ViewSubA2300PT()
         {
             InitializeComponent();
-
-            usTop.Shape = UserShape.ShapeType.Custom;
-            usTop.PaintLabelCustom = LocalExtensions.PaintLabelAnchor_Left;
-            this.SetStyleRoundedBorder(SystemColors.ActiveBorder, 0, DashStyle.Solid);
-            usTop.Tag = ThemeType.BackColorLight;
         }
 
         protected override void OnLoad(EventArgs e)
@@ -70,20 +65,7 @@ namespace A2300SetupManager.View.A2300Measured
 
         private void AddRow(string caption, IParseProvider parser, params Expression<Func<WatchSubA2300PT, XObject>>[] values)
         {
-            var label = new UserShape(components)
-            {
-                Alignment = StringAlignment.Near,
-                AllowNarrowSetWidth = true,
-                Enabled = false,
-                Font = new Font("Segoe UI", 9F, FontStyle.Bold),
-                Location = new Point(6, _nextTop),
-                Margin = new Padding(1),
-                Offset = new Point(1, 0),
-                Shape = UserShape.ShapeType.Label,
-                Size = new Size(76, 23),
-                Text = caption,
-            };
-            Controls.Add(label);
+            AddRowLabel(this, components, caption, _nextTop, 23);
 
             for (int i = 0; i < values.Length; i++)
             {
@@ -107,35 +89,36 @@ namespace A2300SetupManager.View.A2300Measured
             _nextTop += 25;
         }
 
-        private void InitializeComponent()
+        /// <summary>
+        /// The title and the column labels that this view and ViewSubA2300PeakPT start with.
+        /// </summary>
+        internal static UserShape BeginLayout(UserControl view, IContainer components)
         {
-            this.components = new Container();
-            this.usTop = new UserShape(this.components);
-            this.SuspendLayout();
-            // 
-            // usTop
-            // 
-            this.usTop.Alignment = StringAlignment.Near;
-            this.usTop.AllowNarrowSetWidth = true;
-            this.usTop.BackColor = Color.Silver;
-            this.usTop.BorderCorner = 20;
-            this.usTop.CustomMode = UserShape.CustomModeType.Mode1;
-            this.usTop.Enabled = false;
-            this.usTop.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
-            this.usTop.LineAlignment = StringAlignment.Near;
-            this.usTop.Location = new Point(1, 1);
-            this.usTop.Margin = new Padding(0, 0, 0, 6);
-            this.usTop.Name = "usTop";
-            this.usTop.Offset = new Point(3, 3);
-            this.usTop.Shape = UserShape.ShapeType.Label;
-            this.usTop.Size = new Size(200, 22);
-            this.usTop.Text = "A2300 [PT]";
-            this.Controls.Add(this.usTop);
+            view.SuspendLayout();
+            var usTop = new UserShape(components)
+            {
+                Alignment = StringAlignment.Near,
+                AllowNarrowSetWidth = true,
+                BackColor = Color.Silver,
+                BorderCorner = 20,
+                CustomMode = UserShape.CustomModeType.Mode1,
+                Enabled = false,
+                Font = new Font("Segoe UI", 12F, FontStyle.Bold),
+                LineAlignment = StringAlignment.Near,
+                Location = new Point(1, 1),
+                Margin = new Padding(0, 0, 0, 6),
+                Name = "usTop",
+                Offset = new Point(3, 3),
+                Shape = UserShape.ShapeType.Label,
+                Size = new Size(200, 22),
+                Text = "A2300 [PT]",
+            };
+            view.Controls.Add(usTop);
 
             var columns = new[] { "A", "B", "C", "Avg" };
             for (int i = 0; i < columns.Length; i++)
             {
-                this.Controls.Add(new UserShape(this.components)
+                view.Controls.Add(new UserShape(components)
                 {
                     Alignment = StringAlignment.Center,
                     Enabled = false,
@@ -146,6 +129,47 @@ namespace A2300SetupManager.View.A2300Measured
                     Text = columns[i],
                 });
             }
+            return usTop;
+        }
+
+        internal static void AddRowLabel(UserControl view, IContainer components, string caption, int top, int height)
+        {
+            view.Controls.Add(new UserShape(components)
+            {
+                Alignment = StringAlignment.Near,
+                AllowNarrowSetWidth = true,
+                Enabled = false,
+                Font = new Font("Segoe UI", 9F, FontStyle.Bold),
+                Location = new Point(6, top),
+                Margin = new Padding(1),
+                Offset = new Point(1, 0),
+                Shape = UserShape.ShapeType.Label,
+                Size = new Size(76, height),
+                Text = caption,
+            });
+        }
+
+        internal static void EndLayout(UserControl view, UserShape usTop, string name, int height)
+        {
+            view.AutoScaleMode = AutoScaleMode.None;
+            view.BackColor = SystemColors.Window;
+            view.Font = new Font("Segoe UI", 9F);
+            view.Margin = new Padding(0, 0, 0, 1);
+            view.Name = name;
+            view.Padding = new Padding(3, 3, 3, 8);
+            view.Size = new Size(320, height);
+            view.ResumeLayout(false);
+
+            usTop.Shape = UserShape.ShapeType.Custom;
+            usTop.PaintLabelCustom = LocalExtensions.PaintLabelAnchor_Left;
+            view.SetStyleRoundedBorder(SystemColors.ActiveBorder, 0, DashStyle.Solid);
+            usTop.Tag = ThemeType.BackColorLight;
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.usTop = BeginLayout(this, this.components);
 
             var voltage = new ParseProviderFloatStdPrefix();
             var percent = new ParseProviderFloat(1);
@@ -162,17 +186,7 @@ namespace A2300SetupManager.View.A2300Measured
             AddRow("Freq. [Hz]", new ParseProviderFloat(3), w => w.Frequency);
             AddRow("Temp. [°C]", percent, w => w.Temperature);
             AddRow("Validity", null, w => w.Validity);
-            // 
-            // ViewSubA2300PT
-            // 
-            this.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = SystemColors.Window;
-            this.Font = new Font("Segoe UI", 9F);
-            this.Margin = new Padding(0, 0, 0, 1);
-            this.Name = "ViewSubA2300PT";
-            this.Padding = new Padding(3, 3, 3, 8);
-            this.Size = new Size(320, 367);
-            this.ResumeLayout(false);
+            EndLayout(this, this.usTop, "ViewSubA2300PT", 367);
         }
     }
 }

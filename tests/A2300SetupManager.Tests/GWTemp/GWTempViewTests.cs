@@ -88,7 +88,7 @@ namespace A2300SetupManager.Tests
         public void GWChannelSetupIsAppliedAndReadBack()
         {
             Connect(3);
-            _dev.Registers[Window + 6 + 6 * 3] = 2;
+            _dev.Registers[Window + 6 + 6 * 2] = 2;
             var view = new ViewA2300GWSetup();
             view.AssignMany(Address, new List<string> { Address });
             Refresh(view, "#1");
@@ -101,8 +101,8 @@ namespace A2300SetupManager.Tests
             ch.FuncCode = GatewayFuncCode.Func04;
             Apply(view);
 
-            Assert.True(WaitFor(() => _dev.Registers[Window + 6 + 6 * 3] == 17));
-            Assert.Equal((ushort)GatewayFuncCode.Func04, _dev.Registers[Window + 6 + 6 * 3 + 1]);
+            Assert.True(WaitFor(() => _dev.Registers[Window + 6 + 6 * 2] == 17));
+            Assert.Equal((ushort)GatewayFuncCode.Func04, _dev.Registers[Window + 6 + 6 * 2 + 1]);
             Assert.True(WaitFor(() => Field(view, "_configsChnl") != channels));
             channels = (IList<ConfigGWChannelInterim>)Field(view, "_configsChnl");
             Assert.Equal(17, channels.Single(f => f.ChannelID == 3).DeviceID);
@@ -136,7 +136,7 @@ namespace A2300SetupManager.Tests
             }
             Apply(view);
 
-            Assert.Equal(9, _dev.Registers[Window + 6 + 6 * 3]);
+            Assert.Equal(9, _dev.Registers[Window + 6 + 6 * 2]);
             Assert.Equal(7, _dev.Registers[ExprWindow + 4]);
             Assert.Equal((ushort)UserExprVolumeType.Litre, _dev.Registers[ExprWindow + 8]);
             // Final scale: 1000 (L to mL) as a double, high byte first.

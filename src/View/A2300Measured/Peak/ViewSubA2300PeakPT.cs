@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using A2300SetupManager.Modbus.A2300;
-using A2300SetupManager.UserMenu;
 using A2300SetupManager.View.Parsers;
 using Com.Lorrotix.A2300.Presentation.Controls;
 
@@ -31,11 +29,6 @@ namespace A2300SetupManager.View.A2300Measured.Peak
         public ViewSubA2300PeakPT()
         {
             InitializeComponent();
-
-            usTop.Shape = UserShape.ShapeType.Custom;
-            usTop.PaintLabelCustom = LocalExtensions.PaintLabelAnchor_Left;
-            this.SetStyleRoundedBorder(SystemColors.ActiveBorder, 0, DashStyle.Solid);
-            usTop.Tag = ThemeType.BackColorLight;
         }
 
         protected override void OnLoad(EventArgs e)
@@ -73,20 +66,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
 
         private void AddRow(string caption, IParseProvider parser, params Expression<Func<WatchSubA2300PeakPT, XObject>>[] values)
         {
-            var label = new UserShape(components)
-            {
-                Alignment = StringAlignment.Near,
-                AllowNarrowSetWidth = true,
-                Enabled = false,
-                Font = new Font("Segoe UI", 9F, FontStyle.Bold),
-                Location = new Point(6, _nextTop),
-                Margin = new Padding(1),
-                Offset = new Point(1, 0),
-                Shape = UserShape.ShapeType.Label,
-                Size = new Size(76, 30),
-                Text = caption,
-            };
-            Controls.Add(label);
+            ViewSubA2300PT.AddRowLabel(this, components, caption, _nextTop, 30);
 
             for (int i = 0; i < values.Length; i++)
             {
@@ -114,42 +94,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
         private void InitializeComponent()
         {
             this.components = new Container();
-            this.usTop = new UserShape(this.components);
-            this.SuspendLayout();
-            // 
-            // usTop
-            // 
-            this.usTop.Alignment = StringAlignment.Near;
-            this.usTop.AllowNarrowSetWidth = true;
-            this.usTop.BackColor = Color.Silver;
-            this.usTop.BorderCorner = 20;
-            this.usTop.CustomMode = UserShape.CustomModeType.Mode1;
-            this.usTop.Enabled = false;
-            this.usTop.Font = new Font("Segoe UI", 12F, FontStyle.Bold);
-            this.usTop.LineAlignment = StringAlignment.Near;
-            this.usTop.Location = new Point(1, 1);
-            this.usTop.Margin = new Padding(0, 0, 0, 6);
-            this.usTop.Name = "usTop";
-            this.usTop.Offset = new Point(3, 3);
-            this.usTop.Shape = UserShape.ShapeType.Label;
-            this.usTop.Size = new Size(200, 22);
-            this.usTop.Text = "A2300 [PT]";
-            this.Controls.Add(this.usTop);
-
-            var columns = new[] { "A", "B", "C", "Avg" };
-            for (int i = 0; i < columns.Length; i++)
-            {
-                this.Controls.Add(new UserShape(this.components)
-                {
-                    Alignment = StringAlignment.Center,
-                    Enabled = false,
-                    Font = new Font("Segoe UI", 9F, FontStyle.Bold),
-                    Location = new Point(84 + 58 * i, 30),
-                    Shape = UserShape.ShapeType.Label,
-                    Size = new Size(56, 20),
-                    Text = columns[i],
-                });
-            }
+            this.usTop = ViewSubA2300PT.BeginLayout(this, this.components);
 
             var voltage = new ParseProviderFloatStdPrefix();
             var percent = new ParseProviderFloat(1);
@@ -164,17 +109,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
             AddRow("Zero Seq. V", voltage, w => w.Zero_Sequence_Component_Voltage_Max, w => w.Zero_Sequence_Component_Voltage_Min);
             AddRow("Temp. Max", percent, w => w.Temperature_Max);
             AddRow("Validity", null, w => w.Validity);
-            // 
-            // ViewSubA2300PeakPT
-            // 
-            this.AutoScaleMode = AutoScaleMode.None;
-            this.BackColor = SystemColors.Window;
-            this.Font = new Font("Segoe UI", 9F);
-            this.Margin = new Padding(0, 0, 0, 1);
-            this.Name = "ViewSubA2300PeakPT";
-            this.Padding = new Padding(3, 3, 3, 8);
-            this.Size = new Size(320, 397);
-            this.ResumeLayout(false);
+            ViewSubA2300PT.EndLayout(this, this.usTop, "ViewSubA2300PeakPT", 397);
         }
     }
 }
