@@ -1171,8 +1171,7 @@ namespace A2300SetupManager
 					false,
 					"",
 					current2.Display,
-					string.Empty,
-					false
+					string.Empty
 				});
             }
             this.CheckDuplication(this.dvIPAddress);
