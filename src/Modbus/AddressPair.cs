@@ -8,7 +8,7 @@ namespace A2300SetupManager.Modbus
     /// An IPv4 address with its Modbus TCP port. Conversions give null for anything that is not
     /// such an address, so callers can filter with "where f != null".
     /// </summary>
-    public class AddressPair : IEquatable<AddressPair>, IComparable<AddressPair>, IComparable
+    public class AddressPair : IEquatable<AddressPair>, IComparable<AddressPair>
     {
         /// <summary>Port used when the text or stored value names none.</summary>
         public static int PortNumber { get; set; } = 502;
@@ -106,11 +106,6 @@ namespace A2300SetupManager.Modbus
             if (ReferenceEquals(other, null)) return 1;
             int c = ((uint)this).CompareTo((uint)other);
             return c != 0 ? c : Port.CompareTo(other.Port);
-        }
-
-        public int CompareTo(object obj)
-        {
-            return CompareTo(obj as AddressPair);
         }
     }
 }

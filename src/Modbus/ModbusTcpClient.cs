@@ -53,15 +53,6 @@ namespace A2300SetupManager.Modbus
             return new A2300Device(address, port);
         }
 
-        public bool Connected
-        {
-            get
-            {
-                var tcp = _link.Tcp;
-                return tcp != null && tcp.Connected;
-            }
-        }
-
         /// <summary>
         /// True while the connection is open and the device has not closed it. Waits for a
         /// request in progress to end.
@@ -256,14 +247,9 @@ namespace A2300SetupManager.Modbus
     /// </summary>
     public class ModbusException : Exception
     {
-        public byte Function { get; private set; }
-        public byte Code { get; private set; }
-
         public ModbusException(byte function, byte code)
             : base(string.Format("Modbus exception {0} on function {1}.", code, function))
         {
-            Function = function;
-            Code = code;
         }
     }
 }

@@ -11,9 +11,9 @@ namespace A2300DeviceStandIn
 {
     public class ModbusServer
     {
-        public const byte IllegalFunction = 1;
-        public const byte IllegalDataAddress = 2;
-        public const byte IllegalDataValue = 3;
+        private const byte IllegalFunction = 1;
+        private const byte IllegalDataAddress = 2;
+        private const byte IllegalDataValue = 3;
 
         public ushort[] Registers { get; } = new ushort[65536];
         public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
@@ -102,7 +102,7 @@ namespace A2300DeviceStandIn
         }
 
         /// <summary>Answers one request PDU (function code and data) with its reply PDU.</summary>
-        public byte[] Handle(byte[] pdu)
+        private byte[] Handle(byte[] pdu)
         {
             byte function = pdu[0];
             switch (function)

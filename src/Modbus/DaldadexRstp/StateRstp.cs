@@ -32,10 +32,6 @@ namespace A2300SetupManager.Modbus.DaldadexRstp
     /// </summary>
     public class TimeInfoRstp
     {
-        public UInt16 MessageAge { get; set; }
-        public UInt16 MaxAge { get; set; }
-        public UInt16 HelloTime { get; set; }
-        public UInt16 ForwardDelay { get; set; }
     }
 
     /// <summary>
@@ -43,8 +39,5 @@ namespace A2300SetupManager.Modbus.DaldadexRstp
     /// </summary>
     public class ReportPortState
     {
-        public PortRole Role { get; set; }
-        public PortState State { get; set; }
-        public BridgeDetectionState Detection { get; set; }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -25,8 +24,6 @@ namespace A2300SetupManager.View.A2300Basic
         private readonly SaveFileDialog sfd = new SaveFileDialog();
         private Com.Lorrotix.A2300.Presentation.Controls.UserButton ubRecord;
         private string _recordPath;
-
-        public string RecordPath => _recordPath;
 
         public ViewA2300HarmonicRecorder()
         {

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -41,8 +40,6 @@ namespace A2300SetupManager.View
             AddButton("Refresh", (ss, ee) => RefreshMany());
             Size = new Size(640, 300);
         }
-
-        public BindingList<T> Rows => _rows;
 
         protected abstract List<T> Read(A2300Device device);
         protected abstract void Write(A2300Device device, List<T> rows);

@@ -40,12 +40,6 @@ namespace A2300SetupManager.View.Popups
             Controls.AddRange(new Control[] { _title, _valueTitle, _text, _ok });
         }
 
-        public string Title
-        {
-            get { return _title.Text; }
-            set { _title.Text = value; }
-        }
-
         /// <summary>
         /// Name of the column the value goes to.
         /// </summary>

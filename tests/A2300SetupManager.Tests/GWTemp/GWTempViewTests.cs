@@ -41,7 +41,6 @@ namespace A2300SetupManager.Tests
         {
             _dev.Start();
             AddressPair.PortNumber = _dev.Port;
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
         }
 
         public void Dispose()
@@ -66,14 +65,16 @@ namespace A2300SetupManager.Tests
         static bool WaitFor(Func<bool> condition, int ms = 15000)
         {
             var watch = Stopwatch.StartNew();
-            while (!condition() && watch.ElapsedMilliseconds < ms) Thread.Sleep(20);
+            while (!condition() && watch.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
             return condition();
         }
 
         static void Refresh(IPollable view, string tag)
         {
-            // Making a control installs the WinForms context; completions go to the thread pool instead.
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
             view.RefreshMany();
             Assert.True(WaitFor(() => Status((Control)view).Contains(tag)), "refresh " + tag);
         }
@@ -87,120 +88,132 @@ namespace A2300SetupManager.Tests
         [Fact]
         public void GWChannelSetupIsAppliedAndReadBack()
         {
-            Connect(3);
-            _dev.Registers[Window + 6 + 6 * 2] = 2;
-            var view = new ViewA2300GWSetup();
-            view.AssignMany(Address, new List<string> { Address });
-            Refresh(view, "#1");
+            UiThread.Run(() =>
+            {
+                Connect(3);
+                _dev.Registers[Window + 6 + 6 * 2] = 2;
+                var view = new ViewA2300GWSetup();
+                view.AssignMany(Address, new List<string> { Address });
+                Refresh(view, "#1");
 
-            Assert.True(WaitFor(() => Field(view, "_configsChnl") != null));
-            var channels = (IList<ConfigGWChannelInterim>)Field(view, "_configsChnl");
-            var ch = channels.Single(f => f.SubunitID == 5 && f.ChannelID == 3);
-            Assert.Equal(2, ch.DeviceID);
-            ch.DeviceID = 17;
-            ch.FuncCode = GatewayFuncCode.Func04;
-            Apply(view);
+                Assert.True(WaitFor(() => Field(view, "_configsChnl") != null));
+                var channels = (IList<ConfigGWChannelInterim>)Field(view, "_configsChnl");
+                var ch = channels.Single(f => f.SubunitID == 5 && f.ChannelID == 3);
+                Assert.Equal(2, ch.DeviceID);
+                ch.DeviceID = 17;
+                ch.FuncCode = GatewayFuncCode.Func04;
+                Apply(view);
 
-            Assert.True(WaitFor(() => _dev.Registers[Window + 6 + 6 * 2] == 17));
-            Assert.Equal((ushort)GatewayFuncCode.Func04, _dev.Registers[Window + 6 + 6 * 2 + 1]);
-            Assert.True(WaitFor(() => Field(view, "_configsChnl") != channels));
-            channels = (IList<ConfigGWChannelInterim>)Field(view, "_configsChnl");
-            Assert.Equal(17, channels.Single(f => f.ChannelID == 3).DeviceID);
+                Assert.True(WaitFor(() => _dev.Registers[Window + 6 + 6 * 2] == 17));
+                Assert.Equal((ushort)GatewayFuncCode.Func04, _dev.Registers[Window + 6 + 6 * 2 + 1]);
+                Assert.True(WaitFor(() => Field(view, "_configsChnl") != channels));
+                channels = (IList<ConfigGWChannelInterim>)Field(view, "_configsChnl");
+                Assert.Equal(17, channels.Single(f => f.ChannelID == 3).DeviceID);
+            });
         }
 
         [Fact]
         public void GWFlowWritesExpressionChannelAndAnnotation()
         {
-            Connect(3);
-            // One enabled expression on gateway 5, channel 3: "T3". The stand-in's window holds one
-            // expression, so every index reads it.
-            _dev.Registers[ExprWindow] = (ushort)EnableState.Enable;
-            _dev.Registers[ExprWindow + 2] = 5;
-            _dev.Registers[ExprWindow + 31] = 0x0105;
-            _dev.Registers[ExprWindow + 32] = 0x0100;
-            _dev.Registers[ExprWindow + 33] = 0x0302;
-            _dev.Registers[ExprWindow + 34] = 0x0000;
-            var view = new ViewA2300GWSetupFlow();
-            view.AssignMany(Address, new List<string> { Address });
-            Refresh(view, "#1");
-
-            var rows = ((IEnumerable)Field(view, "_configsExpr")).Cast<InnerDisplayFlow>().ToList();
-            Assert.NotEmpty(rows);
-            Assert.All(rows, f => Assert.Equal(3, f.ChannelID));
-            foreach (var row in rows)
+            UiThread.Run(() =>
             {
-                row.UniqueNumber = 7;
-                row.ModbusDevID = 9;
-                row.VolumeIntegrate = UserExprVolumeType.Millilitre;
-                row.VolumeGather = UserExprVolumeType.Litre;
-            }
-            Apply(view);
+                Connect(3);
+                // One enabled expression on gateway 5, channel 3: "T3". The stand-in's window holds one
+                // expression, so every index reads it.
+                _dev.Registers[ExprWindow] = (ushort)EnableState.Enable;
+                _dev.Registers[ExprWindow + 2] = 5;
+                _dev.Registers[ExprWindow + 31] = 0x0105;
+                _dev.Registers[ExprWindow + 32] = 0x0100;
+                _dev.Registers[ExprWindow + 33] = 0x0302;
+                _dev.Registers[ExprWindow + 34] = 0x0000;
+                var view = new ViewA2300GWSetupFlow();
+                view.AssignMany(Address, new List<string> { Address });
+                Refresh(view, "#1");
 
-            Assert.Equal(9, _dev.Registers[Window + 6 + 6 * 2]);
-            Assert.Equal(7, _dev.Registers[ExprWindow + 4]);
-            Assert.Equal((ushort)UserExprVolumeType.Litre, _dev.Registers[ExprWindow + 8]);
-            // Final scale: 1000 (L to mL) as a double, high byte first.
-            Assert.Equal(0x408F, _dev.Registers[ExprWindow + 11]);
-            Assert.Equal(0x4000, _dev.Registers[ExprWindow + 12]);
-            // Next unique number of PCW.
-            Assert.Equal(8, _dev.Registers[50001]);
+                var rows = ((IEnumerable)Field(view, "_configsExpr")).Cast<InnerDisplayFlow>().ToList();
+                Assert.NotEmpty(rows);
+                Assert.All(rows, f => Assert.Equal(3, f.ChannelID));
+                foreach (var row in rows)
+                {
+                    row.UniqueNumber = 7;
+                    row.ModbusDevID = 9;
+                    row.VolumeIntegrate = UserExprVolumeType.Millilitre;
+                    row.VolumeGather = UserExprVolumeType.Litre;
+                }
+                Apply(view);
 
-            var master = Field(view, "_configsMaster");
-            Assert.True(WaitFor(() => Field(view, "_configsMaster") != master));
-            var back = (InnerConfigFlow)Field(view, "_configsMaster");
-            Assert.Equal(8, back.AnnotationGlobal.NextNumber_PCW);
-            Assert.All(back.ListExpr, f => Assert.Equal(7, f.UniqueNumber));
+                Assert.Equal(9, _dev.Registers[Window + 6 + 6 * 2]);
+                Assert.Equal(7, _dev.Registers[ExprWindow + 4]);
+                Assert.Equal((ushort)UserExprVolumeType.Litre, _dev.Registers[ExprWindow + 8]);
+                // Final scale: 1000 (L to mL) as a double, high byte first.
+                Assert.Equal(0x408F, _dev.Registers[ExprWindow + 11]);
+                Assert.Equal(0x4000, _dev.Registers[ExprWindow + 12]);
+                // Next unique number of PCW.
+                Assert.Equal(8, _dev.Registers[50001]);
+
+                var master = Field(view, "_configsMaster");
+                Assert.True(WaitFor(() => Field(view, "_configsMaster") != master));
+                var back = (InnerConfigFlow)Field(view, "_configsMaster");
+                Assert.Equal(8, back.AnnotationGlobal.NextNumber_PCW);
+                Assert.All(back.ListExpr, f => Assert.Equal(7, f.UniqueNumber));
+            });
         }
 
         [Fact]
         public void UserExpressionIsAppliedAndReadBack()
         {
-            var view = new ViewA2300UserExprSetup();
-            view.AssignMany(Address, new List<string> { Address });
-            Refresh(view, "Refresh");
-
-            var dv = (DataGridView)Field(view, "dvSetup");
-            Func<List<ItemA2300UserExpr>> rows = () => dv.Rows.Cast<DataGridViewRow>().Select(f => f.Tag).OfType<ItemA2300UserExpr>().ToList();
-            Assert.True(WaitFor(() => rows().Count == 20));
-            var items = rows();
-            Assert.True(ItemA2300UserExpr.TrySetExpression_Alter("PT[0,10,INT16] * 2", out var bytes));
-            foreach (var item in items)
+            UiThread.Run(() =>
             {
-                item.Validity = EnableState.Enable;
-                item.UniqueNumber = 42;
-                item.BytesExpression = bytes;
-            }
-            Apply(view);
+                var view = new ViewA2300UserExprSetup();
+                view.AssignMany(Address, new List<string> { Address });
+                Refresh(view, "Refresh");
 
-            Assert.True(WaitFor(() => _dev.Registers[ExprWindow + 4] == 42));
-            Assert.Equal(1, _dev.Registers[ExprWindow - 1]);
-            Assert.Equal(0x0100, _dev.Registers[ExprWindow + 31]);
-            Assert.True(WaitFor(() => rows().Count == 20 && rows()[0] != items[0]));
-            Assert.Equal(42, rows()[0].UniqueNumber);
-            Assert.Equal(items[0].GetExpression_Alter(), rows()[0].GetExpression_Alter());
+                var dv = (DataGridView)Field(view, "dvSetup");
+                Func<List<ItemA2300UserExpr>> rows = () => dv.Rows.Cast<DataGridViewRow>().Select(f => f.Tag).OfType<ItemA2300UserExpr>().ToList();
+                Assert.True(WaitFor(() => rows().Count == 20));
+                var items = rows();
+                Assert.True(ItemA2300UserExpr.TrySetExpression_Alter("PT[0,10,INT16] * 2", out var bytes));
+                foreach (var item in items)
+                {
+                    item.Validity = EnableState.Enable;
+                    item.UniqueNumber = 42;
+                    item.BytesExpression = bytes;
+                }
+                Apply(view);
+
+                Assert.True(WaitFor(() => _dev.Registers[ExprWindow + 4] == 42));
+                Assert.Equal(1, _dev.Registers[ExprWindow - 1]);
+                Assert.Equal(0x0100, _dev.Registers[ExprWindow + 31]);
+                Assert.True(WaitFor(() => rows().Count == 20 && rows()[0] != items[0]));
+                Assert.Equal(42, rows()[0].UniqueNumber);
+                Assert.Equal(items[0].GetExpression_Alter(), rows()[0].GetExpression_Alter());
+            });
         }
 
         [Fact]
         public void TempSetupIsAppliedAndReadBack()
         {
-            Connect(6002);
-            _dev.Registers[Window + 44] = 3;
-            var view = new ViewA2300TEMPSetupVer2();
-            view.AssignMany(Address, new List<string> { Address });
-            Refresh(view, "#1");
+            UiThread.Run(() =>
+            {
+                Connect(6002);
+                _dev.Registers[Window + 44] = 3;
+                var view = new ViewA2300TEMPSetupVer2();
+                view.AssignMany(Address, new List<string> { Address });
+                Refresh(view, "#1");
 
-            Assert.True(WaitFor(() => ((IList)Field(view, "_configs")).Count > 0));
-            var configs = (IList<ConfigTEMPV2>)Field(view, "_configs");
-            Assert.Equal(3, configs.Single(f => f.SubunitID == 5).BuzzerPeriod);
-            configs[0].BuzzerPeriod = 25;
-            configs[0].EventTemp.Threshold = 455;
-            Apply(view);
+                Assert.True(WaitFor(() => ((IList)Field(view, "_configs")).Count > 0));
+                var configs = (IList<ConfigTEMPV2>)Field(view, "_configs");
+                Assert.Equal(3, configs.Single(f => f.SubunitID == 5).BuzzerPeriod);
+                configs[0].BuzzerPeriod = 25;
+                configs[0].EventTemp.Threshold = 455;
+                Apply(view);
 
-            Assert.True(WaitFor(() => _dev.Registers[Window + 44] == 25));
-            Assert.True(WaitFor(() => Field(view, "_configs") != configs));
-            configs = (IList<ConfigTEMPV2>)Field(view, "_configs");
-            Assert.Equal(25, configs[0].BuzzerPeriod);
-            Assert.Equal(455, configs[0].EventTemp.Threshold);
+                Assert.True(WaitFor(() => _dev.Registers[Window + 44] == 25));
+                Assert.True(WaitFor(() => Field(view, "_configs") != configs));
+                configs = (IList<ConfigTEMPV2>)Field(view, "_configs");
+                Assert.Equal(25, configs[0].BuzzerPeriod);
+                Assert.Equal(455, configs[0].EventTemp.Threshold);
+            });
         }
     }
 }
