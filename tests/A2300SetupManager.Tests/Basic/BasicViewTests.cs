@@ -21,7 +21,7 @@ namespace A2300SetupManager.Tests
     /// <summary>
     /// The views of View/A2300Basic run as the main window runs them once the password is given:
     /// AssignMany, RefreshMany, a value set in the view's watch, ApplyMany; the device stand-in holds the result.
-    /// Completions are posted to a plain context (the thread pool), so no window or message loop is needed.
+    /// Each test runs on the shared UI thread, whose message loop takes the views' completions.
     /// </summary>
     public class BasicViewTests : IDisposable
     {
@@ -45,19 +45,19 @@ namespace A2300SetupManager.Tests
         static bool WaitFor(Func<bool> condition, int ms = 10000)
         {
             var watch = Stopwatch.StartNew();
-            while (!condition() && watch.ElapsedMilliseconds < ms) Thread.Sleep(20);
+            while (!condition() && watch.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
             return condition();
         }
 
         T Open<T>() where T : Control, IPollable, new() => (T)Open(typeof(T));
 
-        /// <summary>
-        /// Under Mono a new control puts the WinForms context on the thread; the view's runs post to a plain one.
-        /// </summary>
         IPollable Open(Type type, bool refresh = true)
         {
             var view = (IPollable)Activator.CreateInstance(type);
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
             view.AssignMany(Address, new List<string> { Address });
             if (!refresh) return view;
             view.RefreshMany();
@@ -101,11 +101,14 @@ namespace A2300SetupManager.Tests
         [Theory, MemberData(nameof(Setups))]
         public void SetupIsWrittenAndReadBack(Type type, string name, object value, int register, int expected)
         {
-            var view = Open(type);
-            SetAndApply((Control)view, name, value);
-            Assert.True(WaitFor(() => _dev.Registers[register] == expected), type.Name + " register " + _dev.Registers[register]);
-            var x = Watch((Control)view, name);
-            Assert.True(WaitFor(() => x.BackColor == XObject.COLOR_DEFAULT && value.Equals(x.Parameter)), type.Name + " read back " + x.Parameter);
+            UiThread.Run(() =>
+            {
+                var view = Open(type);
+                SetAndApply((Control)view, name, value);
+                Assert.True(WaitFor(() => _dev.Registers[register] == expected), type.Name + " register " + _dev.Registers[register]);
+                var x = Watch((Control)view, name);
+                Assert.True(WaitFor(() => x.BackColor == XObject.COLOR_DEFAULT && value.Equals(x.Parameter)), type.Name + " read back " + x.Parameter);
+            });
         }
 
         public static TheoryData<Type, string, int, int> Controls => new TheoryData<Type, string, int, int>
@@ -123,22 +126,28 @@ namespace A2300SetupManager.Tests
         [Theory, MemberData(nameof(Controls))]
         public void ControlCommandReachesTheDevice(Type type, string method, int register, int expected)
         {
-            _dev.Registers[42031] = 0x5A5A;
-            var view = Open(type, false);
-            type.GetMethods(Any).Single(f => f.Name == method && f.GetParameters().Length == 2).Invoke(view, new object[] { new UserButton(), null });
-            Assert.True(WaitFor(() => _dev.Registers[register] == expected), type.Name + " register " + _dev.Registers[register]);
+            UiThread.Run(() =>
+            {
+                _dev.Registers[42031] = 0x5A5A;
+                var view = Open(type, false);
+                type.GetMethods(Any).Single(f => f.Name == method && f.GetParameters().Length == 2).Invoke(view, new object[] { new UserButton(), null });
+                Assert.True(WaitFor(() => _dev.Registers[register] == expected), type.Name + " register " + _dev.Registers[register]);
+            });
         }
 
         [Fact]
         public void SystemInformationIsRead()
         {
-            _dev.Registers[42101] = 2300;
-            _dev.Registers[42104] = 0x4142;
-            _dev.Registers[42124] = 0x0012;
-            var view = Open<ViewA2300SystemInfo>();
-            Assert.Equal((ushort)2300, Watch(view, "ProductID").Parameter);
-            Assert.StartsWith("AB", (string)Watch(view, "VendorName").Parameter);
-            Assert.Equal(new byte[] { 0, 0x12, 0, 0, 0, 0 }, Watch(view, "EthernetMacAddress").Parameter);
+            UiThread.Run(() =>
+            {
+                _dev.Registers[42101] = 2300;
+                _dev.Registers[42104] = 0x4142;
+                _dev.Registers[42124] = 0x0012;
+                var view = Open<ViewA2300SystemInfo>();
+                Assert.Equal((ushort)2300, Watch(view, "ProductID").Parameter);
+                Assert.StartsWith("AB", (string)Watch(view, "VendorName").Parameter);
+                Assert.Equal(new byte[] { 0, 0x12, 0, 0, 0, 0 }, Watch(view, "EthernetMacAddress").Parameter);
+            });
         }
 
         /// <summary>
@@ -147,15 +156,18 @@ namespace A2300SetupManager.Tests
         [Fact]
         public void EtcWritesTheTimezoneOffset()
         {
-            AddressPair.PortNumber = _dev.Port;
-            try
+            UiThread.Run(() =>
             {
-                _address = "127.0.0.1";
-                var view = Open<ViewA2300GeneralConfigV3>();
-                SetAndApply(view, "TimezoneOffset", (short)540);
-                Assert.True(WaitFor(() => _dev.Registers[41420] == 540 && _dev.Registers[41401] == 1));
-            }
-            finally { AddressPair.PortNumber = 502; }
+                AddressPair.PortNumber = _dev.Port;
+                try
+                {
+                    _address = "127.0.0.1";
+                    var view = Open<ViewA2300GeneralConfigV3>();
+                    SetAndApply(view, "TimezoneOffset", (short)540);
+                    Assert.True(WaitFor(() => _dev.Registers[41420] == 540 && _dev.Registers[41401] == 1));
+                }
+                finally { AddressPair.PortNumber = 502; }
+            });
         }
 
         /// <summary>
@@ -164,10 +176,13 @@ namespace A2300SetupManager.Tests
         [Fact]
         public void DidoOnTimeIsHeldAtThePeriod()
         {
-            _dev.Registers[934] = 200;
-            var view = Open<ViewA2300DIDOConfig>();
-            SetAndApply(view, "OnTime", (ushort)500);
-            Assert.True(WaitFor(() => _dev.Registers[933] == 200), "on-time " + _dev.Registers[933]);
+            UiThread.Run(() =>
+            {
+                _dev.Registers[934] = 200;
+                var view = Open<ViewA2300DIDOConfig>();
+                SetAndApply(view, "OnTime", (ushort)500);
+                Assert.True(WaitFor(() => _dev.Registers[933] == 200), "on-time " + _dev.Registers[933]);
+            });
         }
 
         /// <summary>
@@ -176,35 +191,38 @@ namespace A2300SetupManager.Tests
         [Fact]
         public void BackupIsSavedAndRestoredIntoASecondDevice()
         {
-            string path = System.IO.Path.GetTempFileName();
-            var second = new ModbusServer(IPAddress.Loopback, 0);
-            second.Start();
-            try
+            UiThread.Run(() =>
             {
-                _dev.Registers[855] = 600;
-                _dev.Registers[1484] = 17;
-                _dev.Registers[42083] = 120;
-                var view = Open<ViewA2300DataBackup2>();
-                System.IO.File.Delete(path);
-                typeof(ViewA2300DataBackup2).GetMethod("SaveBackupData", Any).Invoke(view,
-                    new object[] { A2300SetupType.Ntp | A2300SetupType.Serial | A2300SetupType.UI, path });
-                DataA2300BackupCollection backup = null;
-                Assert.True(WaitFor(() => Status(view).StartsWith("Backup") && XmlSerializer<DataA2300BackupCollection>.TryLoadData(path, out backup)));
+                string path = System.IO.Path.GetTempFileName();
+                var second = new ModbusServer(IPAddress.Loopback, 0);
+                second.Start();
+                try
+                {
+                    _dev.Registers[855] = 600;
+                    _dev.Registers[1484] = 17;
+                    _dev.Registers[42083] = 120;
+                    var view = Open<ViewA2300DataBackup2>();
+                    System.IO.File.Delete(path);
+                    typeof(ViewA2300DataBackup2).GetMethod("SaveBackupData", Any).Invoke(view,
+                        new object[] { A2300SetupType.Ntp | A2300SetupType.Serial | A2300SetupType.UI, path });
+                    DataA2300BackupCollection backup = null;
+                    Assert.True(WaitFor(() => Status(view).StartsWith("Backup") && XmlSerializer<DataA2300BackupCollection>.TryLoadData(path, out backup)));
 
-                _address = "127.0.0.1:" + second.Port;
-                var target = Open<ViewA2300DataBackup2>();
-                typeof(ViewA2300DataBackup2).GetMethod("RestoreBackupData", Any).Invoke(target, new object[] { backup.Data });
-                Assert.True(WaitFor(() => Status(target).StartsWith("Restore")));
-                Assert.Equal(600, second.Registers[855]);
-                Assert.Equal(17, second.Registers[1484]);
-                Assert.Equal(120, second.Registers[42083]);
-                Assert.Equal(0, second.Registers[861]);
-            }
-            finally
-            {
-                second.Stop();
-                System.IO.File.Delete(path);
-            }
+                    _address = "127.0.0.1:" + second.Port;
+                    var target = Open<ViewA2300DataBackup2>();
+                    typeof(ViewA2300DataBackup2).GetMethod("RestoreBackupData", Any).Invoke(target, new object[] { backup.Data });
+                    Assert.True(WaitFor(() => Status(target).StartsWith("Restore")));
+                    Assert.Equal(600, second.Registers[855]);
+                    Assert.Equal(17, second.Registers[1484]);
+                    Assert.Equal(120, second.Registers[42083]);
+                    Assert.Equal(0, second.Registers[861]);
+                }
+                finally
+                {
+                    second.Stop();
+                    System.IO.File.Delete(path);
+                }
+            });
         }
 
         /// <summary>
@@ -214,22 +232,25 @@ namespace A2300SetupManager.Tests
         [Fact]
         public void EventStartRatioOutOfRangeIsRefused()
         {
-            var view = Open<ViewA2300EventConfig>();
-            var form = new Form();
-            form.Controls.Add(view);
-            form.Show();
-            var box = (Control)Field(view, "userTextBoxSplit2");
-            var x = Watch(view, "InstantaneousOverStartRatio");
-            box.Text = "80.5";
-            box.DataBindings["Text"].WriteValue();
-            Assert.Equal((ushort)805, x.Parameter);
-            box.Text = "1000.0";
-            box.DataBindings["Text"].WriteValue();
-            Assert.Equal((ushort)9990, x.Parameter);
-            box.Text = "abc";
-            box.DataBindings["Text"].WriteValue();
-            Assert.Equal((ushort)9990, x.Parameter);
-            form.Dispose();
+            UiThread.Run(() =>
+            {
+                var view = Open<ViewA2300EventConfig>();
+                var form = new Form();
+                form.Controls.Add(view);
+                form.Show();
+                var box = (Control)Field(view, "userTextBoxSplit2");
+                var x = Watch(view, "InstantaneousOverStartRatio");
+                box.Text = "80.5";
+                box.DataBindings["Text"].WriteValue();
+                Assert.Equal((ushort)805, x.Parameter);
+                box.Text = "1000.0";
+                box.DataBindings["Text"].WriteValue();
+                Assert.Equal((ushort)9990, x.Parameter);
+                box.Text = "abc";
+                box.DataBindings["Text"].WriteValue();
+                Assert.Equal((ushort)9990, x.Parameter);
+                form.Dispose();
+            });
         }
     }
 }

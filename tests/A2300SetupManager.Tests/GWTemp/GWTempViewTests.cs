@@ -79,10 +79,12 @@ namespace A2300SetupManager.Tests
             Assert.True(WaitFor(() => Status((Control)view).Contains(tag)), "refresh " + tag);
         }
 
+        /// <summary>Waits for the apply's own status; a refresh may follow it at once and write over it.</summary>
         static void Apply(IPollable view)
         {
+            string before = Status((Control)view);
             view.ApplyMany();
-            Assert.True(WaitFor(() => Status((Control)view).StartsWith("Apply")), "apply");
+            Assert.True(WaitFor(() => Status((Control)view) != before), "apply");
         }
 
         [Fact]

@@ -48,11 +48,15 @@ namespace A2300SetupManager.Tests
             return form;
         }
 
-        /// <summary>The window stays subscribed to ManagerTcpClient's static event; a test's window lets go of it.</summary>
+        /// <summary>
+        /// The window stays subscribed to ManagerTcpClient's static event; a test's window lets go of it and stops
+        /// the polling, as closing the window does.
+        /// </summary>
         static void Dispose(FormManager3 form)
         {
             typeof(A2300SetupManager.Modbus.ManagerTcpClient).GetEvent("ReportedConnectionState")
                 .RemoveEventHandler(null, Delegate.CreateDelegate(typeof(EventHandler), form, "ManagerTcpClient_ReportedConnectionState"));
+            A2300SetupManager.Modbus.ManagerTcpClient.Stop();
             form.Dispose();
         }
 

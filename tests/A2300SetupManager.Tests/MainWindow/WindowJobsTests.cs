@@ -359,8 +359,8 @@ namespace A2300SetupManager.Tests
         public void F12SavesAScreenshot()
         {
             string folder = Path.Combine(Application.StartupPath, "ScreenShot");
-            Func<int> count = () => Directory.Exists(folder) ? Directory.GetFiles(folder, "*.FormManager3.png").Length : 0;
-            int before = count();
+            Func<string[]> shots = () => Directory.Exists(folder) ? Directory.GetFiles(folder, "*.FormManager3.png") : new string[0];
+            string[] before = shots();
             OnUiThread(() =>
             {
                 var form = OpenMain();
@@ -370,7 +370,7 @@ namespace A2300SetupManager.Tests
                 Assert.False((bool)Call(form, "ProcessCmdKey", message, Keys.F11));
                 Dispose(form);
             });
-            Assert.Equal(before + 1, count());
+            File.Delete(Assert.Single(shots().Except(before)));
         }
 
         [Fact]

@@ -62,39 +62,45 @@ namespace A2300SetupManager.Tests
         [Fact]
         public void RingOfTwoMetersIsReadAndDrawn()
         {
-            SetState(_dev1, 1, PortRole.Root, 2, PortRole.Designated, 2);
-            SetState(_dev2, 2, PortRole.Designated, 1, PortRole.Alternative, 1);
-            var view = new ViewRingDiagram();
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
-            view.AssignMany("127.0.0.1", new List<string>());
-            view.RefreshMany();
-            var watch = Stopwatch.StartNew();
-            while (!(((Control)Field(view, "usBottom")).Text ?? "").StartsWith("Refresh") && watch.ElapsedMilliseconds < 10000) Thread.Sleep(20);
-
-            var data = (DataRstp)Field(view, "_data");
-            Assert.True(data.HasRing);
-            Assert.Equal("A2300", data.Center.Model);
-            Assert.Equal(new byte[] { 127, 0, 0, 2 }, data.Left.Single().IPAddress);
-            Assert.Equal(PortRole.Alternative, data.Right.Single().Partner2.Role);
-
-            var panel = (Panel)Field(view, "pRingDiagram");
-            using (var bmp = new Bitmap(panel.Width, panel.Height))
+            UiThread.Run(() =>
             {
-                panel.DrawToBitmap(bmp, new Rectangle(Point.Empty, panel.Size));
-                var colors = new HashSet<int>();
-                for (int x = 0; x < bmp.Width; x += 2)
-                    for (int y = 0; y < bmp.Height; y += 2) colors.Add(bmp.GetPixel(x, y).ToArgb());
-                Assert.Contains(Color.LightGreen.ToArgb(), colors);
-                Assert.Contains(Color.Gold.ToArgb(), colors);
-            }
+                SetState(_dev1, 1, PortRole.Root, 2, PortRole.Designated, 2);
+                SetState(_dev2, 2, PortRole.Designated, 1, PortRole.Alternative, 1);
+                var view = new ViewRingDiagram();
+                view.AssignMany("127.0.0.1", new List<string>());
+                view.RefreshMany();
+                var watch = Stopwatch.StartNew();
+                while (!(((Control)Field(view, "usBottom")).Text ?? "").StartsWith("Refresh") && watch.ElapsedMilliseconds < 10000)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
 
-            var blocks = Field(Field(view, "_biz"), "<DataBlock>k__BackingField");
-            var center = (StateBlock)blocks.GetType().GetProperty("Center").GetValue(blocks);
-            var hit = new Point(center.HitArea.X + 5, center.HitArea.Y + 5);
-            view.GetType().GetMethod("pRingDiagram_MouseClick", Any).Invoke(view, new object[] { panel, new MouseEventArgs(MouseButtons.Left, 1, hit.X, hit.Y, 0) });
-            var form = Application.OpenForms.OfType<FormStateRstp>().Single();
-            Assert.Same(data.Center, form.Data);
-            form.Close();
+                var data = (DataRstp)Field(view, "_data");
+                Assert.True(data.HasRing);
+                Assert.Equal("A2300", data.Center.Model);
+                Assert.Equal(new byte[] { 127, 0, 0, 2 }, data.Left.Single().IPAddress);
+                Assert.Equal(PortRole.Alternative, data.Right.Single().Partner2.Role);
+
+                var panel = (Panel)Field(view, "pRingDiagram");
+                using (var bmp = new Bitmap(panel.Width, panel.Height))
+                {
+                    panel.DrawToBitmap(bmp, new Rectangle(Point.Empty, panel.Size));
+                    var colors = new HashSet<int>();
+                    for (int x = 0; x < bmp.Width; x += 2)
+                        for (int y = 0; y < bmp.Height; y += 2) colors.Add(bmp.GetPixel(x, y).ToArgb());
+                    Assert.Contains(Color.LightGreen.ToArgb(), colors);
+                    Assert.Contains(Color.Gold.ToArgb(), colors);
+                }
+
+                var blocks = Field(Field(view, "_biz"), "<DataBlock>k__BackingField");
+                var center = (StateBlock)blocks.GetType().GetProperty("Center").GetValue(blocks);
+                var hit = new Point(center.HitArea.X + 5, center.HitArea.Y + 5);
+                view.GetType().GetMethod("pRingDiagram_MouseClick", Any).Invoke(view, new object[] { panel, new MouseEventArgs(MouseButtons.Left, 1, hit.X, hit.Y, 0) });
+                var form = Application.OpenForms.OfType<FormStateRstp>().Single();
+                Assert.Same(data.Center, form.Data);
+                form.Close();
+            });
         }
 
         [Fact]

@@ -16,6 +16,8 @@ namespace A2300SetupManager.Tests
         [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Start()
         {
+            // Views that sleep in their completions hold pool threads, and connects wait on the pool.
+            ThreadPool.SetMinThreads(32, 32);
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {

@@ -33,18 +33,19 @@ namespace A2300SetupManager.Tests
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
         readonly ModbusServer _dev = new ModbusServer(IPAddress.Loopback, 0);
         readonly A2300Device _device;
-        readonly Form _form = new Form();
+        Form _form;
 
         public WideReadTests()
         {
             _dev.Start();
             _device = new A2300Device("127.0.0.1", _dev.Port);
             _device.Open(2000);
+            UiThread.Run(() => _form = new Form());
         }
 
         public void Dispose()
         {
-            _form.Dispose();
+            UiThread.Run(() => _form.Dispose());
             _device.Close();
             _dev.Stop();
         }
@@ -70,9 +71,10 @@ namespace A2300SetupManager.Tests
         }
 
         /// <summary>A chart view with the module of unitID selected.</summary>
-        static T ChartView<T>(ushort unitID) where T : new()
+        T ChartView<T>(ushort unitID) where T : Control, new()
         {
             var view = new T();
+            _form.Controls.Add(view);
             var unit = Activator.CreateInstance(typeof(ViewA2300Harmonic).Assembly.GetType("A2300SetupManager.View.A2300Wide.DataA2300Subunit"), true);
             unit.GetType().GetProperty("UnitID").SetValue(unit, unitID);
             typeof(T).GetField("_selectedUnit", Any).SetValue(view, unit);
@@ -91,7 +93,6 @@ namespace A2300SetupManager.Tests
         {
             var view = new T();
             _form.Controls.Add(view);
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
             view.AssignMany(Address, new List<string> { Address });
             if (waitForModules) Assert.True(WaitFor(() => Field(view, "_selectedUnit") != null && !(bool)Field(view, "_suspendEvent")));
             Refresh(view, 1);
@@ -101,7 +102,11 @@ namespace A2300SetupManager.Tests
         static bool WaitFor(Func<bool> condition, int ms = 20000)
         {
             var watch = Stopwatch.StartNew();
-            while (!condition() && watch.ElapsedMilliseconds < ms) Thread.Sleep(20);
+            while (!condition() && watch.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
             return condition();
         }
 
@@ -138,47 +143,56 @@ namespace A2300SetupManager.Tests
         [Fact]
         public void TempTrendShowsEachSensorCutToItsValidPoints()
         {
-            int at = TrendTempSelect + 2;
-            R[at] = 3;
-            R[at + 1] = (ushort)TempUnit.Fahrenheit;
-            PutFloat(R, at + 2 + 2 * 2, 71.5f);
+            UiThread.Run(() =>
+            {
+                int at = TrendTempSelect + 2;
+                R[at] = 3;
+                R[at + 1] = (ushort)TempUnit.Fahrenheit;
+                PutFloat(R, at + 2 + 2 * 2, 71.5f);
 
-            var data = (TrendTempDataAlter)Call(ChartView<ViewA2300TEMPTrend>(6), "GetLambda", _device);
+                var data = (TrendTempDataAlter)Call(ChartView<ViewA2300TEMPTrend>(6), "GetLambda", _device);
 
-            Assert.Equal(new[] { 6, 5 }, new int[] { R[TrendTempSelect], R[TrendTempSelect + 1] });
-            Assert.Equal(TempUnit.Fahrenheit, data.TempUnit);
-            Assert.Equal(new[] { 0f, 0f, 71.5f }, data.Tsen5TrendData);
-            Assert.Null(Call(ChartView<ViewA2300TEMPTrend>(0xFFFF), "GetLambda", _device));
+                Assert.Equal(new[] { 6, 5 }, new int[] { R[TrendTempSelect], R[TrendTempSelect + 1] });
+                Assert.Equal(TempUnit.Fahrenheit, data.TempUnit);
+                Assert.Equal(new[] { 0f, 0f, 71.5f }, data.Tsen5TrendData);
+                Assert.Null(Call(ChartView<ViewA2300TEMPTrend>(0xFFFF), "GetLambda", _device));
+            });
         }
 
         [Fact]
         public void HarmonicsOfThePTJoinBothBlocksWithTheirThd()
         {
-            PutFloat(R, HarmonicPT + 2 * 1, 10f);
-            PutFloat(R, HarmonicPT + 2 * 3, 3f);
-            PutFloat(R, HarmonicPTExtended + 2 * 1, 4f);
+            UiThread.Run(() =>
+            {
+                PutFloat(R, HarmonicPT + 2 * 1, 10f);
+                PutFloat(R, HarmonicPT + 2 * 3, 3f);
+                PutFloat(R, HarmonicPTExtended + 2 * 1, 4f);
 
-            var view = Open<ViewA2300Harmonic>(waitForModules: true);
+                var view = Open<ViewA2300Harmonic>(waitForModules: true);
 
-            var chart = (Chart)Field(view, "chtFreq");
-            Assert.Equal(64, chart.Series[0].Points.Count);
-            Assert.Equal(new[] { 10.0, 3.0, 4.0 }, new[] { 1, 3, 33 }.Select(i => chart.Series[0].Points[i].YValues[0]));
-            Assert.Equal("V A\r\n50.0\r\n10.00", chart.Legends[0].CustomItems[1].Cells[1].Text);
+                var chart = (Chart)Field(view, "chtFreq");
+                Assert.Equal(64, chart.Series[0].Points.Count);
+                Assert.Equal(new[] { 10.0, 3.0, 4.0 }, new[] { 1, 3, 33 }.Select(i => chart.Series[0].Points[i].YValues[0]));
+                Assert.Equal("V A\r\n50.0\r\n10.00", chart.Legends[0].CustomItems[1].Cells[1].Text);
+            });
         }
 
         [Fact]
         public void HarmonicsOfAModuleWithoutDataShowABlankRecord()
         {
-            PutFloat(R, HarmonicSubunitSelect + 2 + 2, 7f);
+            UiThread.Run(() =>
+            {
+                PutFloat(R, HarmonicSubunitSelect + 2 + 2, 7f);
 
-            var view = ChartView<ViewA2300Harmonic>(3);
-            var blank = (HarmonicData)Call(view, "GetLambda", _device);
-            R[HarmonicSubunitSelect + 1] = 1;
-            var data = (HarmonicData)Call(view, "GetLambda", _device);
+                var view = ChartView<ViewA2300Harmonic>(3);
+                var blank = (HarmonicData)Call(view, "GetLambda", _device);
+                R[HarmonicSubunitSelect + 1] = 1;
+                var data = (HarmonicData)Call(view, "GetLambda", _device);
 
-            Assert.Equal(3, R[HarmonicSubunitSelect]);
-            Assert.Equal(new float[32], blank.PhaseA_Harmonics);
-            Assert.Equal(7f, data.PhaseA_Harmonics[1]);
+                Assert.Equal(3, R[HarmonicSubunitSelect]);
+                Assert.Equal(new float[32], blank.PhaseA_Harmonics);
+                Assert.Equal(7f, data.PhaseA_Harmonics[1]);
+            });
         }
 
         /// <summary>The minor grid of the harmonic chart: the largest power of ten below the step.</summary>
@@ -195,47 +209,54 @@ namespace A2300SetupManager.Tests
         [Fact]
         public void WaveformReadsThePTAndTheSelectedModule()
         {
-            PutFloat(R, WaveformPT, 0.5f);
-            R[WaveformPT + 6 + 1] = unchecked((ushort)-400);
-            PutFloat(R, PhasorPT + 2, -1.5f);
-            int module = WaveformSubunitSelect + 1;
-            R[module] = 1;
-            R[module + 1 + 6 + 64 * 2 + 63] = 25;
-            PutFloat(R, module + 1 + 198 + 10, 2.25f);
+            UiThread.Run(() =>
+            {
+                PutFloat(R, WaveformPT, 0.5f);
+                R[WaveformPT + 6 + 1] = unchecked((ushort)-400);
+                PutFloat(R, PhasorPT + 2, -1.5f);
+                int module = WaveformSubunitSelect + 1;
+                R[module] = 1;
+                R[module + 1 + 6 + 64 * 2 + 63] = 25;
+                PutFloat(R, module + 1 + 198 + 10, 2.25f);
 
-            var data = (DataA2300Waveform)Call(ChartView<ViewA2300Waveform>(2), "GetLambda", _device);
+                var data = (DataA2300Waveform)Call(ChartView<ViewA2300Waveform>(2), "GetLambda", _device);
 
-            Assert.Equal((ushort)AggregationSelection.BaseAggregation, R[44001]);
-            Assert.Equal(-200f, data.WaveformPT.PhaseA_ScaleFactor * data.WaveformPT.PhaseA_Waveform[1]);
-            Assert.Equal(-1.5f, data.PhasorPT.PhaseA_Y);
-            Assert.Equal(25, data.WaveformCT.PhaseC_Waveform[63]);
-            Assert.Equal(2.25f, data.PhasorCT.PhaseC_Y);
+                Assert.Equal((ushort)AggregationSelection.BaseAggregation, R[44001]);
+                Assert.Equal(-200f, data.WaveformPT.PhaseA_ScaleFactor * data.WaveformPT.PhaseA_Waveform[1]);
+                Assert.Equal(-1.5f, data.PhasorPT.PhaseA_Y);
+                Assert.Equal(25, data.WaveformCT.PhaseC_Waveform[63]);
+                Assert.Equal(2.25f, data.PhasorCT.PhaseC_Y);
+            });
         }
 
         [Fact]
         public void MeasurementEventsAreReadOnceNewestFirstAndACleanedLogEmptiesTheView()
         {
-            R[EventInfo] = 8;
-            R[EventInfo + 1] = 1;
-            int at = EventSelect + 1;
-            R[at] = 8;
-            R[at + 1] = (ushort)EventType.DipEnd;
-            R[at + 3] = 60;
-            PutFloat(R, at + 9, 180.5f);
-            PutFloat(R, at + 11, 175f);
-            R[at + 14] = 1500;
-            R[at + 15] = (ushort)EventPhaseType.BN;
+            UiThread.Run(() =>
+            {
+                R[EventInfo] = 8;
+                R[EventInfo + 1] = 1;
+                int at = EventSelect + 1;
+                R[at] = 8;
+                R[at + 1] = (ushort)EventType.DipEnd;
+                R[at + 3] = 60;
+                PutFloat(R, at + 9, 180.5f);
+                PutFloat(R, at + 11, 175f);
+                R[at + 14] = 1500;
+                R[at + 15] = (ushort)EventPhaseType.BN;
 
-            var view = new ViewA2300MeasurementEventData();
-            var events = view.GetLambda(_device, CancellationToken.None);
+                var view = new ViewA2300MeasurementEventData();
+                _form.Controls.Add(view);
+                var events = view.GetLambda(_device, CancellationToken.None);
 
-            var e = Assert.IsType<EventDataDipSwellEnd>(Assert.Single(events));
-            Assert.Equal(new DateTime(1970, 1, 1, 0, 1, 0, DateTimeKind.Utc), e.EventTimeUtc);
-            Assert.Equal(new[] { "End Voltage = 180.5 [V]", "Peak Voltage = 175 [V]", "Duration = 0:01.500", "Phase = BN" }, e.GetDetails());
-            Assert.Same(e, Assert.Single(view.GetLambda(_device, CancellationToken.None)));
+                var e = Assert.IsType<EventDataDipSwellEnd>(Assert.Single(events));
+                Assert.Equal(new DateTime(1970, 1, 1, 0, 1, 0, DateTimeKind.Utc), e.EventTimeUtc);
+                Assert.Equal(new[] { "End Voltage = 180.5 [V]", "Peak Voltage = 175 [V]", "Duration = 0:01.500", "Phase = BN" }, e.GetDetails());
+                Assert.Same(e, Assert.Single(view.GetLambda(_device, CancellationToken.None)));
 
-            R[EventInfo + 1] = 0;
-            Assert.Null(view.GetLambda(_device, CancellationToken.None));
+                R[EventInfo + 1] = 0;
+                Assert.Null(view.GetLambda(_device, CancellationToken.None));
+            });
         }
 
         void PutSystemEvent(ushort index, string message)
@@ -251,36 +272,42 @@ namespace A2300SetupManager.Tests
         [Fact]
         public void SystemEventsAreShownAndTheFilterKeepsTheRowsHoldingItsText()
         {
-            PutSystemEvent(3, "Power On");
-            var view = Open<ViewA2300SystemEventData>();
-            var rows = ((DataGridView)Field(view, "dvManaged")).Rows;
-            Assert.True(WaitFor(() => rows.Count == 1));
-            Assert.Equal(new object[] { Address, (ushort)3, "Power On" }, new[] { rows[0].Cells[0].Value, rows[0].Cells[1].Value, rows[0].Cells[3].Value });
+            UiThread.Run(() =>
+            {
+                PutSystemEvent(3, "Power On");
+                var view = Open<ViewA2300SystemEventData>();
+                var rows = ((DataGridView)Field(view, "dvManaged")).Rows;
+                Assert.True(WaitFor(() => rows.Count == 1));
+                Assert.Equal(new object[] { Address, (ushort)3, "Power On" }, new[] { rows[0].Cells[0].Value, rows[0].Cells[1].Value, rows[0].Cells[3].Value });
 
-            Call(view, "usFilter_Click", null, EventArgs.Empty);
-            var filter = (FormEventFilterWith)Field(view, "_filterForm");
-            filter.Apply("reset");
-            Assert.False(rows[0].Visible);
-            filter.Apply("power");
-            Assert.True(rows[0].Visible);
-            filter.Apply("reset");
-            filter.Apply(null);
-            Assert.True(rows[0].Visible);
+                Call(view, "usFilter_Click", null, EventArgs.Empty);
+                var filter = (FormEventFilterWith)Field(view, "_filterForm");
+                filter.Apply("reset");
+                Assert.False(rows[0].Visible);
+                filter.Apply("power");
+                Assert.True(rows[0].Visible);
+                filter.Apply("reset");
+                filter.Apply(null);
+                Assert.True(rows[0].Visible);
+            });
         }
 
         [Fact]
         public void CalibrationDataShowsThePTParameters()
         {
-            R[9502 + 54] = 1;
-            R[9502 + 55] = 1;
-            R[9502 + 1] = 12345;
-            var view = Open<ViewA2300CalibrationData>();
-            Assert.True(WaitFor(() => Field(view, "_selectedUnit") != null && !(bool)Field(view, "_suspendEvent")));
-            Refresh(view, 2);
+            UiThread.Run(() =>
+            {
+                R[9502 + 54] = 1;
+                R[9502 + 55] = 1;
+                R[9502 + 1] = 12345;
+                var view = Open<ViewA2300CalibrationData>();
+                Assert.True(WaitFor(() => Field(view, "_selectedUnit") != null && !(bool)Field(view, "_suspendEvent")));
+                Refresh(view, 2);
 
-            var rows = ((DataGridView)Field(view, "dvTable")).Rows;
-            Assert.True(WaitFor(() => rows.Count == 3));
-            Assert.Contains(rows[0].Cells.Cast<DataGridViewCell>(), f => "12345".Equals(f.Value?.ToString()));
+                var rows = ((DataGridView)Field(view, "dvTable")).Rows;
+                Assert.True(WaitFor(() => rows.Count == 3));
+                Assert.Contains(rows[0].Cells.Cast<DataGridViewCell>(), f => "12345".Equals(f.Value?.ToString()));
+            });
         }
 
         /// <summary>
@@ -292,36 +319,42 @@ namespace A2300SetupManager.Tests
         [InlineData(379, 0, 9)]
         public void CalibrationOfACT3PIsUnlockedOnlyForNewFirmware(int firmware, int unlockSetup, int lockWord)
         {
-            Connect(4, 500);
-            R[SubunitInfo + 8 * 4 + 2] = 310;
-            R[SubunitInfo + 8 * 4 + 3] = (ushort)firmware;
-            R[CalibrationLock] = 9;
-            var view = Open<ViewA2300CalibrationData>();
-            var combo = (ComboBox)Field(view, "cboSubunits");
-            Assert.True(WaitFor(() => combo.Items.Count == 2 && Field(view, "_selectedUnit") != null && !(bool)Field(view, "_suspendEvent")));
-            combo.SelectedIndex = 1;
-            Assert.True(WaitFor(() => ((Control)Field(view, "usBottom")).Text.StartsWith("Refresh | #2")));
+            UiThread.Run(() =>
+            {
+                Connect(4, 500);
+                R[SubunitInfo + 8 * 4 + 2] = 310;
+                R[SubunitInfo + 8 * 4 + 3] = (ushort)firmware;
+                R[CalibrationLock] = 9;
+                var view = Open<ViewA2300CalibrationData>();
+                var combo = (ComboBox)Field(view, "cboSubunits");
+                Assert.True(WaitFor(() => combo.Items.Count == 2 && Field(view, "_selectedUnit") != null && !(bool)Field(view, "_suspendEvent")));
+                combo.SelectedIndex = 1;
+                Assert.True(WaitFor(() => ((Control)Field(view, "usBottom")).Text.StartsWith("Refresh | #2")));
 
-            Assert.Equal(unlockSetup, R[UnlockSetup]);
-            Assert.Equal(lockWord, R[CalibrationLock]);
+                Assert.Equal(unlockSetup, R[UnlockSetup]);
+                Assert.Equal(lockWord, R[CalibrationLock]);
+            });
         }
 
         [Fact]
         public void ModuleInformationShowsTheModulesAndTheSensorsOfATempModule()
         {
-            Connect(2, 6002);
-            R[SubunitInfo + 16 + 3] = 123;
-            R[TsenInfoSelect + 1 + 8] = 2;
-            R[TsenInfoSelect + 1 + 8 + 1] = 'T' << 8 | 'S';
-            R[TsenInfoSelect + 1 + 8 + 3] = 42;
-            var view = Open<ViewA2300ModuleInfo>();
+            UiThread.Run(() =>
+            {
+                Connect(2, 6002);
+                R[SubunitInfo + 16 + 3] = 123;
+                R[TsenInfoSelect + 1 + 8] = 2;
+                R[TsenInfoSelect + 1 + 8 + 1] = 'T' << 8 | 'S';
+                R[TsenInfoSelect + 1 + 8 + 3] = 42;
+                var view = Open<ViewA2300ModuleInfo>();
 
-            var tsenRows = ((DataGridView)Field(view, "dvTsen")).Rows;
-            Assert.True(WaitFor(() => tsenRows.Count == 1));
-            var module = ((DataGridView)Field(view, "dvManaged")).Rows.Cast<DataGridViewRow>().Single();
-            Assert.Equal(new object[] { (ushort)2, "1.23" }, new[] { module.Cells[1].Value, module.Cells[6].Value });
-            var tsen = tsenRows[0];
-            Assert.Equal(new object[] { (ushort)2, (ushort)2, "TS-000042" }, new[] { tsen.Cells[1].Value, tsen.Cells[2].Value, tsen.Cells[3].Value });
+                var tsenRows = ((DataGridView)Field(view, "dvTsen")).Rows;
+                Assert.True(WaitFor(() => tsenRows.Count == 1));
+                var module = ((DataGridView)Field(view, "dvManaged")).Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal(new object[] { (ushort)2, "1.23" }, new[] { module.Cells[1].Value, module.Cells[6].Value });
+                var tsen = tsenRows[0];
+                Assert.Equal(new object[] { (ushort)2, (ushort)2, "TS-000042" }, new[] { tsen.Cells[1].Value, tsen.Cells[2].Value, tsen.Cells[3].Value });
+            });
         }
     }
 }

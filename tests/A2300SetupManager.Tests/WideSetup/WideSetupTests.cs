@@ -27,21 +27,19 @@ namespace A2300SetupManager.Tests
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
         readonly ModbusServer _dev = new ModbusServer(IPAddress.Loopback, 0);
-        readonly Form _form = new Form();
-
-        /// <summary>Views that sleep in their completions hold pool threads; connects wait on the pool.</summary>
-        static WideSetupTests() => ThreadPool.SetMinThreads(32, 32);
+        Form _form;
 
         /// <summary>The views match grid rows to devices by the bare IP, so the port is the global one.</summary>
         public WideSetupTests()
         {
             _dev.Start();
             ManagerTcpClient.PortNumber = _dev.Port;
+            UiThread.Run(() => _form = new Form());
         }
 
         public void Dispose()
         {
-            _form.Dispose();
+            UiThread.Run(() => _form.Dispose());
             _dev.Stop();
             ManagerTcpClient.PortNumber = 502;
         }
@@ -55,7 +53,11 @@ namespace A2300SetupManager.Tests
         static bool WaitFor(Func<bool> condition, int ms = 20000)
         {
             var watch = Stopwatch.StartNew();
-            while (!condition() && watch.ElapsedMilliseconds < ms) Thread.Sleep(20);
+            while (!condition() && watch.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
             return condition();
         }
 
@@ -74,7 +76,6 @@ namespace A2300SetupManager.Tests
         {
             var view = (Control)Activator.CreateInstance(type);
             _form.Controls.Add(view);
-            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
             ((IPollable)view).AssignMany(Address, new List<string> { Address });
             Refresh(view, 1);
             return view;
@@ -127,14 +128,17 @@ namespace A2300SetupManager.Tests
         [Theory, MemberData(nameof(Jobs))]
         public void SetupIsWrittenAndReadBack(Type type, ushort unitType, object[] sets, int register, int expected)
         {
-            Connect(5, unitType);
-            var view = Open(type);
-            for (int i = 0; i < sets.Length; i += 2) Set(Row(view), (string)sets[i], sets[i + 1]);
-            ((IPollable)view).ApplyMany();
-            Assert.True(WaitFor(() => Status(view).StartsWith("Apply | #2")), type.Name + " apply " + Status(view));
-            Assert.True(WaitFor(() => _dev.Registers[register] == expected), type.Name + " register " + _dev.Registers[register]);
-            ((IPollable)view).RefreshMany();
-            Assert.True(WaitFor(() => sets[1].Equals(Get(view, (string)sets[0]))), type.Name + " read back " + Get(view, (string)sets[0]));
+            UiThread.Run(() =>
+            {
+                Connect(5, unitType);
+                var view = Open(type);
+                for (int i = 0; i < sets.Length; i += 2) Set(Row(view), (string)sets[i], sets[i + 1]);
+                ((IPollable)view).ApplyMany();
+                Assert.True(WaitFor(() => Status(view).StartsWith("Apply | #2")), type.Name + " apply " + Status(view));
+                Assert.True(WaitFor(() => _dev.Registers[register] == expected), type.Name + " register " + _dev.Registers[register]);
+                ((IPollable)view).RefreshMany();
+                Assert.True(WaitFor(() => sets[1].Equals(Get(view, (string)sets[0]))), type.Name + " read back " + Get(view, (string)sets[0]));
+            });
         }
 
         /// <summary>A control job: the flagged command goes out through the control block at 4301.</summary>
@@ -143,49 +147,58 @@ namespace A2300SetupManager.Tests
         [InlineData(typeof(ViewA2300DCMControl), 5006, "FlagDOCommand", 6)]
         public void ControlCommandIsSent(Type type, ushort unitType, string flag, int kind)
         {
-            Connect(5, unitType);
-            var view = Open(type);
-            Set(Row(view), "Command", DigitalOutputCommand.High);
-            Set(Row(view), flag, true);
-            ((IPollable)view).ApplyMany();
-            Assert.True(WaitFor(() => Status(view).StartsWith("Apply | #2")), type.Name + " apply " + Status(view));
-            Assert.Equal(new[] { 5, 1, kind, 1 }, new int[] { _dev.Registers[4301], _dev.Registers[4302], _dev.Registers[4303], _dev.Registers[4304] });
-            Assert.Equal(1, _dev.Registers[4320] & 1);
+            UiThread.Run(() =>
+            {
+                Connect(5, unitType);
+                var view = Open(type);
+                Set(Row(view), "Command", DigitalOutputCommand.High);
+                Set(Row(view), flag, true);
+                ((IPollable)view).ApplyMany();
+                Assert.True(WaitFor(() => Status(view).StartsWith("Apply | #2")), type.Name + " apply " + Status(view));
+                Assert.Equal(new[] { 5, 1, kind, 1 }, new int[] { _dev.Registers[4301], _dev.Registers[4302], _dev.Registers[4303], _dev.Registers[4304] });
+                Assert.Equal(1, _dev.Registers[4320] & 1);
+            });
         }
 
         /// <summary>Module Setup: IDs by port (A even, B odd) and the connected modules made managed.</summary>
         [Fact]
         public void ModuleSetupAssignsIDsAndManagesTheConnected()
         {
-            Connect(7, 5002);
-            Connect(9, 5003);
-            Connect(8, 2001, portB: true);
-            _dev.Registers[40062 + 7] = _dev.Registers[40062 + 8] = _dev.Registers[40062 + 9] = 0xFFFF;
-            var view = Open(typeof(ViewA2300SubunitConfig));
-            ((ComboBox)Field(view, "cboAssignTypes")).SelectedIndex = 2;
-            ((ComboBox)Field(view, "cboUpdateTypes")).SelectedIndex = 2;
-            ((IPollable)view).ApplyMany();
-            Assert.True(WaitFor(() => Status(view).StartsWith("Apply | #2")), "apply " + Status(view));
-            Assert.Equal(new ushort[] { 2, 3, 0, 2, 1 }, _dev.Registers.Skip(40011).Take(5));
-            Assert.Equal(new ushort[] { 5002, 5003, 2001 }, new[] { _dev.Registers[40062 + 7], _dev.Registers[40062 + 9], _dev.Registers[40062 + 8] });
+            UiThread.Run(() =>
+            {
+                Connect(7, 5002);
+                Connect(9, 5003);
+                Connect(8, 2001, portB: true);
+                _dev.Registers[40062 + 7] = _dev.Registers[40062 + 8] = _dev.Registers[40062 + 9] = 0xFFFF;
+                var view = Open(typeof(ViewA2300SubunitConfig));
+                ((ComboBox)Field(view, "cboAssignTypes")).SelectedIndex = 2;
+                ((ComboBox)Field(view, "cboUpdateTypes")).SelectedIndex = 2;
+                ((IPollable)view).ApplyMany();
+                Assert.True(WaitFor(() => Status(view).StartsWith("Apply | #2")), "apply " + Status(view));
+                Assert.Equal(new ushort[] { 2, 3, 0, 2, 1 }, _dev.Registers.Skip(40011).Take(5));
+                Assert.Equal(new ushort[] { 5002, 5003, 2001 }, new[] { _dev.Registers[40062 + 7], _dev.Registers[40062 + 9], _dev.Registers[40062 + 8] });
+            });
         }
 
         /// <summary>Advanced Module Setup: a module's CT setup and managed mark, written and read back.</summary>
         [Fact]
         public void AdvancedModuleSetupWritesTheCTSetupAndTheManagedList()
         {
-            Connect(5, 500);
-            var view = Open(typeof(ViewA2300AdvancedSubunitConfig));
-            var dv = (DataGridView)Field(view, "dvLeft");
-            Func<ItemA2300SubunitStateInfo> module = () => { try { return (ItemA2300SubunitStateInfo)dv.Rows[0].Tag; } catch (ArgumentException) { return null; } };
-            Assert.True(WaitFor(() => module() != null));
-            module().Optional.OfType<ConfigCT3P>().Single().RatingCurrent = 80;
-            module().IsManaged = false;
-            ((IPollable)view).ApplyMany();
-            Assert.True(WaitFor(() => Status(view).StartsWith("Apply | #2")), "apply " + Status(view));
-            Assert.Equal(new ushort[] { 80, 0xFFFF }, new[] { _dev.Registers[51 + 16 * 5 + 1], _dev.Registers[40062 + 5] });
-            ((IPollable)view).RefreshMany();
-            Assert.True(WaitFor(() => module() != null && module().IsManaged == false && module().Optional.OfType<ConfigCT3P>().Single().RatingCurrent == 80));
+            UiThread.Run(() =>
+            {
+                Connect(5, 500);
+                var view = Open(typeof(ViewA2300AdvancedSubunitConfig));
+                var dv = (DataGridView)Field(view, "dvLeft");
+                Func<ItemA2300SubunitStateInfo> module = () => { try { return (ItemA2300SubunitStateInfo)dv.Rows[0].Tag; } catch (ArgumentException) { return null; } };
+                Assert.True(WaitFor(() => module() != null));
+                module().Optional.OfType<ConfigCT3P>().Single().RatingCurrent = 80;
+                module().IsManaged = false;
+                ((IPollable)view).ApplyMany();
+                Assert.True(WaitFor(() => Status(view).StartsWith("Apply | #2")), "apply " + Status(view));
+                Assert.Equal(new ushort[] { 80, 0xFFFF }, new[] { _dev.Registers[51 + 16 * 5 + 1], _dev.Registers[40062 + 5] });
+                ((IPollable)view).RefreshMany();
+                Assert.True(WaitFor(() => module() != null && module().IsManaged == false && module().Optional.OfType<ConfigCT3P>().Single().RatingCurrent == 80));
+            });
         }
 
         /// <summary>
@@ -195,26 +208,29 @@ namespace A2300SetupManager.Tests
         [Fact]
         public void GroupRulesLockPhasesAndClampIDs()
         {
-            _dev.Registers[40111] = (ushort)GroupEnableType.Enable2CT;
-            _form.Show();
-            var view = Open(typeof(ViewA2300SubunitGroupConfig));
-            var dv = (DataGridView)Field(view, "dvSetup");
-            Func<int, string, bool> locked = (row, col) => dv.Rows[row].Cells[((DataGridViewColumn)Field(view, col)).Index].ReadOnly;
-            Assert.True(WaitFor(() => dv.Rows.Count == 11));
-            Assert.Equal(new[] { false, true, false }, new[] { locked(0, "colPhaseA"), locked(0, "colPhaseB"), locked(0, "colPhaseC") });
-            Assert.Equal(new[] { true, true, true }, new[] { locked(1, "colPhaseA"), locked(1, "colPhaseB"), locked(1, "colPhaseC") });
-
-            var tryParse = view.GetType().GetMethod("TryParse", Any);
-            Func<string, string, object> parse = (prop, text) =>
+            UiThread.Run(() =>
             {
-                var args = new object[] { Row(view), prop, text, null };
-                tryParse.Invoke(null, args);
-                return args[3];
-            };
-            Assert.Equal(39u, parse("UnitIDPhaseA", "45"));
-            Assert.Equal(0u, parse("UnitIDPhaseC", "abc"));
-            Assert.Equal(255u, parse("UnitIDPhaseB", "255"));
-            Assert.Equal(39u, parse("UnitIDPhaseB", "100"));
+                _dev.Registers[40111] = (ushort)GroupEnableType.Enable2CT;
+                _form.Show();
+                var view = Open(typeof(ViewA2300SubunitGroupConfig));
+                var dv = (DataGridView)Field(view, "dvSetup");
+                Func<int, string, bool> locked = (row, col) => dv.Rows[row].Cells[((DataGridViewColumn)Field(view, col)).Index].ReadOnly;
+                Assert.True(WaitFor(() => dv.Rows.Count == 11));
+                Assert.Equal(new[] { false, true, false }, new[] { locked(0, "colPhaseA"), locked(0, "colPhaseB"), locked(0, "colPhaseC") });
+                Assert.Equal(new[] { true, true, true }, new[] { locked(1, "colPhaseA"), locked(1, "colPhaseB"), locked(1, "colPhaseC") });
+
+                var tryParse = view.GetType().GetMethod("TryParse", Any);
+                Func<string, string, object> parse = (prop, text) =>
+                {
+                    var args = new object[] { Row(view), prop, text, null };
+                    tryParse.Invoke(null, args);
+                    return args[3];
+                };
+                Assert.Equal(39u, parse("UnitIDPhaseA", "45"));
+                Assert.Equal(0u, parse("UnitIDPhaseC", "abc"));
+                Assert.Equal(255u, parse("UnitIDPhaseB", "255"));
+                Assert.Equal(39u, parse("UnitIDPhaseB", "100"));
+            });
         }
     }
 }
