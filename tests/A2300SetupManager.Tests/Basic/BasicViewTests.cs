@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -42,16 +41,7 @@ namespace A2300SetupManager.Tests
 
         static string Status(Control view) => ((Control)Field(view, "usBottom")).Text ?? "";
 
-        static bool WaitFor(Func<bool> condition, int ms = 10000)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!condition() && watch.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return condition();
-        }
+        static bool WaitFor(Func<bool> condition, int ms = 10000) => UiThread.WaitFor(condition, ms);
 
         T Open<T>() where T : Control, IPollable, new() => (T)Open(typeof(T));
 

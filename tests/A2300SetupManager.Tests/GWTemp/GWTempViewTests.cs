@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -62,16 +61,7 @@ namespace A2300SetupManager.Tests
 
         static string Status(Control view) => ((Control)Field(view, "usBottom")).Text ?? "";
 
-        static bool WaitFor(Func<bool> condition, int ms = 15000)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!condition() && watch.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return condition();
-        }
+        static bool WaitFor(Func<bool> condition, int ms = 15000) => UiThread.WaitFor(condition, ms);
 
         static void Refresh(IPollable view, string tag)
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -22,17 +21,7 @@ namespace A2300SetupManager.Tests
         static object Call(object o, string name, params object[] args) =>
             o.GetType().GetMethods(Any).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
 
-        static bool WaitFor(Func<bool> condition, int ms = 10000)
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                if (condition()) return true;
-                Thread.Sleep(20);
-            }
-            return condition();
-        }
+        static bool WaitFor(Func<bool> condition, int ms = 10000) => UiThread.WaitFor(condition, ms);
 
         static void OnUiThread(Action body) => UiThread.Run(body);
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -73,12 +72,7 @@ namespace A2300SetupManager.Tests
                         view.AssignMany(address, new List<string> { address });
                         view.RefreshMany();
                         var bottom = (UserShape)Get(view, "usBottom");
-                        var watch = Stopwatch.StartNew();
-                        while (!bottom.Text.StartsWith("Refresh | #") && watch.ElapsedMilliseconds < 10000)
-                        {
-                            Application.DoEvents();
-                            Thread.Sleep(10);
-                        }
+                        UiThread.WaitFor(() => bottom.Text.StartsWith("Refresh | #"), 10000);
                         for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(5); }
                         Assert.StartsWith("Refresh | #", bottom.Text);
                         test(view, dev);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Net;
@@ -69,12 +68,7 @@ namespace A2300SetupManager.Tests
                 var view = new ViewRingDiagram();
                 view.AssignMany("127.0.0.1", new List<string>());
                 view.RefreshMany();
-                var watch = Stopwatch.StartNew();
-                while (!(((Control)Field(view, "usBottom")).Text ?? "").StartsWith("Refresh") && watch.ElapsedMilliseconds < 10000)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(20);
-                }
+                UiThread.WaitFor(() => (((Control)Field(view, "usBottom")).Text ?? "").StartsWith("Refresh"), 10000);
 
                 var data = (DataRstp)Field(view, "_data");
                 Assert.True(data.HasRing);

@@ -31,6 +31,19 @@ namespace A2300SetupManager.Tests
             ready.Wait();
         }
 
+        /// <summary>On the UI thread: pumps its messages until the condition holds or ms have passed.</summary>
+        public static bool WaitFor(Func<bool> condition, int ms)
+        {
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                if (condition()) return true;
+                Thread.Sleep(20);
+            }
+            return condition();
+        }
+
         /// <summary>Runs the body on the UI thread and waits for it.</summary>
         public static void Run(Action body)
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Reflection;
@@ -99,16 +98,7 @@ namespace A2300SetupManager.Tests
             return view;
         }
 
-        static bool WaitFor(Func<bool> condition, int ms = 20000)
-        {
-            var watch = Stopwatch.StartNew();
-            while (!condition() && watch.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            return condition();
-        }
+        static bool WaitFor(Func<bool> condition, int ms = 20000) => UiThread.WaitFor(condition, ms);
 
         static void Refresh(Control view, int count)
         {
