@@ -69,8 +69,8 @@ namespace A2300SetupManager.Modbus.A2300
 
         // Words of the 16-register block: 0 CTRatio, 1 RatingCurrent, 2 TddSource,
         // 3 TddNominalCurrent, 4 LeakageCurrentThreshold, 5 MinimumCurrent, 6 MinimumPower,
-        // 7 group ID (kept), 8 CurrentDirection, 9 PhaseOrder, 10 ModeAndPhase (CT3P only),
-        // 11 LeakageAlarmEnable, 12 ZctImpedance.
+        // 7 group ID (kept), 8 CurrentDirection, 9 PhaseOrder, 10 ModeAndPhase low word (phases),
+        // 11 LeakageAlarmEnable, 12 ZctImpedance, 13 ModeAndPhase high word (mode); 10, 13 CT3P only.
         private ushort[] ReadCTBlock(ushort unitID)
         {
             ushort[] data = new ushort[16];
@@ -94,7 +94,7 @@ namespace A2300SetupManager.Modbus.A2300
                 MinimumPower = d[6],
                 CurrentDirection = (CurrentDirection)d[8],
                 PhaseOrder = (PhaseOrderCT3P)d[9],
-                ModeAndPhase = (ModeAndPhaseCT3P)d[10],
+                ModeAndPhase = (ModeAndPhaseCT3P)d.ToUInt32(13, 10),
                 LeakageAlarmEnable = (EnableState)d[11],
                 ZctImpedance = (ZctImpedanceCT)d[12],
             };
@@ -137,6 +137,7 @@ namespace A2300SetupManager.Modbus.A2300
             d[8] = (ushort)c.CurrentDirection;
             d[9] = (ushort)c.PhaseOrder;
             d[10] = (ushort)c.ModeAndPhase;
+            d[13] = (ushort)((uint)c.ModeAndPhase >> 16);
             d[11] = (ushort)c.LeakageAlarmEnable;
             d[12] = (ushort)c.ZctImpedance;
             _client.WriteMultipleRegisters((uint)(51 + 16 * c.SubunitID), 16, d);
