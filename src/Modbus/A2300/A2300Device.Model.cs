@@ -93,7 +93,8 @@ namespace A2300SetupManager.Modbus.A2300
         /// <summary>
         /// The connected subunits from the block at 971: word 1 counts those on port A, word 2 those
         /// on port B; their IDs follow from word 3 and their detailed types from word 43, port A
-        /// first.
+        /// first. Connection: ID cleared for ID 255 (as a reset gives), ID conflicted for an ID held
+        /// twice, identified for a unique ID of a known type, else ID unique.
         /// </summary>
         public List<ItemA2300SubunitStateInfo> GetSubunitStateInfoList()
         {
@@ -109,6 +110,10 @@ namespace A2300SetupManager.Modbus.A2300
                     UnitType = dataA[43 + i],
                     Port = i < dataA[1] ? RJ12PortType.A : RJ12PortType.B,
                     IsConnected = true,
+                    Connection = dataA[3 + i] == 255 ? SubunitConnectionState.IDCleared
+                        : dataA.Skip(3).Take(count).Count(f => f == dataA[3 + i]) > 1 ? SubunitConnectionState.IDConflicted
+                        : dataA[43 + i].GetProductType() != (ManagedSubunitType)0xFFFF ? SubunitConnectionState.Identified
+                        : SubunitConnectionState.IDUnique,
                 });
             }
             return list;
@@ -116,7 +121,8 @@ namespace A2300SetupManager.Modbus.A2300
 
         /// <summary>
         /// Connected subunits marked with whether they are managed, followed by the managed ones
-        /// that are not connected (their UnitType is the managed type code).
+        /// that are not connected (their UnitType is the managed type code). Managed ones gather
+        /// data; a connected one whose product differs from its managed type has its setup changed.
         /// </summary>
         public List<ItemA2300SubunitStateInfo> GetListComplexSubunitStateInfo()
         {
@@ -126,7 +132,12 @@ namespace A2300SetupManager.Modbus.A2300
             List<ItemA2300SubunitStateInfo> list = GetSubunitStateInfoList();
             List<ushort> connectedIDs = list.Select(f => f.UnitID).ToList();
             foreach (ItemA2300SubunitStateInfo info in list)
+            {
                 info.IsManaged = info.UnitID < 40 && managed[info.UnitID] != 0xFFFF;
+                if (info.IsManaged != true) continue;
+                info.DataGathering = SubunitDataGatheringState.Managed;
+                if (managed[info.UnitID] != (ushort)info.UnitType.GetProductType()) info.SetupChanged = SubunitSetupChangedState.Changed;
+            }
 
             for (ushort id = 0; id < 40; id++)
             {
@@ -137,6 +148,7 @@ namespace A2300SetupManager.Modbus.A2300
                     UnitType = managed[id],
                     IsManaged = true,
                     IsConnected = false,
+                    DataGathering = SubunitDataGatheringState.Managed,
                 });
             }
             return list;
