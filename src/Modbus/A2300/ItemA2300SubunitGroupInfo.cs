@@ -7,7 +7,6 @@ namespace A2300SetupManager.Modbus.A2300
     /// </summary>
     public class ItemA2300SubunitGroupInfo
     {
-        [Browsable(false)]
         public string IPAddress { get; set; }
 
         [DisplayName("Group")]

@@ -11,7 +11,7 @@ namespace A2300SetupManager.Modbus.A2300.Config
     /// </summary>
     public class ConfigDOChannel
     {
-        [XmlIgnore, Browsable(false)]
+        [XmlIgnore]
         public String IPAddress { get; set; }
 
         [XmlAttribute, DisplayName("ID")]
