@@ -388,6 +388,35 @@ namespace A2300SetupManager
                 dc.DefaultCellStyle.WrapMode = wrapMode;
                 dc.DefaultCellStyle.Alignment = alignment;
             }
+
+            // Mono's DataGridView never raises CellParsing: it converts the typed text by the column
+            // type alone. There the grid's CellParsing handlers get the typed text as the edit is
+            // committed (or fails that conversion), and the value they give is the one kept.
+            if (Type.GetType("Mono.Runtime") == null)
+                return;
+            DataGridViewCellParsingEventArgs parsed = null;
+            Func<object, DataGridViewCellParsingEventArgs> parse = (converted) =>
+            {
+                var cell = it.CurrentCell;
+                var args = new DataGridViewCellParsingEventArgs(cell.RowIndex, cell.ColumnIndex, cell.EditedFormattedValue, cell.ValueType, cell.InheritedStyle);
+                typeof(DataGridView).GetMethod("OnCellParsing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(it, new object[] { args });
+                return args.ParsingApplied && !Equals(args.Value, converted) ? args : null;
+            };
+            it.CellValidating += (ss, ee) => parsed = parse(ee.FormattedValue);
+            it.CellEndEdit += (ss, ee) =>
+            {
+                if (parsed != null)
+                    it[parsed.ColumnIndex, parsed.RowIndex].Value = parsed.Value;
+                parsed = null;
+            };
+            it.DataError += (ss, ee) =>
+            {
+                if ((parsed = parse(null)) == null)
+                    return;
+                it.CurrentCell.Value = parsed.Value;
+                parsed = null;
+                it.CancelEdit();
+            };
         }
 
         internal static void SetStyleRoundedBorder(this Control ctrl, Color borderColor, int cornerRadius = 8, DashStyle style = DashStyle.Solid)
