@@ -30,7 +30,9 @@ namespace A2300SetupManager.View
             binding.Parse+= (ss, ee)=>
             {
                 var xBinding= ss as Binding;
-                if (xBinding == null)
+                // Only the parameter's binding is converted to the parameter's type; a colour
+                // binding pulled when the control is left keeps its Color.
+                if (xBinding == null || xBinding.BindingMemberInfo.BindingField != nameof(XObject.Parameter))
                     return;
 
                 var xParameter= xBinding.DataSource as XObject;
