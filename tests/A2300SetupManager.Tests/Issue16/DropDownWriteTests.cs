@@ -34,5 +34,26 @@ namespace A2300SetupManager.Tests
                 Assert.True(WaitFor(() => dev.Registers[1485] == (ushort)BaudRate._19200), "baud " + dev.Registers[1485]);
             });
         }
+
+        /// <summary>
+        /// A value field being edited when Control > Measurement opens in the popup window (middle click) leaves the
+        /// focus in the popup's list when the field is painted again.
+        /// </summary>
+        [Fact]
+        public void EditedFieldDoesNotTakeTheFocusBackWhenPainted()
+        {
+            WithViewOnDevice<ViewA2300MeasurementConfig>(MenuType.MeasurementConfig, (view, dev) =>
+            {
+                var field = (Control)Get(view, "userTextBoxSplit3");
+                Press(field);
+                var toggle = Toggle((FormManager3)view.FindForm(), MenuType.MeasurementControl);
+                Call(toggle, "OnMouseClick", new MouseEventArgs(MouseButtons.Middle, 1, 5, 5, 0));
+                var list = (ComboBox)Get(MenuInitializer.PopupWindow.GetControl(), "comboBox1");
+                Assert.True(WaitFor(() => list.Focus()));
+                field.Refresh();
+                Assert.True(list.Focused);
+                MenuInitializer.PopupWindow.Dispose();
+            });
+        }
     }
 }

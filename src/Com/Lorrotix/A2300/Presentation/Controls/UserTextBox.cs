@@ -490,7 +490,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
             // Hover wins over focus, and focus wins over the enabled/disabled colours. A hovered
             // box is drawn with the theme colour lightened by 10.
             Color borderColor = ctrl._isOver ? HSVColorEx.Lighten(ctrl.ThemeBorderColor, 10)
-                        : (ctrl.Focused || ctrl._editingTextBox.Focus() ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled));
+                        : (ctrl.Focused || ctrl._editingTextBox.Focused ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled));
 
             using (GraphicsPath gp = UserExtension.GetRoundRectPathPartial(rect, ctrl.BorderCorner, true, true, true, true))
             using (SolidBrush brush = new SolidBrush(ctrl.BackColor))
@@ -513,7 +513,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 
             Rectangle rect = new Rectangle(0, 0, ctrl.Width - 1, ctrl.Height - 1);
             Color borderColor = ctrl._isOver ? HSVColorEx.Lighten(ctrl.ThemeBorderColor, 10)
-                        : (ctrl.Focused || ctrl._editingTextBox.Focus() ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled));
+                        : (ctrl.Focused || ctrl._editingTextBox.Focused ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled));
 
             using (GraphicsPath gp = UserExtension.GetRoundRectPathPartial(rect, ctrl.BorderCorner, true, true, true, true))
             using (LinearGradientBrush gBrush = UserExtension.GetLinearBrush(ctrl.BackColor, HSVColorEx.Lighten(ctrl.BackColor, 20), rect, LinearGradientMode.Vertical))
@@ -536,7 +536,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 
             Rectangle rect = new Rectangle(0, 0, ctrl.Width - 1, ctrl.Height - 1);
             Color borderColor = ctrl._isOver ? HSVColorEx.Lighten(ctrl.ThemeBorderColor, 10)
-                        : (ctrl.Focused || ctrl._editingTextBox.Focus() ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled));
+                        : (ctrl.Focused || ctrl._editingTextBox.Focused ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled));
 
             using (GraphicsPath gp = UserExtension.GetRoundRectPathPartial(rect, ctrl.BorderCorner, true, true, true, true))
             using (LinearGradientBrush gBrush = UserExtension.GetLinearBrush(HSVColorEx.Lighten(ctrl.BackColor, 20), ctrl.BackColor, rect, LinearGradientMode.Vertical))
@@ -571,7 +571,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
             };
 
             Color borderColor = ctrl._isOver ? HSVColorEx.Lighten(ctrl.ThemeBorderColor, 10)
-                        : (ctrl.Focused || ctrl._editingTextBox.Focus() ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled));
+                        : (ctrl.Focused || ctrl._editingTextBox.Focused ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled));
 
             // Draw Shadow Layer
             using (GraphicsPath gpOuter = UserExtension.GetRoundRectPathPartial(rect, ctrl.BorderCorner, true, true, true, true))
@@ -604,7 +604,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 
             Rectangle rect = new Rectangle(0, 0, ctrl.Width - 1, ctrl.Height - 1);
             Color borderColor = ctrl._isOver ? HSVColorEx.Lighten(ctrl.ThemeBorderColor, 10)
-                        : (ctrl.Focused || ctrl._editingTextBox.Focus() ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled));
+                        : (ctrl.Focused || ctrl._editingTextBox.Focused ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled));
 
             // Border
             using (GraphicsPath gp = UserExtension.GetRoundRectPathPartial(rect, ctrl.BorderCorner, true, true, true, true))

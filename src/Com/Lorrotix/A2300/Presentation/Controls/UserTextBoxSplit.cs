@@ -62,7 +62,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 			};
 
 			//control Border
-            Color tbBorder = (ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focus() ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled)));
+            Color tbBorder = (ctrl._isOver ? ctrl.ThemeBorderColor.Lighten(10) : (ctrl.Focused || ctrl._editingTextBox.Focused ? ctrl.ThemeBorderColor : (ctrl.Enabled ? ctrl.BorderColor : DefaultBorderColorDisabled)));
 
             using (GraphicsPath outerBorderPath = odrawingRect.GetRoundRectPathPartial(ctrl.BorderCorner, true, true, true, true))
 			using (LinearGradientBrush b = tbBackground.GetLinearBrush(odrawingRect, LinearGradientMode.Vertical))
