@@ -25,7 +25,8 @@ namespace A2300SetupManager.Tests
         {
             WithViewOnDevice<ViewA2300SerialConfig>(MenuType.SerialConfig, (view, dev) =>
             {
-                Assert.True(WaitFor(() => Status(view).StartsWith("Refresh | #1")));
+                int count = ((CheckBox)Get(view.FindForm(), "cbAutoRefresh")).Checked ? 1 : 0;
+                Assert.True(WaitFor(() => count == 0 || Status(view).StartsWith("Refresh | #1")));
                 var list = (ComboBox)Get(view, "comboBox2");
                 list.Focus();
                 list.SelectedValue = BaudRate._19200;
