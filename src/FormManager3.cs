@@ -1031,6 +1031,8 @@ namespace A2300SetupManager
                      orderby f.IPAddress
                      select f).ToList<DeviceState>();
                 this.UpdateAddresses(this.dvIPAddress, list);
+                // Mono does not repaint a cell when its style changes.
+                this.dvIPAddress.Invalidate();
                 this.UpdateMinimap();
             }
         }
@@ -2016,6 +2018,8 @@ namespace A2300SetupManager
             this.dvIPAddress.TabIndex = 4;
             this.dvIPAddress.CellEndEdit += new DataGridViewCellEventHandler(this.dvIPAddress_CellEndEdit);
             this.dvIPAddress.CellMouseClick += new DataGridViewCellMouseEventHandler(this.dvIPAddress_CellMouseClick);
+            // Mono raises ColumnHeaderMouseClick, not CellMouseClick, for a click on a header.
+            this.dvIPAddress.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.dvIPAddress_CellMouseClick);
             this.dvIPAddress.CellPainting += new DataGridViewCellPaintingEventHandler(this.dvIPAddress_CellPainting);
             this.dvIPAddress.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.dvIPAddress_EditingControlShowing);
             this.dvIPAddress.DragDrop += new DragEventHandler(this.dvIPAddress_DragDrop);

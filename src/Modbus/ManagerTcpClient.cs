@@ -9,7 +9,8 @@ namespace A2300SetupManager.Modbus
 {
     /// <summary>
     /// Keeps one Modbus TCP connection per watched address, polls them and reports each change of
-    /// connection state through ConnectionStateQueue and ReportedConnectionState.
+    /// connection state, and the state of every address handed over again, through
+    /// ConnectionStateQueue and ReportedConnectionState.
     /// </summary>
     public static class ManagerTcpClient
     {
@@ -54,7 +55,8 @@ namespace A2300SetupManager.Modbus
 
         /// <summary>
         /// Makes the watched set equal to addresses: new ones get a client, the others are closed
-        /// and dropped.
+        /// and dropped. Every address handed over has its state reported by the next poll, so rows
+        /// rebuilt for an address already polled get its state too.
         /// </summary>
         public static void AddOrUpdate(ProtocolType protocolType, AddressPair[] addresses)
         {
@@ -65,7 +67,7 @@ namespace A2300SetupManager.Modbus
                 if (_clients.TryRemove(key, out removed)) removed.Device.Close();
             }
             foreach (var address in wanted)
-                _clients.GetOrAdd(address, f => new TcpClientInfo(f, ModbusTcpClient.Create(f.Address.ToString(), f.Port)));
+                _clients.GetOrAdd(address, f => new TcpClientInfo(f, ModbusTcpClient.Create(f.Address.ToString(), f.Port))).IsConnected = null;
             _wake.Set();
         }
 
