@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,6 +8,28 @@ namespace A2300SetupManager.Tests
 {
     public partial class MainWindowTests
     {
+        static void AnswerSaveQuestion(DialogResult answer) =>
+            AnswerWhenShown(f => f.Text == "Save settings", f => f.Controls[0].Controls.OfType<Button>().First(b => b.DialogResult == answer).PerformClick());
+
+        [Fact]
+        public void AlwaysSaveAnswerSavesAndStopsTheQuestion()
+        {
+            Settings.RemoveSettings();
+            OnUiThread(() =>
+            {
+                Settings.Data.UseSaveAlways = false;
+                var form = OpenMain("10.0.0.1");
+                AnswerSaveQuestion(DialogResult.OK);
+                form.Close();
+                Assert.True(form.IsDisposed);
+                Dispose(form);
+            });
+            Settings.LoadSettings();
+            Assert.True(Settings.Data.UseSaveAlways);
+            Settings.Data.UseSaveAlways = false;
+            Settings.RemoveSettings();
+        }
+
         [Fact]
         public void LeftClickOnTheAddressHeaderSorts()
         {

@@ -382,10 +382,10 @@ namespace A2300SetupManager.Tests
             {
                 Settings.Data.UseSaveAlways = false;
                 var form = OpenMain("10.0.0.1");
-                AnswerMessageBox("CancelClick");
+                AnswerSaveQuestion(DialogResult.Cancel);
                 form.Close();
                 Assert.True(form.Visible && !form.IsDisposed);
-                AnswerMessageBox("NoClick");
+                AnswerSaveQuestion(DialogResult.No);
                 form.Close();
                 Assert.False(form.Visible);
                 Dispose(form);
