@@ -2019,7 +2019,8 @@ namespace A2300SetupManager
             this.dvIPAddress.CellEndEdit += new DataGridViewCellEventHandler(this.dvIPAddress_CellEndEdit);
             this.dvIPAddress.CellMouseClick += new DataGridViewCellMouseEventHandler(this.dvIPAddress_CellMouseClick);
             // Mono raises ColumnHeaderMouseClick, not CellMouseClick, for a click on a header.
-            this.dvIPAddress.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.dvIPAddress_CellMouseClick);
+            if (Type.GetType("Mono.Runtime") != null)
+                this.dvIPAddress.ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(this.dvIPAddress_CellMouseClick);
             this.dvIPAddress.CellPainting += new DataGridViewCellPaintingEventHandler(this.dvIPAddress_CellPainting);
             this.dvIPAddress.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(this.dvIPAddress_EditingControlShowing);
             this.dvIPAddress.DragDrop += new DragEventHandler(this.dvIPAddress_DragDrop);

@@ -2,6 +2,9 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using A2300SetupManager.Modbus.A2300;
+using A2300SetupManager.UserMenu;
+using A2300SetupManager.View.A2300Basic;
 using Xunit;
 
 namespace A2300SetupManager.Tests
@@ -10,6 +13,22 @@ namespace A2300SetupManager.Tests
     {
         static void AnswerSaveQuestion(DialogResult answer) =>
             AnswerWhenShown(f => f.Text == "Save settings", f => f.Controls[0].Controls.OfType<Button>().First(b => b.DialogResult == answer).PerformClick());
+
+        /// <summary>Closing after a setup view's drop-down was changed ends the window once the question is answered.</summary>
+        [Fact]
+        public void ClosingAfterADropDownChangeEndsTheWindow()
+        {
+            WithViewOnDevice<ViewA2300SerialConfig>(MenuType.SerialConfig, (view, dev) =>
+            {
+                var form = view.FindForm();
+                var list = (ComboBox)Get(view, "comboBox2");
+                list.Focus();
+                list.SelectedValue = BaudRate._19200;
+                AnswerSaveQuestion(DialogResult.No);
+                form.Close();
+                Assert.True(form.IsDisposed);
+            });
+        }
 
         [Fact]
         public void AlwaysSaveAnswerSavesAndStopsTheQuestion()
