@@ -89,6 +89,9 @@ namespace Com.Lorrotix.A2300.Presentation
 
             if (_innerControl != null && !_innerControl.IsDisposed)
                 _innerControl.WorkOnOpening();
+            // Mono neither sizes the host to the inner control nor moves the control back into it.
+            _host.Size = _host.Control.Size;
+            _host.Control.Location = _host.Bounds.Location;
             base.OnOpening(e);
         }
 
