@@ -201,6 +201,8 @@ namespace A2300SetupManager.Modbus.A2300
             });
         }
 
+        public void SetDemoMode(DemoModeA2300Type mode) => _client.WriteSingleRegister(A2300RegisterMap.MeasurementControl + 4u, (ushort)mode);
+
         public ushort GetResetKey() => ReadWords(A2300RegisterMap.ResetKey, 1)[0];
 
         public void SetResetKey(ushort key) => _client.WriteSingleRegister(A2300RegisterMap.SystemReset, key);

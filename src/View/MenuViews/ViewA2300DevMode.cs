@@ -10,8 +10,8 @@ namespace A2300SetupManager.View.A2300Basic
 {
     /// <summary>
     /// Control Developer Mode: the demo mode of the measurement control. Refresh shows the checked
-    /// devices' mode (none selected when they differ); Apply writes the chosen mode to them, with
-    /// every reset command left off.
+    /// devices' mode (none selected when they differ); Apply writes only the chosen mode to them,
+    /// leaving the reset words of the measurement control alone.
     /// </summary>
     [ToolboxItem(false)]
     public class ViewA2300DevMode : ViewMenuBase
@@ -26,8 +26,9 @@ namespace A2300SetupManager.View.A2300Basic
             cbDemoMode.DropDownStyle = ComboBoxStyle.DropDownList;
             cbDemoMode.Location = new Point(117, 12);
             cbDemoMode.Size = new Size(120, 23);
+            cbDemoMode.FormattingEnabled = true;
             cbDemoMode.Format += (ss, ee) => ee.Value = ((DemoModeA2300Type)ee.ListItem).ToDisplayString();
-            cbDemoMode.DataSource = Enum.GetValues(typeof(DemoModeA2300Type));
+            cbDemoMode.Items.AddRange(Enum.GetValues(typeof(DemoModeA2300Type)).Cast<object>().ToArray());
             var panel = new Panel();
             panel.Controls.Add(label);
             panel.Controls.Add(cbDemoMode);
@@ -56,7 +57,7 @@ namespace A2300SetupManager.View.A2300Basic
             {
                 device.UnlockControl();
                 device.UnlockSetup();
-                device.SetMeasurementControl(new StuffA2300MeasurementControl { DemoMode = mode });
+                device.SetDemoMode(mode);
                 return true;
             }, results => RefreshMany());
         }
