@@ -630,6 +630,10 @@ namespace A2300SetupManager.UserMenu
 				// When the view is disposed, for example by its close button, the menu toggle is
 				// unchecked to stay in sync.
 				appView.Disposed += (sss, eee) => sb.Checked = false;
+				// The view's drop-downs (ContextMenu<…>) are not its children, so they are disposed with it.
+				appView.Disposed += (sss, eee) => type.GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+					.Where(f => typeof(ToolStripDropDown).IsAssignableFrom(f.FieldType)).ToList()
+					.ForEach(f => (f.GetValue(appView) as IDisposable)?.Dispose());
 				appView.Margin = new Padding(0, 1, 2, 1);
 				destPanel.Controls.Add(appView);
 
