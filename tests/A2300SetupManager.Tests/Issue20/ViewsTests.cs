@@ -43,17 +43,20 @@ namespace A2300SetupManager.Tests
             {
                 // A2300RegisterMap.MeasurementControl: four reset words, then the demo mode.
                 const int Control = 42021;
-                Assert.True(WaitFor(() => Status(view).StartsWith("Refresh | #1")));
+                // The window refreshes a new view itself when auto refresh is on; the test's own refreshes count on from there.
+                int count = ((CheckBox)Get(view.FindForm(), "cbAutoRefresh")).Checked ? 1 : 0;
+                Func<int, bool> refreshed = n => Status(view).StartsWith("Refresh | #" + (count + n));
+                Assert.True(WaitFor(() => count == 0 || refreshed(0)));
                 var combo = (ComboBox)Get(view, "cbDemoMode");
                 for (int i = 0; i < 4; i++) dev.Registers[Control + i] = 1;
                 dev.Registers[Control + 4] = (ushort)DemoModeA2300Type.Dip1;
                 view.RefreshMany();
-                Assert.True(WaitFor(() => Status(view).StartsWith("Refresh | #2")));
+                Assert.True(WaitFor(() => refreshed(1)));
                 Assert.Equal("Dip 1", combo.Text);
 
                 combo.SelectedIndex = (int)DemoModeA2300Type.ZCT;
                 view.ApplyMany();
-                Assert.True(WaitFor(() => Status(view).StartsWith("Refresh | #4")));
+                Assert.True(WaitFor(() => refreshed(3)));
                 Assert.Equal(new ushort[] { 1, 1, 1, 1, (ushort)DemoModeA2300Type.ZCT }, dev.Registers.Skip(Control).Take(5));
 
                 var second = new A2300DeviceStandIn.ModbusServer(IPAddress.Loopback, 0);
@@ -66,7 +69,7 @@ namespace A2300SetupManager.Tests
                     Assert.True(WaitFor(() => Equals(StateOf(form, other), FormManager3.CheckerConnState.Connected)));
                     view.AssignMany("127.0.0.1", new List<string> { "127.0.0.1", other });
                     view.RefreshMany();
-                    Assert.True(WaitFor(() => Status(view).StartsWith("Refresh | #5")));
+                    Assert.True(WaitFor(() => refreshed(4)));
                     Assert.Equal(-1, combo.SelectedIndex);
                 }
                 finally
