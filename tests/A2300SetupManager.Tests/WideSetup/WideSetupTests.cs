@@ -22,7 +22,7 @@ namespace A2300SetupManager.Tests
     /// reports one managed module (ID 5, port A) of the view's type.
     /// </summary>
     [Collection("Transport")]
-    public class WideSetupTests : IDisposable
+    public partial class WideSetupTests : IDisposable
     {
         const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static;
         readonly ModbusServer _dev = new ModbusServer(IPAddress.Loopback, 0);
