@@ -1794,7 +1794,7 @@ namespace A2300SetupManager.View.A2300Wide
             this.utbPort2.DefaultText = "";
             this.utbPort2.EditingTextBoxOffset = new System.Drawing.Point(0, 1);
             this.utbPort2.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.utbPort2.Location = new System.Drawing.Point(13, 45);
+            this.utbPort2.Location = new System.Drawing.Point(64, 45);
             this.utbPort2.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
             this.utbPort2.Name = "utbPort2";
             this.utbPort2.ReadOnly = true;
@@ -1809,7 +1809,7 @@ namespace A2300SetupManager.View.A2300Wide
             this.utbPort1.DefaultText = "";
             this.utbPort1.EditingTextBoxOffset = new System.Drawing.Point(0, 1);
             this.utbPort1.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.utbPort1.Location = new System.Drawing.Point(64, 45);
+            this.utbPort1.Location = new System.Drawing.Point(13, 45);
             this.utbPort1.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
             this.utbPort1.Name = "utbPort1";
             this.utbPort1.ReadOnly = true;

@@ -161,6 +161,9 @@ namespace A2300SetupManager.Tests
                 Connect(8, 2001, portB: true);
                 _dev.Registers[40062 + 7] = _dev.Registers[40062 + 8] = _dev.Registers[40062 + 9] = 0xFFFF;
                 var view = Open(typeof(ViewA2300SubunitConfig));
+                var rj12_1 = (Control)Field(view, "userShape1");
+                // Port A: 7, 9 and the 37 IDs still managed (0) that are not connected.
+                Assert.Equal("39", view.Controls.Cast<Control>().Where(c => c.Left == rj12_1.Left && c.Top > rj12_1.Top).OrderBy(c => c.Top).First().Text);
                 ((ComboBox)Field(view, "cboAssignTypes")).SelectedIndex = 2;
                 ((ComboBox)Field(view, "cboUpdateTypes")).SelectedIndex = 2;
                 ((IPollable)view).ApplyMany();
