@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Reflection;
 using A2300SetupManager.Modbus.A2300.Measured;
 using A2300SetupManager.Modbus.A2300.Measured.Peak;
 
@@ -12,209 +14,44 @@ namespace A2300SetupManager.Modbus.A2300
         private MeasuredPeakCT1P3F MakePeakCT1P3F(ushort[] data)
         {
             MeasuredPeakCT1P3F p = new MeasuredPeakCT1P3F();
-            p.Current_Max_1st = data.ToFloat(0);
-            p.Current_THD_Max_1st = data.ToFloat(2);
-            p.Current_TDD_Max_1st = data.ToFloat(4);
-            p.Crest_Factor_Max_1st = data.ToFloat(6);
-            p.K_Factor_Max_1st = data.ToFloat(8);
-            p.KW_Max_1st = data.ToFloat(10);
-            p.KVAR_Max_1st = data.ToFloat(12);
-            p.KVA_Max_1st = data.ToFloat(14);
-            p.ZCT_Current_Max_1st = data.ToFloat(16);
-            p.Demand_KW_Max_1st = data.ToFloat(18);
-            p.Demand_Current_Max_1st = data.ToFloat(20);
-            p.Power_Factor_Max_1st = data.ToFloat(22);
-            p.Current_Min_1st = data.ToFloat(24);
-            p.KW_Min_1st = data.ToFloat(26);
-            p.KVAR_Min_1st = data.ToFloat(28);
-            p.KVA_Min_1st = data.ToFloat(30);
-            p.ZCT_Current_Min_1st = data.ToFloat(32);
-            p.Power_Factor_Min_1st = data.ToFloat(34);
-            p.Phase_1st = (MeasuredPhaseType)data[40];
-            p.Power_Factor_Sign_Max_1st = data[41] == 1 ? (MeasuredPFSign2)data[42] : MeasuredPFSign2.LagLead;
-            p.Power_Factor_Sign_Min_1st = data[41] == 1 ? (MeasuredPFSign2)data[43] : MeasuredPFSign2.LagLead;
-            p.Current_Max_Timestamp_1st = data.ToUInt32(46);
-            p.Current_THD_Max_Timestamp_1st = data.ToUInt32(48);
-            p.Current_TDD_Max_Timestamp_1st = data.ToUInt32(50);
-            p.Crest_Factor_Max_Timestamp_1st = data.ToUInt32(52);
-            p.K_Factor_Max_Timestamp_1st = data.ToUInt32(54);
-            p.KW_Max_Timestamp_1st = data.ToUInt32(56);
-            p.KVAR_Max_Timestamp_1st = data.ToUInt32(58);
-            p.KVA_Max_Timestamp_1st = data.ToUInt32(60);
-            p.ZCT_Current_Max_Timestamp_1st = data.ToUInt32(62);
-            p.Demand_KW_Max_Timestamp_1st = data.ToUInt32(64);
-            p.Demand_Current_Max_Timestamp_1st = data.ToUInt32(66);
-            p.Power_Factor_Max_Timestamp_1st = data.ToUInt32(68);
-            p.Current_Min_Timestamp_1st = data.ToUInt32(70);
-            p.KW_Min_Timestamp_1st = data.ToUInt32(72);
-            p.KVAR_Min_Timestamp_1st = data.ToUInt32(74);
-            p.KVA_Min_Timestamp_1st = data.ToUInt32(76);
-            p.ZCT_Current_Min_Timestamp_1st = data.ToUInt32(78);
-            p.Power_Factor_Min_Timestamp_1st = data.ToUInt32(80);
-            p.Current_Max_2nd = data.ToFloat(90);
-            p.Current_THD_Max_2nd = data.ToFloat(92);
-            p.Current_TDD_Max_2nd = data.ToFloat(94);
-            p.Crest_Factor_Max_2nd = data.ToFloat(96);
-            p.K_Factor_Max_2nd = data.ToFloat(98);
-            p.KW_Max_2nd = data.ToFloat(100);
-            p.KVAR_Max_2nd = data.ToFloat(102);
-            p.KVA_Max_2nd = data.ToFloat(104);
-            p.ZCT_Current_Max_2nd = data.ToFloat(106);
-            p.Demand_KW_Max_2nd = data.ToFloat(108);
-            p.Demand_Current_Max_2nd = data.ToFloat(110);
-            p.Power_Factor_Max_2nd = data.ToFloat(112);
-            p.Current_Min_2nd = data.ToFloat(114);
-            p.KW_Min_2nd = data.ToFloat(116);
-            p.KVAR_Min_2nd = data.ToFloat(118);
-            p.KVA_Min_2nd = data.ToFloat(120);
-            p.ZCT_Current_Min_2nd = data.ToFloat(122);
-            p.Power_Factor_Min_2nd = data.ToFloat(124);
-            p.Phase_2nd = (MeasuredPhaseType)data[130];
-            p.Power_Factor_Sign_Max_2nd = data[131] == 1 ? (MeasuredPFSign2)data[132] : MeasuredPFSign2.LagLead;
-            p.Power_Factor_Sign_Min_2nd = data[131] == 1 ? (MeasuredPFSign2)data[133] : MeasuredPFSign2.LagLead;
-            p.Current_Max_Timestamp_2nd = data.ToUInt32(136);
-            p.Current_THD_Max_Timestamp_2nd = data.ToUInt32(138);
-            p.Current_TDD_Max_Timestamp_2nd = data.ToUInt32(140);
-            p.Crest_Factor_Max_Timestamp_2nd = data.ToUInt32(142);
-            p.K_Factor_Max_Timestamp_2nd = data.ToUInt32(144);
-            p.KW_Max_Timestamp_2nd = data.ToUInt32(146);
-            p.KVAR_Max_Timestamp_2nd = data.ToUInt32(148);
-            p.KVA_Max_Timestamp_2nd = data.ToUInt32(150);
-            p.ZCT_Current_Max_Timestamp_2nd = data.ToUInt32(152);
-            p.Demand_KW_Max_Timestamp_2nd = data.ToUInt32(154);
-            p.Demand_Current_Max_Timestamp_2nd = data.ToUInt32(156);
-            p.Power_Factor_Max_Timestamp_2nd = data.ToUInt32(158);
-            p.Current_Min_Timestamp_2nd = data.ToUInt32(160);
-            p.KW_Min_Timestamp_2nd = data.ToUInt32(162);
-            p.KVAR_Min_Timestamp_2nd = data.ToUInt32(164);
-            p.KVA_Min_Timestamp_2nd = data.ToUInt32(166);
-            p.ZCT_Current_Min_Timestamp_2nd = data.ToUInt32(168);
-            p.Power_Factor_Min_Timestamp_2nd = data.ToUInt32(170);
-            p.Current_Max_3rd = data.ToFloat(180);
-            p.Current_THD_Max_3rd = data.ToFloat(182);
-            p.Current_TDD_Max_3rd = data.ToFloat(184);
-            p.Crest_Factor_Max_3rd = data.ToFloat(186);
-            p.K_Factor_Max_3rd = data.ToFloat(188);
-            p.KW_Max_3rd = data.ToFloat(190);
-            p.KVAR_Max_3rd = data.ToFloat(192);
-            p.KVA_Max_3rd = data.ToFloat(194);
-            p.ZCT_Current_Max_3rd = data.ToFloat(196);
-            p.Demand_KW_Max_3rd = data.ToFloat(198);
-            p.Demand_Current_Max_3rd = data.ToFloat(200);
-            p.Power_Factor_Max_3rd = data.ToFloat(202);
-            p.Current_Min_3rd = data.ToFloat(204);
-            p.KW_Min_3rd = data.ToFloat(206);
-            p.KVAR_Min_3rd = data.ToFloat(208);
-            p.KVA_Min_3rd = data.ToFloat(210);
-            p.ZCT_Current_Min_3rd = data.ToFloat(212);
-            p.Power_Factor_Min_3rd = data.ToFloat(214);
-            p.Phase_3rd = (MeasuredPhaseType)data[220];
-            p.Power_Factor_Sign_Max_3rd = data[221] == 1 ? (MeasuredPFSign2)data[222] : MeasuredPFSign2.LagLead;
-            p.Power_Factor_Sign_Min_3rd = data[221] == 1 ? (MeasuredPFSign2)data[223] : MeasuredPFSign2.LagLead;
-            p.Current_Max_Timestamp_3rd = data.ToUInt32(226);
-            p.Current_THD_Max_Timestamp_3rd = data.ToUInt32(228);
-            p.Current_TDD_Max_Timestamp_3rd = data.ToUInt32(230);
-            p.Crest_Factor_Max_Timestamp_3rd = data.ToUInt32(232);
-            p.K_Factor_Max_Timestamp_3rd = data.ToUInt32(234);
-            p.KW_Max_Timestamp_3rd = data.ToUInt32(236);
-            p.KVAR_Max_Timestamp_3rd = data.ToUInt32(238);
-            p.KVA_Max_Timestamp_3rd = data.ToUInt32(240);
-            p.ZCT_Current_Max_Timestamp_3rd = data.ToUInt32(242);
-            p.Demand_KW_Max_Timestamp_3rd = data.ToUInt32(244);
-            p.Demand_Current_Max_Timestamp_3rd = data.ToUInt32(246);
-            p.Power_Factor_Max_Timestamp_3rd = data.ToUInt32(248);
-            p.Current_Min_Timestamp_3rd = data.ToUInt32(250);
-            p.KW_Min_Timestamp_3rd = data.ToUInt32(252);
-            p.KVAR_Min_Timestamp_3rd = data.ToUInt32(254);
-            p.KVA_Min_Timestamp_3rd = data.ToUInt32(256);
-            p.ZCT_Current_Min_Timestamp_3rd = data.ToUInt32(258);
-            p.Power_Factor_Min_Timestamp_3rd = data.ToUInt32(260);
+            SetPeakCTFeeder(p, "_1st", data, 0);
+            SetPeakCTFeeder(p, "_2nd", data, 90);
+            SetPeakCTFeeder(p, "_3rd", data, 180);
             return p;
         }
 
         /// <summary>
         /// Two feeders of 82 words in the single-phase CT layout, at 0 and 82. The shared ZCT
         /// values sit in the first feeder's ZCT slots (16, 32 and their timestamps 62, 78); the
-        /// second feeder's ZCT slots are not read.
+        /// second feeder's ZCT slots are left unused.
         /// </summary>
         private MeasuredPeakCT1P2F MakePeakCT1P2F(ushort[] data)
         {
             MeasuredPeakCT1P2F p = new MeasuredPeakCT1P2F();
-            p.Current_Max_1st = data.ToFloat(0);
-            p.Current_THD_Max_1st = data.ToFloat(2);
-            p.Current_TDD_Max_1st = data.ToFloat(4);
-            p.Crest_Factor_Max_1st = data.ToFloat(6);
-            p.K_Factor_Max_1st = data.ToFloat(8);
-            p.KW_Max_1st = data.ToFloat(10);
-            p.KVAR_Max_1st = data.ToFloat(12);
-            p.KVA_Max_1st = data.ToFloat(14);
-            p.Demand_KW_Max_1st = data.ToFloat(18);
-            p.Demand_Current_Max_1st = data.ToFloat(20);
-            p.Power_Factor_Max_1st = data.ToFloat(22);
-            p.Current_Min_1st = data.ToFloat(24);
-            p.KW_Min_1st = data.ToFloat(26);
-            p.KVAR_Min_1st = data.ToFloat(28);
-            p.KVA_Min_1st = data.ToFloat(30);
-            p.Power_Factor_Min_1st = data.ToFloat(34);
-            p.Phase_1st = (MeasuredPhaseType)data[40];
-            p.Power_Factor_Sign_Max_1st = data[41] == 1 ? (MeasuredPFSign2)data[42] : MeasuredPFSign2.LagLead;
-            p.Power_Factor_Sign_Min_1st = data[41] == 1 ? (MeasuredPFSign2)data[43] : MeasuredPFSign2.LagLead;
-            p.Current_Max_Timestamp_1st = data.ToUInt32(46);
-            p.Current_THD_Max_Timestamp_1st = data.ToUInt32(48);
-            p.Current_TDD_Max_Timestamp_1st = data.ToUInt32(50);
-            p.Crest_Factor_Max_Timestamp_1st = data.ToUInt32(52);
-            p.K_Factor_Max_Timestamp_1st = data.ToUInt32(54);
-            p.KW_Max_Timestamp_1st = data.ToUInt32(56);
-            p.KVAR_Max_Timestamp_1st = data.ToUInt32(58);
-            p.KVA_Max_Timestamp_1st = data.ToUInt32(60);
-            p.Demand_KW_Max_Timestamp_1st = data.ToUInt32(64);
-            p.Demand_Current_Max_Timestamp_1st = data.ToUInt32(66);
-            p.Power_Factor_Max_Timestamp_1st = data.ToUInt32(68);
-            p.Current_Min_Timestamp_1st = data.ToUInt32(70);
-            p.KW_Min_Timestamp_1st = data.ToUInt32(72);
-            p.KVAR_Min_Timestamp_1st = data.ToUInt32(74);
-            p.KVA_Min_Timestamp_1st = data.ToUInt32(76);
-            p.Power_Factor_Min_Timestamp_1st = data.ToUInt32(80);
-            p.Current_Max_2nd = data.ToFloat(82);
-            p.Current_THD_Max_2nd = data.ToFloat(84);
-            p.Current_TDD_Max_2nd = data.ToFloat(86);
-            p.Crest_Factor_Max_2nd = data.ToFloat(88);
-            p.K_Factor_Max_2nd = data.ToFloat(90);
-            p.KW_Max_2nd = data.ToFloat(92);
-            p.KVAR_Max_2nd = data.ToFloat(94);
-            p.KVA_Max_2nd = data.ToFloat(96);
-            p.Demand_KW_Max_2nd = data.ToFloat(100);
-            p.Demand_Current_Max_2nd = data.ToFloat(102);
-            p.Power_Factor_Max_2nd = data.ToFloat(104);
-            p.Current_Min_2nd = data.ToFloat(106);
-            p.KW_Min_2nd = data.ToFloat(108);
-            p.KVAR_Min_2nd = data.ToFloat(110);
-            p.KVA_Min_2nd = data.ToFloat(112);
-            p.Power_Factor_Min_2nd = data.ToFloat(116);
-            p.Phase_2nd = (MeasuredPhaseType)data[122];
-            p.Power_Factor_Sign_Max_2nd = data[123] == 1 ? (MeasuredPFSign2)data[124] : MeasuredPFSign2.LagLead;
-            p.Power_Factor_Sign_Min_2nd = data[123] == 1 ? (MeasuredPFSign2)data[125] : MeasuredPFSign2.LagLead;
-            p.Current_Max_Timestamp_2nd = data.ToUInt32(128);
-            p.Current_THD_Max_Timestamp_2nd = data.ToUInt32(130);
-            p.Current_TDD_Max_Timestamp_2nd = data.ToUInt32(132);
-            p.Crest_Factor_Max_Timestamp_2nd = data.ToUInt32(134);
-            p.K_Factor_Max_Timestamp_2nd = data.ToUInt32(136);
-            p.KW_Max_Timestamp_2nd = data.ToUInt32(138);
-            p.KVAR_Max_Timestamp_2nd = data.ToUInt32(140);
-            p.KVA_Max_Timestamp_2nd = data.ToUInt32(142);
-            p.Demand_KW_Max_Timestamp_2nd = data.ToUInt32(146);
-            p.Demand_Current_Max_Timestamp_2nd = data.ToUInt32(148);
-            p.Power_Factor_Max_Timestamp_2nd = data.ToUInt32(150);
-            p.Current_Min_Timestamp_2nd = data.ToUInt32(152);
-            p.KW_Min_Timestamp_2nd = data.ToUInt32(154);
-            p.KVAR_Min_Timestamp_2nd = data.ToUInt32(156);
-            p.KVA_Min_Timestamp_2nd = data.ToUInt32(158);
-            p.Power_Factor_Min_Timestamp_2nd = data.ToUInt32(162);
+            SetPeakCTFeeder(p, "_1st", data, 0);
+            SetPeakCTFeeder(p, "_2nd", data, 82);
             p.ZCT_Current_Max = data.ToFloat(16);
             p.ZCT_Current_Min = data.ToFloat(32);
             p.ZCT_Current_Max_Timestamp = data.ToUInt32(62);
             p.ZCT_Current_Min_Timestamp = data.ToUInt32(78);
             return p;
+        }
+
+        /// <summary>
+        /// Decodes one feeder with MakePeakCT1P from word start of data and sets each of its values
+        /// on the target property of the same name plus suffix (Current_Max into Current_Max_2nd).
+        /// A value whose suffixed name the target lacks (the ZCT values of MeasuredPeakCT1P2F) is
+        /// left unset.
+        /// </summary>
+        private void SetPeakCTFeeder(MeasuredPeakSubunit target, string suffix, ushort[] data, int start)
+        {
+            MeasuredPeakCT1P feeder = MakePeakCT1P(data.Skip(start).ToArray());
+            foreach (PropertyInfo property in typeof(MeasuredPeakCT1P).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                PropertyInfo targetProperty = target.GetType().GetProperty(property.Name + suffix);
+                if (targetProperty != null)
+                    targetProperty.SetValue(target, property.GetValue(feeder));
+            }
         }
 
         /// <summary>
