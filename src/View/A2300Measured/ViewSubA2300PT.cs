@@ -65,27 +65,15 @@ namespace A2300SetupManager.View.A2300Measured
 
         private void AddRow(string caption, IParseProvider parser, params Expression<Func<WatchSubA2300PT, XObject>>[] values)
         {
-            AddRowLabel(this, components, caption, _nextTop, 23);
-
-            for (int i = 0; i < values.Length; i++)
+            BuildRow(this, components, caption, _nextTop, 23, values, () => new UserShape(components)
             {
-                var name = ((MemberExpression)values[i].Body).Member.Name;
-                var cell = new UserShape(components)
-                {
-                    Alignment = StringAlignment.Far,
-                    AllowNarrowSetWidth = true,
-                    BorderCorner = 0,
-                    Enabled = false,
-                    Location = new Point(84 + 58 * i, _nextTop),
-                    Margin = new Padding(1),
-                    Name = "us" + name,
-                    Offset = new Point(-2, 1),
-                    Shape = UserShape.ShapeType.LabelOutline,
-                    Size = new Size(56, 23),
-                };
-                Controls.Add(cell);
-                _cells.Add(Tuple.Create(cell, values[i].Compile(), parser));
-            }
+                Alignment = StringAlignment.Far,
+                AllowNarrowSetWidth = true,
+                BorderCorner = 0,
+                Enabled = false,
+                Offset = new Point(-2, 1),
+                Shape = UserShape.ShapeType.LabelOutline,
+            }, (cell, value, name) => _cells.Add(Tuple.Create(cell, value.Compile(), parser)));
             _nextTop += 25;
         }
 
@@ -132,7 +120,13 @@ namespace A2300SetupManager.View.A2300Measured
             return usTop;
         }
 
-        internal static void AddRowLabel(UserControl view, IContainer components, string caption, int top, int height)
+        /// <summary>
+        /// A row of this view or ViewSubA2300PeakPT at top: the caption, then for each value the
+        /// cell that newCell makes, in the value's column and named "us" + its property; keep is
+        /// given each cell with its value and that property's name.
+        /// </summary>
+        internal static void BuildRow<TWatch, TCell>(UserControl view, IContainer components, string caption, int top, int height,
+            Expression<Func<TWatch, XObject>>[] values, Func<TCell> newCell, Action<TCell, Expression<Func<TWatch, XObject>>, string> keep) where TCell : Control
         {
             view.Controls.Add(new UserShape(components)
             {
@@ -147,6 +141,18 @@ namespace A2300SetupManager.View.A2300Measured
                 Size = new Size(76, height),
                 Text = caption,
             });
+
+            for (int i = 0; i < values.Length; i++)
+            {
+                var name = ((MemberExpression)values[i].Body).Member.Name;
+                var cell = newCell();
+                cell.Location = new Point(84 + 58 * i, top);
+                cell.Margin = new Padding(1);
+                cell.Name = "us" + name;
+                cell.Size = new Size(56, height);
+                view.Controls.Add(cell);
+                keep(cell, values[i], name);
+            }
         }
 
         internal static void EndLayout(UserControl view, UserShape usTop, string name, int height)

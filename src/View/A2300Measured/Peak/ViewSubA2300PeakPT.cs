@@ -66,28 +66,16 @@ namespace A2300SetupManager.View.A2300Measured.Peak
 
         private void AddRow(string caption, IParseProvider parser, params Expression<Func<WatchSubA2300PeakPT, XObject>>[] values)
         {
-            ViewSubA2300PT.AddRowLabel(this, components, caption, _nextTop, 30);
-
-            for (int i = 0; i < values.Length; i++)
+            ViewSubA2300PT.BuildRow(this, components, caption, _nextTop, 30, values, () => new UserShapeMulti(components)
             {
-                var name = ((MemberExpression)values[i].Body).Member.Name;
-                var cell = new UserShapeMulti(components)
-                {
-                    Alignment = StringAlignment.Far,
-                    AlignmentSub = StringAlignment.Far,
-                    BackColor = Color.WhiteSmoke,
-                    BorderCorner = 0,
-                    Location = new Point(84 + 58 * i, _nextTop),
-                    Margin = new Padding(1),
-                    Name = "us" + name,
-                    Padding = new Padding(0, 0, 2, 1),
-                    PortionFont = 0.9F,
-                    Shape = UserShapeMulti.ShapeType.LabelOutline,
-                    Size = new Size(56, 30),
-                };
-                Controls.Add(cell);
-                _cells.Add(Tuple.Create(cell, name, parser));
-            }
+                Alignment = StringAlignment.Far,
+                AlignmentSub = StringAlignment.Far,
+                BackColor = Color.WhiteSmoke,
+                BorderCorner = 0,
+                Padding = new Padding(0, 0, 2, 1),
+                PortionFont = 0.9F,
+                Shape = UserShapeMulti.ShapeType.LabelOutline,
+            }, (cell, value, name) => _cells.Add(Tuple.Create(cell, name, parser)));
             _nextTop += 31;
         }
 
