@@ -218,21 +218,7 @@ namespace A2300SetupManager.Modbus.A2300
 
         // Backup window: unit ID, apply word, then per feeder ten words (KWh received, delivered,
         // KVARh received, delivered, KVAh, each two words) for CT modules, or four words (Wh
-        // received, delivered) for DCM.
-        private ushort[] ReadBackupData(ushort unitID, int length)
-        {
-            _client.WriteSingleRegister(A2300RegisterMap.BackupDataSelect, unitID);
-            ushort[] data = new ushort[length];
-            _client.ReadHoldingRegisters(A2300RegisterMap.BackupDataSelect + 2, (uint)length, data);
-            return data;
-        }
-
-        private void WriteBackupData(ushort unitID, ushort[] data)
-        {
-            _client.WriteSingleRegister(A2300RegisterMap.BackupDataSelect, unitID);
-            _client.WriteMultipleRegisters(A2300RegisterMap.BackupDataSelect + 2, (uint)data.Length, data);
-            _client.WriteSingleRegister(A2300RegisterMap.BackupDataSelect + 1, 1);
-        }
+        // received, delivered) for DCM. It is read and written as the module window is.
 
         private static FeederType[] GetFeeders(ManagedSubunitType type)
         {
@@ -264,7 +250,7 @@ namespace A2300SetupManager.Modbus.A2300
                 FeederType[] feeders = GetFeeders(SubunitTypeTranslater.GetProductType(info.UnitType));
                 if (feeders.Length == 0) continue;
 
-                ushort[] d = ReadBackupData(info.UnitID, 10 * feeders.Length);
+                ushort[] d = ReadModuleConfig(info.UnitID, 10 * feeders.Length, A2300RegisterMap.BackupDataSelect);
                 for (int i = 0; i < feeders.Length; i++)
                 {
                     list.Add(new BackupDataCT
@@ -292,7 +278,7 @@ namespace A2300SetupManager.Modbus.A2300
             foreach (var unit in data.GroupBy(f => f.SubunitID))
             {
                 int feeders = Math.Max(1, unit.Max(f => f.FeederID == FeederType.None ? 1 : (int)f.FeederID));
-                ushort[] d = ReadBackupData(unit.Key, 10 * feeders);
+                ushort[] d = ReadModuleConfig(unit.Key, 10 * feeders, A2300RegisterMap.BackupDataSelect);
                 foreach (BackupDataCT b in unit)
                 {
                     int o = 10 * (b.FeederID == FeederType.None ? 0 : (int)b.FeederID - 1);
@@ -302,7 +288,7 @@ namespace A2300SetupManager.Modbus.A2300
                     PutUInt32(d, o + 6, b.KVARh_Delivered);
                     PutUInt32(d, o + 8, b.KVAh);
                 }
-                WriteBackupData(unit.Key, d);
+                WriteModuleConfig(unit.Key, d, A2300RegisterMap.BackupDataSelect);
             }
         }
 
@@ -314,7 +300,7 @@ namespace A2300SetupManager.Modbus.A2300
                 if (info.IsManaged != true || info.IsConnected != true) continue;
                 if (SubunitTypeTranslater.GetProductType(info.UnitType) != ManagedSubunitType.DCM) continue;
 
-                ushort[] d = ReadBackupData(info.UnitID, 4);
+                ushort[] d = ReadModuleConfig(info.UnitID, 4, A2300RegisterMap.BackupDataSelect);
                 list.Add(new BackupDataDCM
                 {
                     SubunitID = info.UnitID,
@@ -333,7 +319,7 @@ namespace A2300SetupManager.Modbus.A2300
                 ushort[] d = new ushort[4];
                 PutUInt32(d, 0, b.WhReceived);
                 PutUInt32(d, 2, b.WhDelivered);
-                WriteBackupData(b.SubunitID, d);
+                WriteModuleConfig(b.SubunitID, d, A2300RegisterMap.BackupDataSelect);
             }
         }
 

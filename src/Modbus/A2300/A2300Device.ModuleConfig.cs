@@ -13,19 +13,20 @@ namespace A2300SetupManager.Modbus.A2300
     /// </summary>
     public partial class A2300Device
     {
-        private ushort[] ReadModuleConfig(ushort unitID, int length)
+        /// <summary>select: the window's select register; the backup window (BackupDataSelect) works the same way.</summary>
+        private ushort[] ReadModuleConfig(ushort unitID, int length, ushort select = A2300RegisterMap.ModuleConfigSelect)
         {
-            _client.WriteSingleRegister(A2300RegisterMap.ModuleConfigSelect, unitID);
+            _client.WriteSingleRegister(select, unitID);
             ushort[] data = new ushort[length];
-            _client.ReadHoldingRegisters(A2300RegisterMap.ModuleConfigSelect + 2, (uint)length, data);
+            _client.ReadHoldingRegisters(select + 2u, (uint)length, data);
             return data;
         }
 
-        private void WriteModuleConfig(ushort unitID, ushort[] data)
+        private void WriteModuleConfig(ushort unitID, ushort[] data, ushort select = A2300RegisterMap.ModuleConfigSelect)
         {
-            _client.WriteSingleRegister(A2300RegisterMap.ModuleConfigSelect, unitID);
-            _client.WriteMultipleRegisters(A2300RegisterMap.ModuleConfigSelect + 2, (uint)data.Length, data);
-            _client.WriteSingleRegister(A2300RegisterMap.ModuleConfigSelect + 1, 1);
+            _client.WriteSingleRegister(select, unitID);
+            _client.WriteMultipleRegisters(select + 2u, (uint)data.Length, data);
+            _client.WriteSingleRegister(select + 1u, 1);
         }
 
         /// <summary>
