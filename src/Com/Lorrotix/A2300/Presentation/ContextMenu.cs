@@ -64,7 +64,17 @@ namespace Com.Lorrotix.A2300.Presentation
         public T InnerControl
         {
             get { return _innerControl; }
-            set { _innerControl = value; }
+            set
+            {
+                var host = new ToolStripControlHost(value);
+                host.AutoSize = false;
+                host.Margin = host.Padding = Padding.Empty;
+                (value as IMenuControl).Closing += (ss, ee) => OnClosing(ee);
+                Items.Remove(_host);
+                _host = host;
+                _innerControl = value;
+                Items.Add(_host);
+            }
         }
 
         #region Base class methods
@@ -103,13 +113,12 @@ namespace Com.Lorrotix.A2300.Presentation
 
         protected override void OnClosing(ToolStripDropDownClosingEventArgs e)
         {
-            // Confirmed is raised on every close, whatever the close reason, and before the close
-            // can be cancelled.
-            if (Confirmed != null)
+            // Confirmed is raised on every close that is not cancelled, whatever the close reason.
+            base.OnClosing(e);
+            if (!e.Cancel && Confirmed != null)
                 Confirmed(this, EventArgs.Empty);
             
             if (!e.Cancel) this.Hide();
-            base.OnClosing(e);
         }
 
         #endregion
