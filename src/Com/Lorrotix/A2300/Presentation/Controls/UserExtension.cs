@@ -609,7 +609,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 			try
 			{
 				Type control = typeof(Control);
-				MethodInfo method = control.GetMethod("SendMessage", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod);
+				MethodInfo method = control.GetMethod("SendMessage", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[] { typeof(int), typeof(int), typeof(int) }, null);
 				method.Invoke(ctrl, new object[] { msg, wparam, lparam });
 			}
 			catch { }
