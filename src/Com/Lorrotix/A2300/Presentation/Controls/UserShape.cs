@@ -366,6 +366,9 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
                 case ShapeType.LabelOutline:
                     UserShape.PaintLabelOutline(this, e);
                     break;
+                case ShapeType.Multiline:
+                    UserShape.PaintLabel_Multiline(this, e);
+                    break;
                 case ShapeType.Custom:
                     // When Shape is Custom but no delegate is assigned, the plain outline is
                     // drawn, so the control is never left unpainted.
