@@ -32,6 +32,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 				float ratio = rect.Width / n;
 				// Transforms are prepended, so the text is scaled first and then shifted, keeping
 				// the squeezed run centred in the box rather than pinned to its left edge.
+				GraphicsState gstate = g.Save();
 				g.TranslateTransform(rect.Left, 0);
 				g.TranslateTransform(-rect.Width * ratio * 0.5f, 0);
 				g.ScaleTransform(ratio, 1);
@@ -43,9 +44,9 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 				newRect.Width = newRect.Width / ratio;
 
 				g.DrawString(text, font, brush, newRect, format);
-				// ResetTransform drops any transform the caller had set on g, not just the one
-				// added here.
-				g.ResetTransform();
+				// Restoring the saved state keeps any transform the caller had set on g and drops
+				// only the ones added here.
+				g.Restore(gstate);
 			}
 			else
 				g.DrawString(text, font, brush, rect, format);
@@ -105,6 +106,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 			// maxRatio. A zero width gives a ratio of 0, and the division below then makes an
 			// infinite width.
 			float ratio = rect.Width / n;
+			GraphicsState gstate = g.Save();
 			if (ratio > maxRatio)
 				ratio = maxRatio;
 			g.TranslateTransform(rect.Left, 0);
@@ -116,7 +118,7 @@ namespace Com.Lorrotix.A2300.Presentation.Controls
 			newRect.Width = newRect.Width / ratio;
 
 			g.DrawString(text, font, brush, newRect, format);
-			g.ResetTransform();
+			g.Restore(gstate);
 		}
 
 		/// <summary>使用图形路径 绘制字符串，自动调整字符串宽度与控件宽度相同</summary>
