@@ -89,6 +89,7 @@ namespace Com.Lorrotix.A2300.Presentation
             while (ea < 0) ea += (2 * Math.PI);
             double sweepAngle = ea - sa;
             while (sweepAngle < 0) sweepAngle += (2 * Math.PI);
+            if (sweepAngle > Math.PI) sweepAngle -= (2 * Math.PI);
             float left = c.X - radius;
             float top = c.Y - radius;
             float size = radius * 2;
