@@ -106,6 +106,8 @@ namespace Com.Lorrotix.A2300.Presentation
             hsv.Hue += hueAngle;
             while (hsv.Hue >= 360.0f)
                 hsv.Hue -= 360.0f;
+            while (hsv.Hue < 0.0f)
+                hsv.Hue += 360.0f;
             return hsv.ToRGBColor();
         }
 
