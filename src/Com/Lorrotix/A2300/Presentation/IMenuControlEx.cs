@@ -37,22 +37,21 @@ namespace Com.Lorrotix.A2300.Presentation {
                 Point ptMarker = new Point(ctrl.Width / 2, ctrl.Height / 2);
                 switch (direction) {
                     case ToolStripDropDownDirection.AboveLeft: {
-                            // Bounds are in parent coordinates while drawing uses client
-                            // coordinates, so the marker sits at the matching corner only when the
-                            // control's location is zero.
-                            ptMarker = new Point(ctrl.Bounds.Right, ctrl.Bounds.Bottom);
+                            // The client rectangle is in client coordinates, as drawing is, so the
+                            // marker sits at the matching corner wherever the control is located.
+                            ptMarker = new Point(ctrl.ClientRectangle.Right, ctrl.ClientRectangle.Bottom);
                             break;
                         }
                     case ToolStripDropDownDirection.AboveRight: {
-                            ptMarker = new Point(ctrl.Bounds.Left, ctrl.Bounds.Bottom);
+                            ptMarker = new Point(ctrl.ClientRectangle.Left, ctrl.ClientRectangle.Bottom);
                             break;
                         }
                     case ToolStripDropDownDirection.BelowLeft: {
-                            ptMarker = new Point(ctrl.Bounds.Right, ctrl.Bounds.Top);
+                            ptMarker = new Point(ctrl.ClientRectangle.Right, ctrl.ClientRectangle.Top);
                             break;
                         }
                     case ToolStripDropDownDirection.BelowRight: {
-                            ptMarker = new Point(ctrl.Bounds.Left, ctrl.Bounds.Top);
+                            ptMarker = new Point(ctrl.ClientRectangle.Left, ctrl.ClientRectangle.Top);
                             break;
                         }
                     default: {
