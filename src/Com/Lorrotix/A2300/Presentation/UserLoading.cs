@@ -132,6 +132,17 @@ namespace Com.Lorrotix.A2300.Presentation
                 _timer.Enabled = IsActive && Visible;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _timer != null)
+            {
+                _timer.Stop();
+                _timer.Dispose();
+                _timer = null;
+            }
+            base.Dispose(disposing);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             // With zero spokes nothing is drawn, which also avoids dividing by zero when computing
