@@ -841,9 +841,9 @@ namespace A2300SetupManager
             connected.BackColor = Color.LightGreen.BlendWith(SystemColors.Window, 45);
             connected.SelectionBackColor = Color.LightGreen.BlendWith(SystemColors.Control, 65);
             connected.Tag = Color.Tomato;
-            // Rows are processed in parallel, up to 16 at a time. Each row is wrapped in
+            // Rows are processed one at a time. Each row is wrapped in
             // AResult.Try, so a failing row does not stop the others.
-            dv.Rows.OfType<DataGridViewRow>().AsParallel<DataGridViewRow>().WithDegreeOfParallelism(16).ForAll(delegate (DataGridViewRow row)
+            dv.Rows.OfType<DataGridViewRow>().ToList<DataGridViewRow>().ForEach(delegate (DataGridViewRow row)
                                          {
                                          A2300SetupManager.Util.AResult.Try(new Action(delegate
                                          {
