@@ -146,7 +146,7 @@ namespace A2300SetupManager
             // lParam packs screen x in the low 16 bits and y in the high 16 bits. Reading them as
             // signed Int16 keeps negative coordinates on monitors left of or above the primary
             // one.
-            byte[] bytes = BitConverter.GetBytes(lParam.ToInt32());
+            byte[] bytes = BitConverter.GetBytes(unchecked((int)lParam.ToInt64()));
             int x = BitConverter.ToInt16(bytes, 0);
             int y = BitConverter.ToInt16(bytes, 2);
             var ptMouse = new Point(x, y);
