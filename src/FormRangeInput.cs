@@ -56,7 +56,7 @@ namespace A2300SetupManager
             // host, five below to five above its last octet.
             if (Range == null || Range.Count < 5)
             {
-                var addr = Dns.GetHostEntry(Dns.GetHostName()).AddressList.Where(f => f.AddressFamily == AddressFamily.InterNetwork).FirstOrDefault();
+                var addr = Dns.GetHostEntry(Dns.GetHostName()).AddressList.Where(f => f.AddressFamily == AddressFamily.InterNetwork).FirstOrDefault() ?? IPAddress.Loopback;
                 byte[] baddr = addr.GetAddressBytes();
                 // Byte arithmetic wraps around, so a last octet of 3 gives a start of 254, and 252
                 // gives an end of 1. The confirm handler swaps the bounds when start exceeds end.
