@@ -23,10 +23,10 @@ namespace A2300SetupManager.Modbus.A2300
 
             // Builds a map from unit index to type detail for the first dataA[1] + dataA[2] units,
             // with types taken from register offset 45 onward. Because the range yields distinct
-            // IDs, every group has one entry and the filter keeps all of them. The range must stay
-            // within the 83 registers read, so the sum may be at most 38.
+            // IDs, every group has one entry and the filter keeps all of them. The range is cut to
+            // the 38 types that the 83 registers read hold; later units get 0xFFFF below.
             var dictUnit =
-              Enumerable.Range(0, dataA[1] + dataA[2])
+              Enumerable.Range(0, Math.Min(dataA[1] + dataA[2], dataA.Length - 45))
                 .Select(itp => new
                 {
                     UnitID = (ushort)itp,
