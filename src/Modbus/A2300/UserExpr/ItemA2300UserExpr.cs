@@ -810,10 +810,10 @@ namespace A2300SetupManager.Modbus.A2300.UserExpr
                     var buf = new byte[] { (byte)UserExprElementType.CAST, (byte)dataType };
                     bytes.AddRange(buf);
                 }
-                else if (regexOfValue.IsMatch(bufText) && (!preElement.HasValue || (preElement.HasValue && preElement.Value == UserExprElementType.OP)))
+                else if (regexOfValue.IsMatch(bufText) && (!preElement.HasValue || (preElement.HasValue && preElement.Value == UserExprElementType.OP && bytes[bytes.Count - 1] != (byte)UserExprOperatorType.RP)))
                 {
                     // A number is only accepted at the very start or right after an operator
-                    // token. After a module, cast, AGG or number, "-5" falls through to the
+                    // token other than ")". After a module, cast, AGG, number or ")", "-5" falls through to the
                     // operator branch and becomes a subtraction followed by the literal 5. So
                     // "PT[0,10,INT16]-5" gives MODULE, OP Sub, NUM 5, not MODULE followed by NUM
                     // -5.
