@@ -232,9 +232,8 @@ namespace A2300SetupManager.UserMenu
 					} else {
 						var ui_menu = CreateMenuDummy(menu, IsChecked, itemID++, viewPanel, syncObject);
 						// Items without a Control are disabled placeholders. Their size is set as
-						// (menuWidth, menuWidthAdjust), so the computed span goes into the height,
-						// not the width.
-						ui_menu.Size = new System.Drawing.Size(menuWidth, menuWidthAdjust);
+						// (menuWidthAdjust, MENU_HEIGHT), the same as other menu items.
+						ui_menu.Size = new System.Drawing.Size(menuWidthAdjust, MENU_HEIGHT);
 						menuPanel.Controls.Add(ui_menu);
 					}
 				}
