@@ -357,7 +357,10 @@ namespace A2300SetupManager.View.A2300Basic
             if (_info.TimezoneOffset.BackColor == XObject.COLOR_CHANGED)
                 offset = _info.TimezoneOffset.Parameter as short?;
 
-            byte[] userArea = _info.UserArea2.Parameter as byte[];
+            byte[] userArea = null;
+
+            if (_info.UserArea2.BackColor == XObject.COLOR_CHANGED)
+                userArea = _info.UserArea2.Parameter as byte[];
 
 
             EnableState? beepSoundEnable = null;
