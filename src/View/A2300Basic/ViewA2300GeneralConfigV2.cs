@@ -312,14 +312,15 @@ namespace A2300SetupManager.View.A2300Basic
             if (!sharedDataType.HasFlag(SharedDataType.SummerTime))
                 return;
 
+            if (_lastIPAddress.Count != 1)
+                return;
+            var ipAddress = _lastIPAddress.FirstOrDefault();
+            if (!ipAddresses.Contains(ipAddress))
+                return;
+
             IDstConverter converter = null;
             try
             {
-                if (_lastIPAddress.Count != 1)
-                    return;
-                var ipAddress = _lastIPAddress.FirstOrDefault();
-                if (!ipAddresses.Contains(ipAddress))
-                    return;
                 SharedData sharedData = Shared.GetData(ipAddress);
                 if (sharedData == null)
                     return;
@@ -327,8 +328,8 @@ namespace A2300SetupManager.View.A2300Basic
             }
             finally
             {
-                // Runs on every early return too, which leaves the converter null unless a
-                // matching device with shared data was found.
+                // Runs on the early return too, which leaves the converter null when the device
+                // has no shared data.
                 _dstProvider.DstConverter = converter;
                 _info.SystemTimeLocal.RefreshParameter();
             }
@@ -395,8 +396,10 @@ namespace A2300SetupManager.View.A2300Basic
             if (_info.TimezoneOffset.BackColor == XObject.COLOR_CHANGED)
                 utcOffset = _info.TimezoneOffset.Parameter as Int16?;
 
-            // The user area bytes are passed whatever their colour, unlike the other fields.
-            Byte[] userArea = _info.UserArea2.Parameter as Byte[];
+            // The user area bytes are passed only when changed, like the other fields.
+            Byte[] userArea = null;
+            if (_info.UserArea2.BackColor == XObject.COLOR_CHANGED)
+                userArea = _info.UserArea2.Parameter as Byte[];
 
             EnableState? beep = null;
             if (_info.TouchBeepSoundEnable.BackColor == XObject.COLOR_CHANGED)
