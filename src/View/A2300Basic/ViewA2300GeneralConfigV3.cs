@@ -255,7 +255,8 @@ namespace A2300SetupManager.View.A2300Basic
                 return;
 
             // The finally runs on every early return, so the converter is cleared to null unless
-            // the shared data for the single device is found.
+            // the shared data for the single device is found, or that device is not in the changed
+            // list and keeps its current converter.
             IDstConverter dst = null;
             try
             {
@@ -263,7 +264,10 @@ namespace A2300SetupManager.View.A2300Basic
                     return;
                 var endpointString = this._lastIPAddress.FirstOrDefault();
                 if (!ipAddresses.Contains(endpointString))
+                {
+                    dst = this._dstProvider.DstConverter;
                     return;
+                }
                 var shared = Shared.GetData(endpointString);
                 if (shared == null)
                     return;
