@@ -43,8 +43,8 @@ namespace A2300SetupManager.View.A2300Basic
             comboBox3.InitializeEnums<Parity>(i => i.ToString());
             comboBox4.InitializeEnums<StopBits>(i => i.ToString());
 
-            // The device address is parsed as a ushort limited to 0 through 247.
-            userTextBox1.AddBindingWithEvents("Text", _info.DeviceAddr, i => i.Parameter, new Parsers.ParseProviderUshort(0, 247));
+            // The device address is parsed as a ushort limited to 1 through 247.
+            userTextBox1.AddBindingWithEvents("Text", _info.DeviceAddr, i => i.Parameter, new Parsers.ParseProviderUshort(1, 247));
             comboBox2.AddBindingWithEvents("SelectedValue", _info.BaudRate, i => i.Parameter);
             comboBox3.AddBindingWithEvents("SelectedValue", _info.Parity, i => i.Parameter);
             comboBox4.AddBindingWithEvents("SelectedValue", _info.StopBits, i => i.Parameter);
