@@ -572,8 +572,13 @@ namespace A2300SetupManager.View.A2300DataBackup
                             CreationTime = DateTime.Now
                         };
 
-                        // The result of TrySaveXml is not checked.
-                        XmlSerializer<DataA2300BackupCollection>.TrySaveXml(fileName, data);
+                        // A failed save is reported in the status bar and in a message.
+                        if (!XmlSerializer<DataA2300BackupCollection>.TrySaveXml(fileName, data))
+                        {
+                            this.usBottom.Text += " | Save failed";
+                            MessageBox2.Show("The backup file could not be saved.", "Backup failed", MessageBoxButtons.OK,
+                                MessageBoxDefaultButton.Button1);
+                        }
                     }
                 });
 
