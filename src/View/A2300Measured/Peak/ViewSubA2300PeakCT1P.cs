@@ -150,7 +150,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
             usKW_Min.AddBindingWithEvents(nameof(usKW_Min.TextSub), _viewSource.KW_Min_Timestamp, i => i.Parameter, pp13);
             usKVAR_Min.AddBindingWithEvents(nameof(usKVAR_Min.TextSub), _viewSource.KVAR_Min_Timestamp, i => i.Parameter, pp13);
             usKVA_Min.AddBindingWithEvents(nameof(usKVA_Min.TextSub), _viewSource.KVA_Min_Timestamp, i => i.Parameter, pp13);
-            usZct_Current_Min.AddBindingWithEvents(nameof(usZct_Current_Min.TextSub), _viewSource.ZCT_Current_Max_Timestamp, i => i.Parameter, pp13);
+            usZct_Current_Min.AddBindingWithEvents(nameof(usZct_Current_Min.TextSub), _viewSource.ZCT_Current_Min_Timestamp, i => i.Parameter, pp13);
 
             // The header text comes from the source's FullName, replacing the designer placeholder
             // once bound.
