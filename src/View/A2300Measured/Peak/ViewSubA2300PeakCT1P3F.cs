@@ -230,7 +230,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
             usKW_Min_1st.AddBindingWithEvents("TextSub", _viewSource.KW_Min_Timestamp_1st, (i) => i.Parameter, provider_timestamp, false);
             usKVAR_Min_1st.AddBindingWithEvents("TextSub", _viewSource.KVAR_Min_Timestamp_1st, (i) => i.Parameter, provider_timestamp, false);
             usKVA_Min_1st.AddBindingWithEvents("TextSub", _viewSource.KVA_Min_Timestamp_1st, (i) => i.Parameter, provider_timestamp, false);
-            usZct_Current_Min_1st.AddBindingWithEvents("TextSub", _viewSource.ZCT_Current_Max_Timestamp_1st, (i) => i.Parameter, provider_timestamp, false);
+            usZct_Current_Min_1st.AddBindingWithEvents("TextSub", _viewSource.ZCT_Current_Min_Timestamp_1st, (i) => i.Parameter, provider_timestamp, false);
 
             // Feeder 2 repeats the feeder 1 layout with the _2nd members. The providers per
             // quantity are the same.
@@ -270,7 +270,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
             usKW_Min_2nd.AddBindingWithEvents("TextSub", _viewSource.KW_Min_Timestamp_2nd, (i) => i.Parameter, provider_timestamp, false);
             usKVAR_Min_2nd.AddBindingWithEvents("TextSub", _viewSource.KVAR_Min_Timestamp_2nd, (i) => i.Parameter, provider_timestamp, false);
             usKVA_Min_2nd.AddBindingWithEvents("TextSub", _viewSource.KVA_Min_Timestamp_2nd, (i) => i.Parameter, provider_timestamp, false);
-            usZct_Current_Min_2nd.AddBindingWithEvents("TextSub", _viewSource.ZCT_Current_Max_Timestamp_2nd, (i) => i.Parameter, provider_timestamp, false);
+            usZct_Current_Min_2nd.AddBindingWithEvents("TextSub", _viewSource.ZCT_Current_Min_Timestamp_2nd, (i) => i.Parameter, provider_timestamp, false);
 
             // Feeder 3 repeats the same pattern with the _3rd members.
             usCurrent_Max_3rd.AddBindingWithEvents("Text", _viewSource.Current_Max_3rd, (i) => i.Parameter, provider_float, false);
@@ -309,7 +309,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
             usKW_Min_3rd.AddBindingWithEvents("TextSub", _viewSource.KW_Min_Timestamp_3rd, (i) => i.Parameter, provider_timestamp, false);
             usKVAR_Min_3rd.AddBindingWithEvents("TextSub", _viewSource.KVAR_Min_Timestamp_3rd, (i) => i.Parameter, provider_timestamp, false);
             usKVA_Min_3rd.AddBindingWithEvents("TextSub", _viewSource.KVA_Min_Timestamp_3rd, (i) => i.Parameter, provider_timestamp, false);
-            usZct_Current_Min_3rd.AddBindingWithEvents("TextSub", _viewSource.ZCT_Current_Max_Timestamp_3rd, (i) => i.Parameter, provider_timestamp, false);
+            usZct_Current_Min_3rd.AddBindingWithEvents("TextSub", _viewSource.ZCT_Current_Min_Timestamp_3rd, (i) => i.Parameter, provider_timestamp, false);
             
             //----------
 
