@@ -123,7 +123,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
             ControlEx.AddBindingWithEvents(usK_Factor_C_Max, "Text", _viewSource.K_Factor_C_Max, o => o.Parameter, parserFloatAuto);
 
             ControlEx.AddBindingWithEvents(usZct_Current_Max, "Text", _viewSource.ZCT_Current_Max, o => o.Parameter, parserFloatStdPrefix);
-            ControlEx.AddBindingWithEvents(usZct_Current_Min, "Text", _viewSource.ZCT_Current_Max, o => o.Parameter, parserFloatStdPrefix);
+            ControlEx.AddBindingWithEvents(usZct_Current_Min, "Text", _viewSource.ZCT_Current_Min, o => o.Parameter, parserFloatStdPrefix);
 
             // Data bindings. Display timestamps.
             ControlEx.AddBindingWithEvents(usCurrent_A_Max, "TextSub", _viewSource.Current_A_Max_Timestamp, o => o.Parameter, parserTimestamp);
@@ -200,7 +200,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
             ControlEx.AddBindingWithEvents(usK_Factor_C_Max, "TextSub", _viewSource.K_Factor_C_Max_Timestamp, o => o.Parameter, parserTimestamp);
 
             ControlEx.AddBindingWithEvents(usZct_Current_Max, "TextSub", _viewSource.ZCT_Current_Max_Timestamp, o => o.Parameter, parserTimestamp);
-            ControlEx.AddBindingWithEvents(usZct_Current_Min, "TextSub", _viewSource.ZCT_Current_Max_Timestamp, o => o.Parameter, parserTimestamp);
+            ControlEx.AddBindingWithEvents(usZct_Current_Min, "TextSub", _viewSource.ZCT_Current_Min_Timestamp, o => o.Parameter, parserTimestamp);
 
             // Data bindings. Special cases e.g. Group etc.
             ControlEx.AddBindingWithEvents(usGroup, "Text", _viewSource.Group, o => o.Parameter, new ParseProviderFormat("Group {0} ››› "));
