@@ -314,8 +314,10 @@ namespace A2300SetupManager.View.A2300Measured {
                     SharedData data = Shared.GetData(ipAddress);
 
                     /* Utc Offset */
-                    _utcProvider.TimezoneOffset = data.TimezoneOffset;
-                    _utcProvider.DstConverter = data.DstConverter;
+                    if (data != null) {
+                        _utcProvider.TimezoneOffset = data.TimezoneOffset;
+                        _utcProvider.DstConverter = data.DstConverter;
+                    }
 
                     /* 처리 완료한 항목을 수집 */
                     var listDone = new List<Tuple<ISubunit, Object>>();
