@@ -465,13 +465,12 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
                     if (list == null) return;
                     if (list.Count <= 0) return;
 
-                    // Only the first wrapper in the list is read, and channels are matched on
+                    // Each channel reads the wrapper of its own IP address, and channels are matched on
                     // SubunitID and ChannelID. A channel with no match is passed null.
-                    Wrapper<List<MeasuredGWChannel>> wrapper = list[0];
-
                     foreach (ConfigGWChannelInterim chnl in _configsChnl)
                     {
-                        chnl.UpdateMeasurement(wrapper.Data.FirstOrDefault(f => f.SubunitID == chnl.SubunitID && f.ChannelID == chnl.ChannelID));
+                        Wrapper<List<MeasuredGWChannel>> wrapper = list.FirstOrDefault(w => w.IPAddress == chnl.IPAddress);
+                        chnl.UpdateMeasurement(wrapper?.Data?.FirstOrDefault(f => f.SubunitID == chnl.SubunitID && f.ChannelID == chnl.ChannelID));
                     }
 
                     dvSetup.InvalidateColumn(colMeasured.Index);
@@ -792,6 +791,14 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
             {
                 // Read-only cells in the selection are left unchanged.
                 if (cell.ReadOnly) continue;
+
+                if (cell.OwningRow.DataBoundItem is ConfigGW configBase)
+                {
+                    TryParse(configBase, cell.OwningColumn.DataPropertyName, _menuSameValue.InnerControl.Value,
+                        out Object objBase);
+                    cell.Value = objBase;
+                    continue;
+                }
 
                 ConfigGWChannelInterim config = cell.OwningRow.DataBoundItem as ConfigGWChannelInterim;
                 if (config == null)
@@ -1321,10 +1328,11 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
             {
                 const String HEX_PREFIX = "0x";
                 String val = src.ToString().ToLower();
-                // The address is clamped to 1..65536 before the base-one shift. With base-one
-                // checked, typing "0x0010" stores 15 and typing "0" stores 0.
-                UInt32 min1 = 1;
-                UInt32 max1 = UInt16.MaxValue + 1u;
+                // The address is clamped to 1..65536 with base-one checked, or 0..65535 otherwise,
+                // before the base-one shift. With base-one checked, typing "0x0010" stores 15 and
+                // typing "0" stores 0.
+                UInt32 min1 = isBaseOne ? 1u : 0u;
+                UInt32 max1 = isBaseOne ? UInt16.MaxValue + 1u : UInt16.MaxValue;
                 UInt32 val1;
 
                 if (val.StartsWith(HEX_PREFIX))
