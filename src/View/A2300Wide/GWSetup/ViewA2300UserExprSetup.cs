@@ -168,8 +168,8 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
 		/// </summary>
 		public void ApplyMany(List<string> ipAddrApply = null)
 		{
-			// Captured by the completion callback, so the reload after a successful apply reads
-			// back the same set of devices that was written.
+			// The set of devices written in this pass; the reload after a successful apply reads
+			// back every assigned device so no rows are lost.
 			List<string> temp = ipAddrApply ?? _lastIPAddress;
 
 			Action actFormat = () =>
@@ -213,7 +213,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
 				// refreshed grid shows the values just written.
 				Thread.Sleep(1000);
 
-				WatchableEx.RefreshManually<List<ItemA2300UserExpr>>(temp, GetLambda, (data, tts) => FillGridView(data));		
+				WatchableEx.RefreshManually<List<ItemA2300UserExpr>>(_lastIPAddress, GetLambda, (data, tts) => FillGridView(data));		
 				
 			};
 			lock (_syncObject)
@@ -273,9 +273,10 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
 						if (expr == null)
 							continue;
 
-						// Results are taken from the first returned device only, and each row is
-						// matched by Index alone.
-						MeasuredUserExpr result = list[0].Data.FirstOrDefault(f => f.Index == expr.Index);
+						// Results are taken from the device whose address matches the row, and each
+						// row is matched by Index within that device.
+						Wrapper<List<MeasuredUserExpr>> wrapper = list.FirstOrDefault(w => w != null && w.IPAddress == expr.IPAddress);
+						MeasuredUserExpr result = (wrapper == null || wrapper.Data == null) ? null : wrapper.Data.FirstOrDefault(f => f.Index == expr.Index);
 						expr.Result             = result;
 
 						row.Cells[colResultValidity.Index].Value = (result == null) ? null : result.Validity.ToDisplayString();
