@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -188,7 +189,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
                         case UserExprDataType.DOUBLE64: { number += sizeof(Double); value = BitConverter.ToDouble(bytes.Skip(i + 2).Take(sizeof(Double)).Reverse().ToArray(), 0); break; }
                     }
 
-                    sb.AppendFormat("{0}", value);
+                    sb.AppendFormat(CultureInfo.InvariantCulture, "{0}", value);
                     i += number;
                 }
             }
@@ -423,7 +424,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
             }
 
             Single single;
-            if (Single.TryParse(capture, out single))
+            if (Single.TryParse(capture, NumberStyles.Float, CultureInfo.InvariantCulture, out single))
             {
                 bytes.Add((Byte)UserExprDataType.FLOAT32);
                 bytes.AddRange(BitConverter.GetBytes(single).Reverse());
@@ -431,7 +432,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
             }
 
             Double double64;
-            if (Double.TryParse(capture, out double64))
+            if (Double.TryParse(capture, NumberStyles.Float, CultureInfo.InvariantCulture, out double64))
             {
                 bytes.Add((Byte)UserExprDataType.DOUBLE64);
                 bytes.AddRange(BitConverter.GetBytes(double64).Reverse());
