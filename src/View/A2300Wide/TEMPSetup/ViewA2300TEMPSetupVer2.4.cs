@@ -54,6 +54,7 @@ namespace A2300SetupManager.View.A2300Wide.TEMPSetup
 			(
 				from wrapper in data.OrderBy(f => f.IPAddress, _comparer)
 				from unit in wrapper.Data
+				where unit != null
 				from it in new[] { new { Item = unit.EventDiff, Addr = wrapper.IPAddress, unit.SubunitID, } }
 				where it.Item != null
 				select it
@@ -234,7 +235,7 @@ namespace A2300SetupManager.View.A2300Wide.TEMPSetup
 				// differs from the unit just chosen.
 				foreach (var thr in it.GetEventThreshold())
 				{
-					if (thr.TempUnitType == it.TempUnitType) return;
+					if (thr.TempUnitType == it.TempUnitType) continue;
 
 					switch (it.TempUnitType)
 					{
@@ -258,26 +259,27 @@ namespace A2300SetupManager.View.A2300Wide.TEMPSetup
 				}
 
 				var diff = it.EventDiff;
-				if (diff.TempUnitType == it.TempUnitType) return;
-
-				switch (it.TempUnitType)
+				if (diff != null && diff.TempUnitType != it.TempUnitType)
 				{
-					case TempUnit.Celsius:
-						diff.TempUnitType = TempUnit.Celsius;
-						// A difference is a span, not an absolute temperature, so it is scaled
-						// without the 320 offset. For example, 180 (18.0 °F) becomes 100 (10.0
-						// °C).
-						value = (short)Math.Round(diff.Threshold / 1.8f);
-						diff.Threshold = FitToRange(value, 0, 1000);
-						break;
+					switch (it.TempUnitType)
+					{
+						case TempUnit.Celsius:
+							diff.TempUnitType = TempUnit.Celsius;
+							// A difference is a span, not an absolute temperature, so it is scaled
+							// without the 320 offset. For example, 180 (18.0 °F) becomes 100 (10.0
+							// °C).
+							value = (short)Math.Round(diff.Threshold / 1.8f);
+							diff.Threshold = FitToRange(value, 0, 1000);
+							break;
 
-					case TempUnit.Fahrenheit:
-						diff.TempUnitType = TempUnit.Fahrenheit;
-						value = (short)Math.Round(diff.Threshold * 1.8f);
-						// For example, 100 (10.0 °C) becomes 180 (18.0 °F). The result is limited
-						// to 0..1800.
-						diff.Threshold = FitToRange(value, 0, 1800);
-						break;
+						case TempUnit.Fahrenheit:
+							diff.TempUnitType = TempUnit.Fahrenheit;
+							value = (short)Math.Round(diff.Threshold * 1.8f);
+							// For example, 100 (10.0 °C) becomes 180 (18.0 °F). The result is limited
+							// to 0..1800.
+							diff.Threshold = FitToRange(value, 0, 1800);
+							break;
+					}
 				}
 
 				// The converted values live in the other two grids, so their threshold columns are
