@@ -323,7 +323,7 @@ namespace A2300SetupManager.View.A2300Wide
         private void SetLambdaUpdateSubunitAdvanced(ModbusTcpClient d)
         {
             var dataGridView = new[] { this.dvLeft, this.dvRight, this.dvDisconn };
-            var infoAll = dataGridView.SelectMany(f => f.Rows.OfType<DataGridViewRow>().Select(row => row.Tag).OfType<ItemA2300SubunitStateInfo>());
+            var infoAll = dataGridView.SelectMany(f => f.Rows.OfType<DataGridViewRow>().Select(row => row.Tag).OfType<ItemA2300SubunitStateInfo>()).Distinct();
 
             // Managed
             var managedDict = infoAll
