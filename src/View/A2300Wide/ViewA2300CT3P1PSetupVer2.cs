@@ -367,13 +367,13 @@ namespace A2300SetupManager.View.A2300Wide
 			var changesAcc = new List<XChanges> ();
 			foreach (var idx in idxs)
 			{
-				// An ID present on only one side gives a null here. cold is dereferenced on the
-				// next line for its SubunitType.
+				// An ID present on only one side gives a null here. The SubunitType is taken from
+				// whichever side is present.
 				var cold = config_olds.FirstOrDefault (f => f.SubunitID == idx);
 				var cnew = config_news.FirstOrDefault (f => f.SubunitID == idx);
-				var typeStr = EnumsA2300Extensions.ToDisplayString(SubunitTypeTranslater.GetProductType(cold.SubunitType));
+				var typeStr = EnumsA2300Extensions.ToDisplayString(SubunitTypeTranslater.GetProductType((cold ?? cnew).SubunitType));
 
-				var changes = WatchableEx.GetChangesBetween (cold, cnew, cold.SubunitID, typeStr, 0, onFormat, IgnoreComparisonType.BrowsableAttribute).ToList ();
+				var changes = WatchableEx.GetChangesBetween (cold, cnew, idx, typeStr, 0, onFormat, IgnoreComparisonType.BrowsableAttribute).ToList ();
 
 				if (changes.Count > 0)
 					changesAcc.AddRange (changes);
