@@ -278,9 +278,14 @@ namespace A2300SetupManager.View.A2300Wide
                 var src = itemsSrc.Where(f => f.SubunitID == element.SubunitID).FirstOrDefault();
                 var dst = itemsDst.Where(f => f.SubunitID == element.SubunitID).FirstOrDefault();
 
-                // src and dst are both dereferenced, so each sub-unit ID must exist both on the
-                // device and in the grid for this address.
-                var changes = GetChangesBetween(src, dst, src.SubunitID, index).ToList();
+                // Only dst is read for changes; a sub-unit ID with no grid row for this address
+                // yields nothing but still takes its block of offsets.
+                if (dst == null)
+                {
+                    index += step;
+                    continue;
+                }
+                var changes = GetChangesBetween(src, dst, dst.SubunitID, index).ToList();
                 if (changes.Count > 0) result.AddRange(changes);
                 index += step;
             }
