@@ -307,9 +307,15 @@ namespace A2300SetupManager.View.A2300Wide {
 			foreach (var idx in fxIndex) {
 				var src = fxCurValues.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
 				var dst = fxLastValues.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
-				// The section label is taken from the device-side row.
-				string subSection = string.Format("Chnl {0}", src.ChannelID);
-				var chngs = GetChangesBetween(src, dst, src.SubunitID, subSection, startIndex).ToList();
+				// Only dst is read for changes; a channel with no grid row for this address yields
+				// nothing but still takes its block of offsets.
+				if (dst == null) {
+					startIndex += OFFSET_UNIT;
+					continue;
+				}
+				// The section label is taken from the channel key.
+				string subSection = string.Format("Chnl {0}", idx.ChannelID);
+				var chngs = GetChangesBetween(src, dst, idx.SubunitID, subSection, startIndex).ToList();
 				if (chngs.Count > 0)
 					changes.AddRange(chngs);
 
