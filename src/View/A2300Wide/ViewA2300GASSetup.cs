@@ -220,7 +220,7 @@ namespace A2300SetupManager.View.A2300Wide {
                 var prevc = current.Where(f => f.SubunitID == idx.SubunitID).FirstOrDefault();
                 var currc = prev.Where(f => f.SubunitID == idx.SubunitID).FirstOrDefault();
 
-                var results = WatchableEx.GetChangesBetween(prevc, currc, prevc.SubunitID, null, index, onParse, IgnoreComparisonType.BrowsableAttribute).ToList();
+                var results = WatchableEx.GetChangesBetween(prevc, currc, idx.SubunitID, null, index, onParse, IgnoreComparisonType.BrowsableAttribute).ToList();
                 if (results.Count > 0) changes.AddRange(results);
                 index += indexStep;
             }
