@@ -355,7 +355,8 @@ namespace A2300SetupManager.View.A2300Wide
             // Sizes the lower panel to fit the title, column header, a 3 px gap and all sensor
             // rows. For example, with height 491, splitter width 4, title 15, header 35, gap 3 and
             // two 25 px rows: 491 - 4 - 53 - 50 = 384.
-            scMain.SplitterDistance = scMain.Height - scMain.SplitterWidth - (titleHeight + columHeadHeight + divideHeight) - minHeight;
+            // The upper panel never shrinks below its minimum size; the sensor grid scrolls instead.
+            scMain.SplitterDistance = Math.Max(scMain.Panel1MinSize, scMain.Height - scMain.SplitterWidth - (titleHeight + columHeadHeight + divideHeight) - minHeight);
         }
 
         private void usReset_Click(object sender, EventArgs e)
