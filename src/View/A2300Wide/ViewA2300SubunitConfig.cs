@@ -612,9 +612,8 @@ namespace A2300SetupManager.View.A2300Wide
             dvSource.Rows.Clear();
 
             // The port counts include modules that are not connected, although the grid below
-            // lists only connected ones. A device with null Data would fail here before the null
-            // check in the loop.
-            var ports = data.SelectMany(f => f.Data).Select(f => f.Port).ToList();
+            // lists only connected ones. A device with null Data is skipped here, as in the loop.
+            var ports = data.Where(f => f.Data != null).SelectMany(f => f.Data).Select(f => f.Port).ToList();
             utbPort1.Text = string.Format("{0}", ports.Count(f => f == RJ12PortType.A));
             utbPort2.Text = string.Format("{0}", ports.Count(f => f == RJ12PortType.B));
 
@@ -662,7 +661,7 @@ namespace A2300SetupManager.View.A2300Wide
             dvManaged.Rows.Clear();
 
             // The managed and unmanaged counts cover all modules, connected or not.
-            utbManaged.Text = string.Format("{0}", data.SelectMany(f => f.Data).Where(f => f.IsManaged == true).Count());
+            utbManaged.Text = string.Format("{0}", data.Where(f => f.Data != null).SelectMany(f => f.Data).Where(f => f.IsManaged == true).Count());
 
             foreach (var device in data.OrderBy(f => f.IPAddress, _comparer))
             {
@@ -708,7 +707,7 @@ namespace A2300SetupManager.View.A2300Wide
             int saved = dvUnmanaged.FirstDisplayedScrollingRowIndex;
             dvUnmanaged.Rows.Clear();
 
-            utbUnmanaged.Text = string.Format("{0}", data.SelectMany(f => f.Data).Where(f => f.IsManaged == false).Count());
+            utbUnmanaged.Text = string.Format("{0}", data.Where(f => f.Data != null).SelectMany(f => f.Data).Where(f => f.IsManaged == false).Count());
 
             foreach (var device in data.OrderBy(f => f.IPAddress, _comparer))
             {
@@ -1143,11 +1142,13 @@ namespace A2300SetupManager.View.A2300Wide
             var column = dvManaged.CurrentCell.OwningColumn;
             if (column.Index == colManagedSubunitID.Index)
             {
+                _menuIDUpdate.InnerControl.Source = cell;
                 _menuIDUpdate.InnerControl.TextSelected = text.ToString();
                 _menuIDUpdate.Show(dvManaged, hit.ColumnX - 1 + colManagedSubunitID.Width, hit.RowY - 1);
             }
             else if (column.Index == colManagedSubunitType.Index)
             {
+                _menuTypeUpdate.InnerControl.Source = new[] { cell };
                 _menuTypeUpdate.InnerControl.TextSelected = text.ToString();
                 _menuTypeUpdate.Show(dvManaged, hit.ColumnX - 1 + colManagedSubunitType.Width, hit.RowY - 1);
             }
