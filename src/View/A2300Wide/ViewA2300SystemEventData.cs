@@ -95,8 +95,8 @@ namespace A2300SetupManager.View.A2300Wide
 
         protected override void OnControlRemoved(ControlEventArgs e)
         {
-            // Cancelling the running request and disposing the filter window here keeps either of
-            // them from outliving this view once it is taken off its parent.
+            // Raised when a child control is removed, not when this view is taken off its parent;
+            // ubClose_Click does the same before it removes and disposes the view.
             if (_cts != null && !_cts.IsCancellationRequested)
                 _cts.Cancel();
 
@@ -323,6 +323,12 @@ namespace A2300SetupManager.View.A2300Wide
                 Panel panel         = this.Parent as Panel;
                 if (panel == null)
                     return;
+
+                if (_cts != null && !_cts.IsCancellationRequested)
+                    _cts.Cancel();
+
+                if (_filterForm != null && !_filterForm.IsDisposed)
+                    _filterForm.Dispose();
 
                 panel.Controls.Remove(this);
                 this.Dispose();
