@@ -100,6 +100,9 @@ namespace A2300SetupManager.View.A2300Wide
 
 		private object _syncObject = new object();
 
+		// Held by a running poll and while the client is replaced or disposed.
+		private readonly object _pollLock = new object();
+
 		private double _deltaY1 = 0, _deltaY2 = 0;
 
 		private IContainer components = null;
@@ -192,7 +195,7 @@ namespace A2300SetupManager.View.A2300Wide
 			// The timer is stopped before the client is disposed, so no new tick can start a poll
 			// on a client that is going away.
 			this.timUpdate.Stop();
-			if (this._client != null) { this._client.Dispose(); this._client = null; }
+			lock (this._pollLock) { if (this._client != null) { this._client.Dispose(); this._client = null; } }
 			base.DestroyHandle();
 		}
 
@@ -212,7 +215,7 @@ namespace A2300SetupManager.View.A2300Wide
 
 			// The connection is bound to the old address; dropping it here makes the next poll
 			// reconnect to the new one.
-			if (this._client != null) { this._client.Dispose(); this._client = null; }
+			lock (this._pollLock) { if (this._client != null) { this._client.Dispose(); this._client = null; } this._prevIndexAggr = null; }
 
 			// ZoomReset with int.MaxValue undoes every stored zoom level on the Y axes, so the new
 			// meter is not shown at the old zoom.
@@ -230,6 +233,11 @@ namespace A2300SetupManager.View.A2300Wide
 			var sw = Stopwatch.StartNew();
 			var task = Task.Factory.StartNew(() =>
 				{
+					// A tick that finds the last poll still running is skipped and comes back as a
+					// valid result with no data, so slow polls do not queue up behind each other.
+					if (!Monitor.TryEnter(this._pollLock)) return AResult.Try(() => (TrendRmsData)null);
+					try
+					{
 					// Runs on a pool thread. A failed connect leaves _client null, so the cast
 					// below throws inside AResult.Try and the result comes back invalid instead of
 					// crashing the task.
@@ -260,6 +268,8 @@ namespace A2300SetupManager.View.A2300Wide
 							return data;
 						});
 					return result;
+					}
+					finally { Monitor.Exit(this._pollLock); }
 				});
 
 			// Continues on the UI thread captured here, so RefreshMany must be called from the UI
@@ -687,8 +697,8 @@ namespace A2300SetupManager.View.A2300Wide
 
 		private void cbAutoRefresh_CheckedChanged(object sender, EventArgs e)
 		{
-			// The spinner is shown only while automatic polling is on. At 250 ms a tick can start
-			// a new poll before the last one has finished.
+			// The spinner is shown only while automatic polling is on. At 250 ms a tick can come
+			// before the last poll has finished; RefreshMany then skips it.
 			this.userLoading1.Visible = this.timUpdate.Enabled = this.cbAutoRefresh.Checked;
 		}
 
