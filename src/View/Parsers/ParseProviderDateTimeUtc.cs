@@ -67,18 +67,31 @@ namespace A2300SetupManager.View.Parsers {
         // is null, with no leading or trailing white space allowed. Failing that, any form the
         // current culture accepts is tried.
         if ( DateTime.TryParseExact ( valueAsString, Format, null, System.Globalization.DateTimeStyles.None, out valueAsDateTime ) ) {
-          // The parsed value carries no offset correction, because TimezoneOffset and the DST
-          // shift are only applied when formatting.
-          return valueAsDateTime;
+          // The parsed value is shifted back by TimezoneOffset and the DST offset, the reverse
+          // of what formatting applies.
+          return ToUtc ( valueAsDateTime );
         }
         else if ( DateTime.TryParse ( valueAsString, out valueAsDateTime ) ) {
           // Also try parsing with a less restricted format
-          return valueAsDateTime;
+          return ToUtc ( valueAsDateTime );
         }
       }
       // Non-string input, null included, and text that neither parse accepts all give
       // DBNull.Value.
       return DBNull.Value;
+    }
+
+    private DateTime ToUtc ( DateTime localDateTime ) {
+      DateTime dateTime = localDateTime.AddMinutes ( -TimezoneOffset );
+      int dstOffset = 0;
+      try {
+        if ( DstConverter != null )
+          dstOffset = DstConverter.GetDstOffset ( dateTime, TimezoneOffset );
+      }
+      catch ( ArgumentException ) {
+        dstOffset = 0;
+      }
+      return dateTime.AddMinutes ( -dstOffset );
     }
 
     /// <summary>
