@@ -25,9 +25,9 @@ namespace A2300SetupManager.View.Parsers
             else return string.Empty;
 
             TimeSpan current = TimeSpan.FromMilliseconds(valueToFormat);
-            // "f" shows tenths of a second. "h" is only the hours part (0–23), so whole days are
-            // not shown. Example: 3723400 ms gives "1:02:03.4", and 10400 ms gives "10.4".
-            if (current.TotalHours >= 1) return TimeSpan.FromMilliseconds(valueToFormat).ToString(@"h\:mm\:ss\.f");
+            // "f" shows tenths of a second. The hours shown are the total hours, so whole days are
+            // counted in them. Example: 3723400 ms gives "1:02:03.4", and 10400 ms gives "10.4".
+            if (current.TotalHours >= 1) return ((int)current.TotalHours).ToString() + current.ToString(@"\:mm\:ss\.f");
             else if (current.TotalMinutes >= 1) return TimeSpan.FromMilliseconds(valueToFormat).ToString(@"m\:ss\.f");
             else return TimeSpan.FromMilliseconds(valueToFormat).ToString(@"s\.f");
         }
