@@ -46,10 +46,10 @@ namespace A2300SetupManager.View.Parsers
 			TimeSpan timeSpan = TimeSpan.FromMilliseconds(displayValue);
 
 			// Values under a minute show as "s.f", under an hour as "m:ss.f", else "h:mm:ss.f";
-			// e.g. 3723400 ms gives "1:02:03.4". The "h" field holds only the hours part, so a day
-			// or more drops whole days.
+			// e.g. 3723400 ms gives "1:02:03.4". The hours field holds the total hours, so a day
+			// or more shows as 24 hours or more.
 			if (timeSpan.TotalHours >= 1.0)
-				return TimeSpan.FromMilliseconds(displayValue).ToString(@"h\:mm\:ss\.f");
+				return string.Format("{0}:{1}", (long)timeSpan.TotalHours, timeSpan.ToString(@"mm\:ss\.f"));
 			else if (timeSpan.TotalMinutes >= 1.0)
 				return TimeSpan.FromMilliseconds(displayValue).ToString(@"m\:ss\.f");
 			else
