@@ -23,8 +23,9 @@ namespace A2300SetupManager.View {
             var type = this.GetType();
             foreach (var info in type.GetProperties()) {
                 // For properties whose value is null, allocate a XObject.
+                if (info.PropertyType != typeof(XObject)) continue;
                 XObject xValue = info.GetValue(this, null) as XObject;
-                if (xValue == null) info.SetValue(this, new XObject(), null);
+                if (xValue == null && info.CanWrite) info.SetValue(this, new XObject(), null);
             }
         }
         #endregion
@@ -130,8 +131,11 @@ namespace A2300SetupManager.View {
 
                 // A field is written back only when the runtime types match exactly and the value
                 // differs. DBNull, which marks fields that disagreed across devices, never matches
-                // the target type, so those fields keep their current value.
-                if (destValue.Parameter.GetType() == srcValue.GetType() &&
+                // the target type, so those fields keep their current value. A target property
+                // that holds null takes any value of its own type.
+                if (destValue == null || destValue.Parameter == null) continue;
+                if (srcValue == null ? infoTarget.PropertyType.IsInstanceOfType(destValue.Parameter) :
+                    destValue.Parameter.GetType() == srcValue.GetType() &&
                     destValue.Parameter.Equals(srcValue) == false)
                     infoTarget.SetValue(target, destValue.Parameter, null);
             }
