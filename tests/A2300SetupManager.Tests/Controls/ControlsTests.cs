@@ -154,6 +154,23 @@ namespace A2300SetupManager.Tests
         }
 
         [Fact]
+        public void ContextMenuShow_PutsCornerMarkerOnTheControlAlsoWhenItIsNotAtTheOrigin()
+        {
+            using (var menu = new ContextMenu<MarkerMenu>())
+            {
+                var inner = menu.InnerControl;
+                menu.Show(new Rectangle(10, 10, 5, 5));
+                inner.Location = new Point(20, 10);
+                using (var bmp = Render(inner))
+                {
+                    Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(2, 2).ToArgb());
+                    Assert.NotEqual(Color.Black.ToArgb(), bmp.GetPixel(40, 30).ToArgb());
+                }
+                menu.Close();
+            }
+        }
+
+        [Fact]
         public void SetStyleBorder_ReplacesPaintHandlersWithBorder()
         {
             using (var form = new Form())
