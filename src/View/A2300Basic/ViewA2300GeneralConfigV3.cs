@@ -332,8 +332,9 @@ namespace A2300SetupManager.View.A2300Basic
             if (this._info.TimezoneOffset.BackColor == XObject.COLOR_CHANGED)
                 timezone = (this._info.TimezoneOffset.Parameter as short?);
 
-            // Unlike the other fields, the user area is always passed through, changed or not.
-            var userArea = (this._info.UserArea2.Parameter as byte[]);
+            byte[] userArea = null;
+            if (this._info.UserArea2.BackColor == XObject.COLOR_CHANGED)
+                userArea = (this._info.UserArea2.Parameter as byte[]);
 
             EnableState? touchSoundState = null;
             if (this._info.TouchBeepSoundEnable.BackColor == XObject.COLOR_CHANGED)
