@@ -161,6 +161,29 @@ namespace A2300SetupManager.Tests
         }
 
         /// <summary>
+        /// ETC leaves the device's user area alone when only the offset was edited.
+        /// </summary>
+        [Fact]
+        public void EtcLeavesAnUneditedUserArea()
+        {
+            UiThread.Run(() =>
+            {
+                AddressPair.PortNumber = _dev.Port;
+                try
+                {
+                    _address = "127.0.0.1";
+                    _dev.Registers[41402] = 0x4100;
+                    var view = Open<ViewA2300GeneralConfigV3>();
+                    _dev.Registers[41402] = 0x4200;
+                    SetAndApply(view, "TimezoneOffset", (short)540);
+                    Assert.True(WaitFor(() => _dev.Registers[41420] == 540 && _dev.Registers[41401] == 1));
+                    Assert.Equal(0x4200, _dev.Registers[41402]);
+                }
+                finally { AddressPair.PortNumber = 502; }
+            });
+        }
+
+        /// <summary>
         /// An on-time longer than the period is refused: it is held at the period and the device gets the period.
         /// </summary>
         [Fact]
@@ -212,6 +235,38 @@ namespace A2300SetupManager.Tests
                     second.Stop();
                     System.IO.File.Delete(path);
                 }
+            });
+        }
+
+        /// <summary>
+        /// Data Backup: a backup file that cannot be written is told in the status line and a message.
+        /// </summary>
+        [Fact]
+        public void BackupThatCannotBeSavedIsReported()
+        {
+            UiThread.Run(() =>
+            {
+                string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"), "backup.xml");
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                bool told = false;
+                timer.Tick += (s, e) =>
+                {
+                    var box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null) return;
+                    told = true;
+                    box.GetType().GetMethod("OkClick", Any).Invoke(box, new object[] { null, EventArgs.Empty });
+                };
+                try
+                {
+                    _dev.Registers[855] = 600;
+                    var view = Open<ViewA2300DataBackup2>();
+                    timer.Start();
+                    typeof(ViewA2300DataBackup2).GetMethod("SaveBackupData", Any).Invoke(view, new object[] { A2300SetupType.Ntp, path });
+                    Assert.True(WaitFor(() => Status(view).StartsWith("Backup")));
+                    Assert.EndsWith("Save failed", Status(view));
+                    Assert.True(told);
+                }
+                finally { timer.Dispose(); }
             });
         }
 

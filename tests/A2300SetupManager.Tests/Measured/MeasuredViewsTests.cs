@@ -136,6 +136,23 @@ namespace A2300SetupManager.Tests
             });
         }
 
+        [Fact]
+        public void MeasuredPeakTimeOfADayOrMoreKeepsTheWholeDays()
+        {
+            WithView<ViewA2300MeasuredPeak>(regs =>
+            {
+                PutFrame(regs, AggregationSelection.Aggregation1);
+                PutFloat(regs, 17201, 231.5f);
+                // 90061100 ms: one day, 1 h, 1 min and 1.1 s.
+                regs[17201 + 52] = 1374;
+                regs[17201 + 53] = 14636;
+            }, (view, dev) =>
+            {
+                var cell = (UserShapeMulti)((Control)Get(view, "subPT")).Controls.Find("usVoltage_A_Max", true).Single();
+                Assert.Equal("25:01:01.1", cell.TextSub);
+            });
+        }
+
         /// <summary>
         /// Mono's Chart is a stub (ChartArea and Series throw NotImplementedException), so
         /// ViewA2300MeasuredRms cannot be built here; its poll (GetLambda) is run on the device.
