@@ -207,8 +207,10 @@ namespace A2300SetupManager.View.A2300Measured.Peak
 					// Frame start and end are shown in device local time, so the offset and
 					// summer-time rule of this address must be set before the bound text boxes are
 					// drawn.
-					this._utcProvider.TimezoneOffset = sharedData.TimezoneOffset;
-					this._utcProvider.DstConverter = sharedData.DstConverter;
+					if (sharedData != null) {
+						this._utcProvider.TimezoneOffset = sharedData.TimezoneOffset;
+						this._utcProvider.DstConverter = sharedData.DstConverter;
+					}
 
 					// All data read complete, subunit ui update
 					var listDone = new List<System.Tuple<ISubunitPeak, object>>();
