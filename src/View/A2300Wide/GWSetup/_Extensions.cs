@@ -287,7 +287,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
                     var dataTypeBytes = new Byte[] { 4, (Byte)dataType };
                     bytes.AddRange(dataTypeBytes);
                 }
-                else if (RegexNum.IsMatch(value) && last.HasValue && last.Value == UserExprElementType.OP)
+                else if (RegexNum.IsMatch(value) && last.HasValue && last.Value == UserExprElementType.OP && bytes[bytes.Count - 1] != (Byte)UserExprOperatorType.PARENTHESIS_CLOSE)
                 {
                     last = UserExprElementType.NUM;
                     var match = RegexNum.Match(value);
