@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using System.ComponentModel;
 using System.Xml.Serialization;
@@ -531,7 +532,7 @@ namespace A2300SetupManager.Modbus.A2300.UserExpr
                         break;
                     }
 
-                    bufText += string.Format("{0}, {1}, {2}, ", element, dataType, value);
+                    bufText += string.Format(CultureInfo.InvariantCulture, "{0}, {1}, {2}, ", element, dataType, value);
                     i += consumeCount;
                 }
             }
@@ -689,14 +690,14 @@ namespace A2300SetupManager.Modbus.A2300.UserExpr
 
                     case UserExprDataType.FLOAT32:
                         Single float32;
-                        if (!Single.TryParse(values.ElementAtOrDefault(++i), out float32))
+                        if (!Single.TryParse(values.ElementAtOrDefault(++i), NumberStyles.Float, CultureInfo.InvariantCulture, out float32))
                             return false;
                         bytes.AddRange(BitConverter.GetBytes(float32).Reverse());
                         break;
 
                     case UserExprDataType.DOUBLE64:
                         Double double64;
-                        if (!Double.TryParse(values.ElementAtOrDefault(++i), out double64))
+                        if (!Double.TryParse(values.ElementAtOrDefault(++i), NumberStyles.Float, CultureInfo.InvariantCulture, out double64))
                             return false;
                         bytes.AddRange(BitConverter.GetBytes(double64).Reverse());
                         break;
@@ -831,7 +832,7 @@ namespace A2300SetupManager.Modbus.A2300.UserExpr
                     // INT64, FLOAT32, DOUBLE64. "200" becomes UINT8, "-5" becomes INT8, "300"
                     // becomes UINT16, and "1.5" becomes FLOAT32 because every integer parser
                     // rejects the decimal point. DOUBLE64 is used only when Single.TryParse fails.
-                    // Parsing follows the current culture.
+                    // Fractions are read with the invariant culture, as the pattern only takes a dot.
                     byte uint8;
                     if (byte.TryParse(text2, out uint8))
                     {
@@ -897,7 +898,7 @@ namespace A2300SetupManager.Modbus.A2300.UserExpr
                     }
 
                     Single float32;
-                    if (Single.TryParse(text2, out float32))
+                    if (Single.TryParse(text2, NumberStyles.Float, CultureInfo.InvariantCulture, out float32))
                     {
                         bytes.Add((byte)UserExprDataType.FLOAT32);
                         bytes.AddRange(BitConverter.GetBytes(float32).Reverse());
@@ -905,7 +906,7 @@ namespace A2300SetupManager.Modbus.A2300.UserExpr
                     }
 
                     Double double64;
-                    if (Double.TryParse(text2, out double64))
+                    if (Double.TryParse(text2, NumberStyles.Float, CultureInfo.InvariantCulture, out double64))
                     {
                         bytes.Add((byte)UserExprDataType.DOUBLE64);
                         bytes.AddRange(BitConverter.GetBytes(double64).Reverse());
@@ -1094,7 +1095,7 @@ namespace A2300SetupManager.Modbus.A2300.UserExpr
                     // Only the value is printed, never its NUM data type. Reading the text back
                     // through TrySetExpression_Alter picks the smallest fitting type again, so a
                     // stored NUM INT32 5 comes back as NUM UINT8 5.
-                    sb.AppendFormat("{1}", dataType, value);
+                    sb.AppendFormat(CultureInfo.InvariantCulture, "{1}", dataType, value);
                     i += consumeCount;
                 }
             }
