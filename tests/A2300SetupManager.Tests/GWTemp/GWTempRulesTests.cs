@@ -34,6 +34,28 @@ namespace A2300SetupManager.Tests
         }
 
         [Fact]
+        public void InfixTextReadsAMinusAfterAParenthesisAndADotFraction()
+        {
+            var channels = new Dictionary<ushort, UserExprDataType> { { 3, UserExprDataType.FLOAT32 }, { 4, UserExprDataType.INT16 } };
+            var args = new object[] { "(T3 + T4)-5", (byte)5, channels, null, null };
+            Assert.True((bool)Call("TryConvertExpressionToBytes", args));
+            Assert.Equal("( T3 + T4 ) - 5", Call("ToExpressionString", (byte[])args[3], (ushort)5));
+
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                args = new object[] { "T3 * 1.5 + T4", (byte)5, channels, null, null };
+                Assert.True((bool)Call("TryConvertExpressionToBytes", args));
+                Assert.Equal("T3 * 1.5 + T4", Call("ToExpressionString", (byte[])args[3], (ushort)5));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void VolumeConversionSetsFinalScaleAndExpressionType()
         {
             var config = new InnerConfigFlow

@@ -154,6 +154,45 @@ namespace A2300SetupManager.Tests
         }
 
         /// <summary>
+        /// ZCT peaks of a module at its slot window: maximum 8.5 at the max word, minimum 0.25 at the
+        /// min word, their times 3600 s and 7200 s.
+        /// </summary>
+        static void PutZct(ushort[] regs, int start, int max, int min, int maxTime, int minTime)
+        {
+            PutFloat(regs, start + max, 8.5f);
+            PutFloat(regs, start + min, 0.25f);
+            regs[start + maxTime + 1] = 3600;
+            regs[start + minTime + 1] = 7200;
+        }
+
+        [Fact]
+        public void PeakModulesShowTheZctMinimumWithItsOwnValueAndTime()
+        {
+            const int Slot = 17351, Stride = 350;
+            WithView<ViewA2300MeasuredPeak>(regs =>
+            {
+                PutFrame(regs, AggregationSelection.Aggregation1, (ushort)SubunitTypeInfo.CT3P, (ushort)SubunitTypeInfo.CT1P, (ushort)SubunitTypeInfo.CT1P3F);
+                PutZct(regs, Slot, 64, 124, 234, 294);
+                PutZct(regs, Slot + Stride, 16, 32, 62, 78);
+                for (int feeder = 0; feeder < 3; feeder++) PutZct(regs, Slot + 2 * Stride + 90 * feeder, 16, 32, 62, 78);
+            }, (view, dev) =>
+            {
+                var subs = ((FlowLayoutPanel)Get(view, "flpSubunits")).Controls.Cast<Control>().ToList();
+                Assert.Equal(3, subs.Count);
+                foreach (var sub in subs)
+                {
+                    foreach (var suffix in sub is ViewSubA2300PeakCT1P3F ? new[] { "_1st", "_2nd", "_3rd" } : new[] { "" })
+                    {
+                        var max = (UserShapeMulti)sub.Controls.Find("usZct_Current_Max" + suffix, true).Single();
+                        var min = (UserShapeMulti)sub.Controls.Find("usZct_Current_Min" + suffix, true).Single();
+                        Assert.NotEqual(max.Text, min.Text);
+                        Assert.NotEqual(max.TextSub, min.TextSub);
+                    }
+                }
+            });
+        }
+
+        /// <summary>
         /// Mono's Chart is a stub (ChartArea and Series throw NotImplementedException), so
         /// ViewA2300MeasuredRms cannot be built here; its poll (GetLambda) is run on the device.
         /// </summary>
