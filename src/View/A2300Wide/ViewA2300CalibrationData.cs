@@ -913,6 +913,9 @@ namespace A2300SetupManager.View.A2300Wide
                 if (pnl == null)
                     return;
 
+                if (_cts != null && !_cts.IsCancellationRequested)
+                    _cts.Cancel();
+
                 pnl.Controls.Remove(this);
                 this.Dispose();
             }
