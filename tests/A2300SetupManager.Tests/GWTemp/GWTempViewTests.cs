@@ -12,6 +12,8 @@ using A2300SetupManager.Modbus.A2300;
 using A2300SetupManager.Modbus.A2300.Config;
 using A2300SetupManager.Modbus.A2300.UserExpr;
 using A2300SetupManager.View;
+using A2300SetupManager.View.Popups;
+using Com.Lorrotix.A2300.Presentation;
 using A2300SetupManager.View.A2300Wide.GWSetup;
 using A2300SetupManager.View.A2300Wide.TEMPSetup;
 using Xunit;
@@ -101,6 +103,44 @@ namespace A2300SetupManager.Tests
                 Assert.True(WaitFor(() => Field(view, "_configsChnl") != channels));
                 channels = (IList<ConfigGWChannelInterim>)Field(view, "_configsChnl");
                 Assert.Equal(17, channels.Single(f => f.ChannelID == 3).DeviceID);
+            });
+        }
+
+        /// <summary>The same-value menu as a right click on a column opens it, with the value typed in and confirmed.</summary>
+        static void SameValue(ViewA2300GWSetup view, DataGridView dv, string property, string value)
+        {
+            var menu = (ContextMenu<PopupSameValue>)Field(view, "_menuSameValue");
+            var column = dv.Columns.Cast<DataGridViewColumn>().Single(f => f.DataPropertyName == property);
+            menu.InnerControl.Source = dv.Rows.Cast<DataGridViewRow>().Select(f => f.Cells[column.Index]).ToList();
+            menu.InnerControl.Value = value;
+            view.GetType().GetMethod("_menuSameValue_Closing", Any).Invoke(view,
+                new object[] { menu, new ToolStripDropDownClosingEventArgs(ToolStripDropDownCloseReason.ItemClicked) });
+        }
+
+        [Fact]
+        public void GWSameValueMenuSetsBaseDelayAndZeroBasedAddressZero()
+        {
+            UiThread.Run(() =>
+            {
+                Connect(3);
+                var view = new ViewA2300GWSetup();
+                using (var form = new Form())
+                {
+                    form.Controls.Add(view);
+                    form.Show();
+                    view.AssignMany(Address, new List<string> { Address });
+                    Refresh(view, "#1");
+
+                    var dvBase = (DataGridView)Field(view, "dvBase");
+                    Assert.True(WaitFor(() => dvBase.Rows.Count > 0));
+                    SameValue(view, dvBase, "Delay", "50");
+                    Assert.All((IList<ConfigGW>)Field(view, "_configsBase"), f => Assert.Equal(50, f.Delay));
+
+                    // Base one is not checked: 0 is the first register, not 1.
+                    var dvSetup = (DataGridView)Field(view, "dvSetup");
+                    SameValue(view, dvSetup, "RequestAddress", "0");
+                    Assert.All((IList<ConfigGWChannelInterim>)Field(view, "_configsChnl"), f => Assert.Equal(0u, f.RequestAddress));
+                }
             });
         }
 
