@@ -51,12 +51,14 @@ namespace A2300SetupManager.Tests
         }
 
         /// <summary>One connected, managed module of the given type as unit ID 5.</summary>
-        void Connect(ushort unitType)
+        void Connect(ushort unitType) => Connect(_dev, unitType);
+
+        static void Connect(ModbusServer dev, ushort unitType)
         {
-            _dev.Registers[972] = 1;
-            _dev.Registers[974] = 5;
-            _dev.Registers[1014] = unitType;
-            for (int i = 0; i < 40; i++) _dev.Registers[40062 + i] = i == 5 ? unitType : (ushort)0xFFFF;
+            dev.Registers[972] = 1;
+            dev.Registers[974] = 5;
+            dev.Registers[1014] = unitType;
+            for (int i = 0; i < 40; i++) dev.Registers[40062 + i] = i == 5 ? unitType : (ushort)0xFFFF;
         }
 
         static object Field(object o, string name) => o.GetType().GetField(name, Any).GetValue(o);
@@ -145,6 +147,40 @@ namespace A2300SetupManager.Tests
         }
 
         [Fact]
+        public void GWMeasurementsComeFromEachChannelsOwnMeter()
+        {
+            const string Second = "127.0.0.2";
+            var dev2 = new ModbusServer(IPAddress.Parse(Second), _dev.Port);
+            dev2.Start();
+            try
+            {
+                UiThread.Run(() =>
+                {
+                    Connect(3);
+                    Connect(dev2, 3);
+                    var view = new ViewA2300GWSetup();
+                    view.AssignMany(Address, new List<string> { Address, Second });
+                    Refresh(view, "#1");
+                    Assert.True(WaitFor(() => Field(view, "_configsChnl") != null));
+
+                    // Channel 1 of gateway 5 measures 11 on the first meter and 22 on the second (INT16).
+                    _dev.Registers[50202 + 1] = 11;
+                    dev2.Registers[50202 + 1] = 22;
+                    view.GetType().GetMethod("RefreshManyMeasurement", Any).Invoke(view, null);
+
+                    var channels = (IList<ConfigGWChannelInterim>)Field(view, "_configsChnl");
+                    Func<string, string> first = ip => channels.Single(f => f.IPAddress == ip && f.SubunitID == 5 && f.ChannelID == 1).Result;
+                    Assert.True(WaitFor(() => (first(Address) ?? "").Contains("11")), "poll");
+                    Assert.Contains("22", first(Second));
+                });
+            }
+            finally
+            {
+                dev2.Stop();
+            }
+        }
+
+        [Fact]
         public void GWFlowWritesExpressionChannelAndAnnotation()
         {
             UiThread.Run(() =>
@@ -220,6 +256,40 @@ namespace A2300SetupManager.Tests
                 Assert.Equal(42, rows()[0].UniqueNumber);
                 Assert.Equal(items[0].GetExpression_Alter(), rows()[0].GetExpression_Alter());
             });
+        }
+
+        [Fact]
+        public void UserExpressionResultsComeFromEachRowsOwnDevice()
+        {
+            const string Second = "127.0.0.2";
+            var dev2 = new ModbusServer(IPAddress.Parse(Second), _dev.Port);
+            dev2.Start();
+            try
+            {
+                UiThread.Run(() =>
+                {
+                    var view = new ViewA2300UserExprSetup();
+                    view.AssignMany(Address, new List<string> { Address, Second });
+                    Refresh(view, "Refresh");
+
+                    var dv = (DataGridView)Field(view, "dvSetup");
+                    Func<List<ItemA2300UserExpr>> rows = () => dv.Rows.Cast<DataGridViewRow>().Select(f => f.Tag).OfType<ItemA2300UserExpr>().ToList();
+                    Assert.True(WaitFor(() => rows().Count == 40));
+
+                    // Measured result of expression 0 differs between the devices at the next poll.
+                    _dev.Registers[50011] = (ushort)UserExprValidityType.FailAtCalc;
+                    dev2.Registers[50011] = (ushort)UserExprValidityType.Valid;
+                    view.GetType().GetMethod("RefreshManyMeasurement", Any).Invoke(view, null);
+
+                    Func<string, UserExprValidityType?> first = ip => rows().First(f => f.IPAddress == ip && f.Index == 0).Result?.Validity;
+                    Assert.True(WaitFor(() => first(Address) == UserExprValidityType.FailAtCalc), "poll");
+                    Assert.Equal(UserExprValidityType.Valid, first(Second));
+                });
+            }
+            finally
+            {
+                dev2.Stop();
+            }
         }
 
         [Fact]
