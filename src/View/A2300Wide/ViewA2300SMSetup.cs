@@ -310,9 +310,7 @@ namespace A2300SetupManager.View.A2300Wide
                 ConfigSM src1 = src.Where(f => f.SubunitID == idx.SubunitID).FirstOrDefault();
                 ConfigSM dst1 = dst.Where(f => f.SubunitID == idx.SubunitID).FirstOrDefault();
 
-                // src1 is dereferenced for its ID, so every ID in the grid for this address must
-                // also exist on the device.
-                var changes = WatchableEx.GetChangesBetween(src1, dst1, src1.SubunitID, null, beginNo, handler, IgnoreComparisonType.BrowsableAttribute).ToList();
+                var changes = WatchableEx.GetChangesBetween(src1, dst1, idx.SubunitID, null, beginNo, handler, IgnoreComparisonType.BrowsableAttribute).ToList();
                 if (changes.Count > 0)
                 {
                     temp.AddRange(changes);
