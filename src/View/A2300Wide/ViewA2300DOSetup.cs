@@ -333,12 +333,11 @@ namespace A2300SetupManager.View.A2300Wide
                 var ch0 = c0.FirstOrDefault(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID);
                 var ch1 = c1.FirstOrDefault(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID);
 
-                // The label uses ch0, the device-side row. A key that exists only in the grid
-                // would leave ch0 null here.
+                // The label uses the key, so a key on only one side needs no row on the other.
                 var label =
-                    string.Format("Chnl {0}", ch0.ChannelID);
+                    string.Format("Chnl {0}", idx.ChannelID);
 
-                var result = WatchableEx.GetChangesBetween(ch0, ch1, ch0.SubunitID, label, groupIndex, parse, IgnoreComparisonType.BrowsableAttribute).ToList();
+                var result = WatchableEx.GetChangesBetween(ch0, ch1, idx.SubunitID, label, groupIndex, parse, IgnoreComparisonType.BrowsableAttribute).ToList();
 
                 if (result.Count > 0)
                     changes.AddRange(result);
