@@ -249,11 +249,11 @@ namespace A2300SetupManager.View.A2300Wide {
             foreach (var idx in index) {
                 var c0 = oldConfigs.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
                 var c1 = newConfigs.Where(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID).FirstOrDefault();
-                // The key and subunit come from the device-side config, so each pair in the index
-                // is expected to exist on the device.
-                var keyX = String.Format("Chnl {0}", c0.ChannelID);
+                // The key and subunit come from the index, so a pair on only one side is compared
+                // too.
+                var keyX = String.Format("Chnl {0}", idx.ChannelID);
 
-                var changes = c0.GetChangesBetween(c1, c0.SubunitID, keyX, itr, parse, IgnoreComparisonType.BrowsableAttribute).ToList();
+                var changes = c0.GetChangesBetween(c1, idx.SubunitID, keyX, itr, parse, IgnoreComparisonType.BrowsableAttribute).ToList();
                 if (changes.Count > 0) list.AddRange(changes);
                 itr += itrCost;
             }
