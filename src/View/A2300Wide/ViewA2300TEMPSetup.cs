@@ -281,9 +281,7 @@ namespace A2300SetupManager.View.A2300Wide
             {
                 var configGet = configsGet.FirstOrDefault(f => f.SubunitID == idx.SubunitID);
                 var configXaml = configsXaml.FirstOrDefault(f => f.SubunitID == idx.SubunitID);
-                // configGet is dereferenced here, so every id being compared must also exist in
-                // the values just read from the device.
-                var subs = WatchableEx.GetChangesBetween(configGet, configXaml, configGet.SubunitID, null, offset, onTryToFormat, IgnoreComparisonType.BrowsableAttribute).ToList();
+                var subs = WatchableEx.GetChangesBetween(configGet, configXaml, idx.SubunitID, null, offset, onTryToFormat, IgnoreComparisonType.BrowsableAttribute).ToList();
                 if (subs.Count > 0) changes.AddRange(subs);
 
                 // (unit length)
