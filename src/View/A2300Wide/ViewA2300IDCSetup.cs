@@ -279,9 +279,7 @@ namespace A2300SetupManager.View.A2300Wide
                 var cfg1 = configs1.FirstOrDefault(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID);
                 var cfg2 = configs2.FirstOrDefault(f => f.SubunitID == idx.SubunitID && f.ChannelID == idx.ChannelID);
 
-                // The header is built from cfg1, so every key in sidList must also exist in the
-                // values read back from the meter.
-                var header = String.Format("Chnl {0}", cfg1.ChannelID);
+                var header = String.Format("Chnl {0}", idx.ChannelID);
                 var result = WatchableEx.GetChangesBetween(cfg1, cfg2, idx.SubunitID, header, currSpan, parse, IgnoreComparisonType.BrowsableAttribute).ToList();
                 if (result.Count > 0) { results.AddRange(result); }
 
