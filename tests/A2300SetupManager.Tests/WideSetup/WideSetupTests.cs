@@ -131,6 +131,60 @@ namespace A2300SetupManager.Tests
             });
         }
 
+        /// <summary>The setup jobs of a module type.</summary>
+        public static IEnumerable<object[]> ModuleJobs => Jobs.Where(f => (ushort)f[1] != 0);
+
+        /// <summary>Closes a retry dialog (shown when the apply fails for a device) as the user would.</summary>
+        static System.Windows.Forms.Timer CloseRetry()
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) => { foreach (var f in Application.OpenForms.OfType<FormRetry>().ToList()) f.DialogResult = DialogResult.No; };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>The module is gone from the device after the refresh: its edited row is still written.</summary>
+        [Theory, MemberData(nameof(ModuleJobs))]
+        public void SetupOfAModuleTheDeviceNoLongerReportsIsStillWritten(Type type, ushort unitType, object[] sets, int register, int expected)
+        {
+            UiThread.Run(() =>
+            {
+                Connect(5, unitType);
+                var view = Open(type);
+                Set(Row(view), (string)sets[0], sets[1]);
+                _dev.Registers[972] = 0;
+                using (CloseRetry())
+                {
+                    ((IPollable)view).ApplyMany();
+                    Assert.True(WaitFor(() => Status(view).StartsWith("Apply | #2")), type.Name + " apply " + Status(view));
+                    Assert.True(WaitFor(() => _dev.Registers[register] == expected, 3000), type.Name + " register " + _dev.Registers[register]);
+                }
+            });
+        }
+
+        /// <summary>The module is gone from the device after the refresh: the flagged command is still sent.</summary>
+        [Theory]
+        [InlineData(typeof(ViewA2300DOControl), 5002, "FlagCommand", 2)]
+        [InlineData(typeof(ViewA2300DCMControl), 5006, "FlagDOCommand", 6)]
+        public void ControlCommandToAModuleTheDeviceNoLongerReportsIsSent(Type type, ushort unitType, string flag, int kind)
+        {
+            UiThread.Run(() =>
+            {
+                Connect(5, unitType);
+                var view = Open(type);
+                Set(Row(view), "Command", DigitalOutputCommand.High);
+                Set(Row(view), flag, true);
+                _dev.Registers[972] = 0;
+                using (CloseRetry())
+                {
+                    ((IPollable)view).ApplyMany();
+                    Assert.True(WaitFor(() => Status(view).StartsWith("Apply | #2")), type.Name + " apply " + Status(view));
+                    Assert.True(WaitFor(() => (_dev.Registers[4320] & 1) == 1, 3000), type.Name + " command flags " + _dev.Registers[4320]);
+                    Assert.Equal(new[] { 5, 1, kind, 1 }, new int[] { _dev.Registers[4301], _dev.Registers[4302], _dev.Registers[4303], _dev.Registers[4304] });
+                }
+            });
+        }
+
         /// <summary>A control job: the flagged command goes out through the control block at 4301.</summary>
         [Theory]
         [InlineData(typeof(ViewA2300DOControl), 5002, "FlagCommand", 2)]
