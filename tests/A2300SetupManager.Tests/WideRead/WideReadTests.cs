@@ -346,5 +346,27 @@ namespace A2300SetupManager.Tests
                 Assert.Equal(new object[] { (ushort)2, (ushort)2, "TS-000042" }, new[] { tsen.Cells[1].Value, tsen.Cells[2].Value, tsen.Cells[3].Value });
             });
         }
+
+        /// <summary>Four temp modules of five sensors each: more rows than fit, the module list keeps its minimum height.</summary>
+        [Fact]
+        public void ModuleInformationWithMoreSensorsThanFitKeepsTheModuleListAtItsMinimum()
+        {
+            UiThread.Run(() =>
+            {
+                R[972] = 4;
+                for (int i = 0; i < 4; i++)
+                {
+                    R[974 + i] = (ushort)(2 + i);
+                    R[1014 + i] = 6002;
+                }
+                for (int i = 0; i < 5; i++) R[TsenInfoSelect + 1 + 8 * i] = (ushort)(i + 1);
+                _form.Show();
+                var view = Open<ViewA2300ModuleInfo>();
+
+                Assert.True(WaitFor(() => ((DataGridView)Field(view, "dvTsen")).Rows.Count == 20));
+                var split = (SplitContainer)Field(view, "scMain");
+                Assert.True(WaitFor(() => !split.Panel2Collapsed && split.SplitterDistance == split.Panel1MinSize, 3000), "splitter " + split.SplitterDistance);
+            });
+        }
     }
 }
