@@ -8,14 +8,14 @@ namespace A2300SetupManager.Modbus.A2300.Config
     /// </summary>
     public class ConfigGWChannel
     {
-        private String acu;
-        private UInt16 acv;
-        private UInt16 acw;
-        private Byte acx;
-        private GatewayFuncCode acy;
-        private UInt32 acz;
-        private EnableState ada;
-        private Byte adb;
+        private String _ipAddress;
+        private UInt16 _subunitID;
+        private UInt16 _channelID;
+        private Byte _deviceID;
+        private GatewayFuncCode _funcCode;
+        private UInt32 _requestAddress;
+        private EnableState _validity;
+        private Byte _value;
 
         /// <summary>
         /// Not serialized, so the address is lost on an XML round trip unless it is set again after
@@ -24,57 +24,57 @@ namespace A2300SetupManager.Modbus.A2300.Config
         [XmlIgnore]
         public String IPAddress
         {
-            get => acu;
-            set => acu = value;
+            get => _ipAddress;
+            set => _ipAddress = value;
         }
 
         [XmlAttribute]
         public UInt16 SubunitID
         {
-            get => acv;
-            set => acv = value;
+            get => _subunitID;
+            set => _subunitID = value;
         }
 
         [XmlAttribute]
         public UInt16 ChannelID
         {
-            get => acw;
-            set => acw = value;
+            get => _channelID;
+            set => _channelID = value;
         }
 
         [XmlAttribute]
         public Byte DeviceID
         {
-            get => acx;
-            set => acx = value;
+            get => _deviceID;
+            set => _deviceID = value;
         }
 
         [XmlAttribute]
         public GatewayFuncCode FuncCode
         {
-            get => acy;
-            set => acy = value;
+            get => _funcCode;
+            set => _funcCode = value;
         }
 
         [XmlAttribute]
         public UInt32 RequestAddress
         {
-            get => acz;
-            set => acz = value;
+            get => _requestAddress;
+            set => _requestAddress = value;
         }
 
         [XmlAttribute]
         public EnableState Validity
         {
-            get => ada;
-            set => ada = value;
+            get => _validity;
+            set => _validity = value;
         }
 
         [XmlAttribute]
         public Byte Value
         {
-            get => adb;
-            set => adb = value;
+            get => _value;
+            set => _value = value;
         }
 
         /// <summary>

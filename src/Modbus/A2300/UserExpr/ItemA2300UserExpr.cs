@@ -23,100 +23,100 @@ namespace A2300SetupManager.Modbus.A2300.UserExpr
         /// </summary>
         public const int EUC_KR_CODE_PAGE = 51949;
 
-        private string adc;
-        private ushort ade;
-        private EnableState adf;
-        private UserExprDataType adg;
-        private ushort adh;
-        private UserExprFlowType adi;
-        private ushort adj;
-        private UserExprScaleType adk;
-        private UserExprVolumeType adl;
-        private UserExprScaleType adm;
-        private UserExprVolumeType adn;
-        private byte[] ado;
-        private UserExpressionType adp;
-        private byte adq;
-        private byte[] adr;
-        private byte[] ads;
+        private string _ipAddress;
+        private ushort _index;
+        private EnableState _validity;
+        private UserExprDataType _dataType;
+        private ushort _gwModuleID;
+        private UserExprFlowType _flowType;
+        private ushort _uniqueNumber;
+        private UserExprScaleType _scaleIntegrate;
+        private UserExprVolumeType _volumeIntegrate;
+        private UserExprScaleType _scaleGather;
+        private UserExprVolumeType _volumeGather;
+        private byte[] _bytesDescription;
+        private UserExpressionType _expressionType;
+        private byte _version;
+        private byte[] _bytesFinalScale;
+        private byte[] _bytesExpression;
 
-        private MeasuredUserExpr adt;
+        private MeasuredUserExpr _result;
 
         [XmlIgnore, Browsable(false)]
         public string IPAddress
         {
-            get { return adc; }
-            set { adc = value; }
+            get { return _ipAddress; }
+            set { _ipAddress = value; }
         }
 
         [DisplayName("Index"), XmlAttribute]
         public ushort Index
         {
-            get { return ade; }
-            set { ade = value; }
+            get { return _index; }
+            set { _index = value; }
         }
 
         [DisplayName("Setup Validity"), XmlAttribute]
         public EnableState Validity
         {
-            get { return adf; }
-            set { adf = value; }
+            get { return _validity; }
+            set { _validity = value; }
         }
 
         [DisplayName("Data Type"), XmlAttribute]
         public UserExprDataType DataType
         {
-            get { return adg; }
-            set { adg = value; }
+            get { return _dataType; }
+            set { _dataType = value; }
         }
 
         [DisplayName("GW Module ID"), XmlAttribute]
         public ushort GWModuleID
         {
-            get { return adh; }
-            set { adh = value; }
+            get { return _gwModuleID; }
+            set { _gwModuleID = value; }
         }
 
         [DisplayName("Flow Type"), XmlAttribute]
         public UserExprFlowType FlowType
         {
-            get { return adi; }
-            set { adi = value; }
+            get { return _flowType; }
+            set { _flowType = value; }
         }
 
         [DisplayName("Unique Number"), XmlAttribute]
         public ushort UniqueNumber
         {
-            get { return adj; }
-            set { adj = value; }
+            get { return _uniqueNumber; }
+            set { _uniqueNumber = value; }
         }
 
         [Browsable(false), XmlAttribute]
         public UserExprScaleType ScaleIntegrate
         {
-            get { return adk; }
-            set { adk = value; }
+            get { return _scaleIntegrate; }
+            set { _scaleIntegrate = value; }
         }
 
         [DisplayName("Volume Integrate"), XmlAttribute]
         public UserExprVolumeType VolumeIntegrate
         {
-            get { return adl; }
-            set { adl = value; }
+            get { return _volumeIntegrate; }
+            set { _volumeIntegrate = value; }
         }
 
         [Browsable(false), XmlAttribute]
         public UserExprScaleType ScaleGather
         {
-            get { return adm; }
-            set { adm = value; }
+            get { return _scaleGather; }
+            set { _scaleGather = value; }
         }
 
         [DisplayName("Volume Gather"), XmlAttribute]
         public UserExprVolumeType VolumeGather
         {
-            get { return adn; }
-            set { adn = value; }
+            get { return _volumeGather; }
+            set { _volumeGather = value; }
         }
 
         /// <summary>
@@ -125,36 +125,36 @@ namespace A2300SetupManager.Modbus.A2300.UserExpr
         [Browsable(false), XmlAttribute]
         public byte[] BytesDescription
         {
-            get { return ado; }
-            set { ado = value; }
+            get { return _bytesDescription; }
+            set { _bytesDescription = value; }
         }
 
         [DisplayName("Expression Type"), XmlAttribute]
         public UserExpressionType ExpressionType
         {
-            get { return adp; }
-            set { adp = value; }
+            get { return _expressionType; }
+            set { _expressionType = value; }
         }
 
         [DisplayName("Version"), XmlAttribute]
         public byte Version
         {
-            get { return adq; }
-            set { adq = value; }
+            get { return _version; }
+            set { _version = value; }
         }
 
         [Browsable(false), XmlAttribute]
         public byte[] BytesFinalScale
         {
-            get { return adr; }
-            set { adr = value; }
+            get { return _bytesFinalScale; }
+            set { _bytesFinalScale = value; }
         }
 
         [XmlAttribute, Browsable(false)]
         public byte[] BytesExpression
         {
-            get { return ads; }
-            set { ads = value; }
+            get { return _bytesExpression; }
+            set { _bytesExpression = value; }
         }
 
         /// <summary>
@@ -182,8 +182,8 @@ namespace A2300SetupManager.Modbus.A2300.UserExpr
         [Browsable(false), XmlIgnore]
         public MeasuredUserExpr Result
         {
-            get { return adt; }
-            set { adt = value; }
+            get { return _result; }
+            set { _result = value; }
         }
 
         public ItemA2300UserExpr()
