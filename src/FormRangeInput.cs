@@ -13,34 +13,34 @@ namespace A2300SetupManager
         /// Set by the caller before showing the dialog to preselect a radio button, and overwritten
         /// from the radio buttons when the user confirms.
         /// </summary>
-        private bool ach;
+        private bool _append;
         /// <summary>
         /// Holds five bytes: the first three octets, the start last octet, then the end last octet.
         /// With fewer than five entries, the dialog load replaces it.
         /// </summary>
-        private List<byte> aci;
+        private List<byte> _range;
         /// <summary>
         /// Filled only when the user confirms; it stays at its previous value when the dialog is
         /// cancelled.
         /// </summary>
-        private List<IPAddress> acj;
+        private List<IPAddress> _result;
 
         public bool Append
         {
-            get => ach;
-            set => ach = value;
+            get => _append;
+            set => _append = value;
         }
 
         public List<byte> Range
         {
-            get => aci;
-            set => aci = value;
+            get => _range;
+            set => _range = value;
         }
 
         public List<IPAddress> Result
         {
-            get => acj;
-            set => acj = value;
+            get => _result;
+            set => _result = value;
         }
 
         public FormRangeInput()

@@ -5,15 +5,15 @@ namespace A2300SetupManager.View.A2300Basic
 {
     public class WatchA2300DisplayModeControl : Watchable<StuffA2300DisplayModeControl>
     {
-        private XObject fly;
+        private XObject _mode;
 
         /// <summary>
         /// Plain pass-through property; setting it raises no change notification here.
         /// </summary>
         public XObject Mode
         {
-            get { return fly; }
-            set { fly = value; }
+            get { return _mode; }
+            set { _mode = value; }
         }
     }
 }

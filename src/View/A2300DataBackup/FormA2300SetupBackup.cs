@@ -41,11 +41,11 @@ namespace A2300SetupManager.View.A2300DataBackup {
 
         #region Custom Properties
 
-        private A2300SetupType fpt;
+        private A2300SetupType _targetSetupType;
 
         public A2300SetupType TargetSetupType {
-            get { return this.fpt; }
-            set { this.fpt = value; }
+            get { return this._targetSetupType; }
+            set { this._targetSetupType = value; }
         }
 
         private MessageBoxDefaultButton _defaultButton = MessageBoxDefaultButton.Button1;

@@ -23,10 +23,10 @@ namespace A2300SetupManager.View.A2300Measured
         /// </summary>
         public A2300SetupManager.Modbus.A2300.Measured.SubunitTypeInfo SubunitType => A2300SetupManager.Modbus.A2300.Measured.SubunitTypeInfo.GW;
         /// <summary>
-        /// Backed by the gow field, which is only written here and starts at zero until a caller
+        /// Backed by the _subunitID field, which is only written here and starts at zero until a caller
         /// assigns an ID.
         /// </summary>
-        public ushort SubunitID { get=> gow; set=>gow = value; }
+        public ushort SubunitID { get=> _subunitID; set=>_subunitID = value; }
         public ViewSubA2300GW()
         {
             // Must run first: the designer code creates usTop and ubClose, and the lines below
@@ -63,7 +63,7 @@ namespace A2300SetupManager.View.A2300Measured
         /// </summary>
         FileStream _stream;
 
-        ushort gow;
+        ushort _subunitID;
 
         private System.ComponentModel.IContainer components = null;
 

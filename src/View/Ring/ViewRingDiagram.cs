@@ -69,8 +69,8 @@ namespace A2300SetupManager.View.Ring
         private DiagramRenderer _biz = new DiagramRenderer();
         private DataRstp _data = null;
         private bool _isUserDisposable = false;
-        private Color fcc;
-        public Color ThemeColor { get => fcc; set => fcc = value; }
+        private Color _themeColor;
+        public Color ThemeColor { get => _themeColor; set => _themeColor = value; }
 
         public ViewRingDiagram()
 		{

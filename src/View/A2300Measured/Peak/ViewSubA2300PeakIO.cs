@@ -118,20 +118,20 @@ namespace A2300SetupManager.View.A2300Measured.Peak
 
         #region Public Method
 
-        ushort frs;
-        SubunitTypeInfo frr;
+        ushort _subunitID;
+        SubunitTypeInfo _subunitType;
         public SubunitTypeInfo SubunitType
         {
-            get { return frr; }
+            get { return _subunitType; }
 
-            set { frr = value; }
+            set { _subunitType = value; }
         }
 
         public ushort SubunitID
         {
-            get { return frs; }
+            get { return _subunitID; }
 
-            set { frs = value; }
+            set { _subunitID = value; }
         }
 
         /// <summary>

@@ -33,11 +33,11 @@ namespace A2300SetupManager.View.A2300Measured.Peak
         }
 
         public SubunitTypeInfo SubunitType { get { return SubunitTypeInfo.SMOKE; } }
-        public ushort SubunitID { get { return fru; } set { fru = value; } }
+        public ushort SubunitID { get { return _subunitID; } set { _subunitID = value; } }
 
         WatchSubA2300PeakSMOKE _viewSource = new WatchSubA2300PeakSMOKE();
         string _lastIPAddress = null;
-        ushort fru;
+        ushort _subunitID;
 
         public ViewSubA2300PeakSMOKE()
         {
@@ -85,7 +85,7 @@ namespace A2300SetupManager.View.A2300Measured.Peak
             // The doubled braces survive string.Format as a literal {0}. The provider then fills
             // that slot with the bound ID, giving "A2350-<type> [<id>] Peak".
             var iPTitle = new ParseProviderFormat(string.Format("A2350-{0} [{{0}}] Peak", SubunitTypeInfoEx.ToDisplayString(SubunitType)));
-            // The title follows the ID inside _viewSource, not the fru field behind SubunitID. It
+            // The title follows the ID inside _viewSource, not the _subunitID field behind SubunitID. It
             // updates only when ApplyChanges sets that ID.
             usTop.AddBindingWithEvents("Text", _viewSource.SubunitID, i => i.Parameter, iPTitle); // 상위 타이틀
 

@@ -35,8 +35,8 @@ namespace A2300SetupManager.View.A2300Measured.Peak
 		/// <summary>
 		/// Backing field for SubunitID, set from incoming data in Apply.
 		/// </summary>
-		private ushort frq;
-		public ushort SubunitID { get { return frq; } set { frq = value; } }
+		private ushort _subunitID;
+		public ushort SubunitID { get { return _subunitID; } set { _subunitID = value; } }
 		#endregion
 		//
 		public ViewSubA2300PeakTEMP()

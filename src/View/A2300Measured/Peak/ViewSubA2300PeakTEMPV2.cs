@@ -19,8 +19,8 @@ namespace A2300SetupManager.View.A2300Measured.Peak
 	{
 		public WatchSubA2300PeakTEMPV2 ViewSource { get; set; }
         public SubunitTypeInfo SubunitType { get { return SubunitTypeInfo.TEMPV2; } }
-        ushort dpt;
-        public ushort SubunitID { get { return dpt; } set { dpt = value; } }
+        ushort _subunitID;
+        public ushort SubunitID { get { return _subunitID; } set { _subunitID = value; } }
         string _lastIPAddress = null;
 
         public ViewSubA2300PeakTEMPV2()
