@@ -280,7 +280,7 @@ namespace A2300SetupManager
             Range.Add(btmp5);
 
             var des = new List<IPAddress>();
-            byte[] diip = new byte[] { btmp1, btmp2, btmp3, 0 };
+            byte[] ipBytes = new byte[] { btmp1, btmp2, btmp3, 0 };
             // The start and end values are treated as an unordered pair, so 20 to 10 gives the
             // same addresses as 10 to 20.
             if (btmp4 <= btmp5)
@@ -292,10 +292,10 @@ namespace A2300SetupManager
                     // Last octets 0 and 255 are always skipped. For example, 250 to 255 yields
                     // .250 to .254, five addresses.
                     if (n == 0 || n == 255) continue;
-                    diip[3] = (byte)n;
+                    ipBytes[3] = (byte)n;
                     // Each address gets a fresh instance built from the array's current contents,
                     // and the array is then reused for the next address.
-                    var ip = new IPAddress(diip);
+                    var ip = new IPAddress(ipBytes);
                     des.Add(ip);
                 }
             }
@@ -304,8 +304,8 @@ namespace A2300SetupManager
                 for (int n = btmp5; n <= btmp4; n++)
                 {
                     if (n == 0 || n == 255) continue;
-                    diip[3] = (byte)n;
-                    var ip = new IPAddress(diip);
+                    ipBytes[3] = (byte)n;
+                    var ip = new IPAddress(ipBytes);
                     des.Add(ip);
                 }
             }

@@ -44,15 +44,15 @@ namespace A2300SetupManager.View.A2300Measured
         {
             // Smoke density and the analog inputs use different float provider arguments (1 and
             // 3), so the two kinds of reading are formatted differently.
-            ParseProviderFloat pv4p2rop = new ParseProviderFloat(1);
-            ParseProviderFloat pv4pv3rop = new ParseProviderFloat(3);
+            ParseProviderFloat ppDensity = new ParseProviderFloat(1);
+            ParseProviderFloat ppAnalogInput = new ParseProviderFloat(3);
 
-            usAnalog_Input_1.AddBindingWithEvents("Text", _viewSource.Analog_Input_1, i => i.Parameter, converter: pv4pv3rop);
-            usAnalog_Input_2.AddBindingWithEvents("Text", _viewSource.Analog_Input_2, i => i.Parameter, converter: pv4pv3rop);
-            usAnalog_Input_3.AddBindingWithEvents("Text", _viewSource.Analog_Input_3, i => i.Parameter, converter: pv4pv3rop);
-            usAnalog_Input_4.AddBindingWithEvents("Text", _viewSource.Analog_Input_4, i => i.Parameter, converter: pv4pv3rop);
-            usAnalog_Input_5.AddBindingWithEvents("Text", _viewSource.Analog_Input_5, i => i.Parameter, converter: pv4pv3rop);
-            usSmoke_Density.AddBindingWithEvents("Text", _viewSource.Smoke_Density, i => i.Parameter, converter: pv4p2rop);
+            usAnalog_Input_1.AddBindingWithEvents("Text", _viewSource.Analog_Input_1, i => i.Parameter, converter: ppAnalogInput);
+            usAnalog_Input_2.AddBindingWithEvents("Text", _viewSource.Analog_Input_2, i => i.Parameter, converter: ppAnalogInput);
+            usAnalog_Input_3.AddBindingWithEvents("Text", _viewSource.Analog_Input_3, i => i.Parameter, converter: ppAnalogInput);
+            usAnalog_Input_4.AddBindingWithEvents("Text", _viewSource.Analog_Input_4, i => i.Parameter, converter: ppAnalogInput);
+            usAnalog_Input_5.AddBindingWithEvents("Text", _viewSource.Analog_Input_5, i => i.Parameter, converter: ppAnalogInput);
+            usSmoke_Density.AddBindingWithEvents("Text", _viewSource.Smoke_Density, i => i.Parameter, converter: ppDensity);
 
             // Threshold flags are bound without a provider, so their parameter is displayed as is.
             usAnalog_Input_1_Threshold.AddBindingWithEvents("Text", _viewSource.Analog_Input_1_Exceeded_Threshold, i => i.Parameter);

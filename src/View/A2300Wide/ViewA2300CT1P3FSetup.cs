@@ -386,12 +386,12 @@ namespace A2300SetupManager.View.A2300Wide
                 // The device copy is looked up here. When an ID exists only in the grid, from is
                 // null, so the slot's own subunit ID is passed to the comparison below.
                 ConfigCTInterim1P3F from = returns.Where(f => f.SubunitID == idx.SubunitID).FirstOrDefault();
-                ConfigCTInterim1P3F toob = current.Where(f => f.SubunitID == idx.SubunitID).FirstOrDefault();
+                ConfigCTInterim1P3F to = current.Where(f => f.SubunitID == idx.SubunitID).FirstOrDefault();
 
                 // Properties are compared only as the Browsable attribute allows. Each side's
                 // values are passed through TryFormat first, so the comparison is made on the
                 // displayed text.
-                List<XChanges> changeOne = WatchableEx.GetChangesBetween(from, toob, idx.SubunitID, null, addressBase, psrc, IgnoreComparisonType.BrowsableAttribute).ToList();
+                List<XChanges> changeOne = WatchableEx.GetChangesBetween(from, to, idx.SubunitID, null, addressBase, psrc, IgnoreComparisonType.BrowsableAttribute).ToList();
                 if (changeOne.Count > 0)
                 {
                     changes.AddRange(changeOne);

@@ -385,16 +385,16 @@ namespace A2300SetupManager.View.A2300Measured.Peak
 		// 각 subunit 컨트롤의 가시성 변경 체크
 		private void common_VisibleChanged(object sender, EventArgs e)
 		{
-			var sbu = sender as Control;
-			if (sbu == null) return;
-			if (sbu.IsDisposed) return;
+			var changed = sender as Control;
+			if (changed == null) return;
+			if (changed.IsDisposed) return;
 
-			var sub = sbu.Tag as Control;
+			var sub = changed.Tag as Control;
 			if (sub == null) return;
 			if (sub.IsDisposed) return;
 
 			// 내 컨트롤이 숨겨진다면, 상대 컨트롤을 가시화 해 준다...
-			if (sbu.Visible == false)
+			if (changed.Visible == false)
 				sub.Visible = true;
 		}
 

@@ -1815,14 +1815,14 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
             // 3. 사용자 입력 값으로, 대상 목록에 대해 갱신
             foreach (DataGridViewRow row in dvSetup.Rows)
             {
-                InnerDisplayFlow adfc = row.DataBoundItem as InnerDisplayFlow;
-                if (adfc == null) continue;
+                InnerDisplayFlow flow = row.DataBoundItem as InnerDisplayFlow;
+                if (flow == null) continue;
 
                 // Values are written through the cells, so CellValueChanged runs and the change is
                 // marked for saving.
-                if (dvInte.TryGetValue(adfc.FlowType, out UserExprVolumeType? temp1) && temp1.HasValue)
+                if (dvInte.TryGetValue(flow.FlowType, out UserExprVolumeType? temp1) && temp1.HasValue)
                     row.Cells[colVolumeDevice.Index].Value = temp1.Value;
-                if (dvGath.TryGetValue(adfc.FlowType, out UserExprVolumeType? temp2) && temp2.HasValue)
+                if (dvGath.TryGetValue(flow.FlowType, out UserExprVolumeType? temp2) && temp2.HasValue)
                     row.Cells[colVolumeFinal.Index].Value = temp2.Value;
             }
         }

@@ -69,11 +69,11 @@ namespace A2300SetupManager.View.A2300Wide.TEMPSetup
             {
                 // The selected-cells collection is read before ClearSelection, so the loop still
                 // visits the cells that were selected.
-                DataGridViewSelectedCellCollection ngv
+                DataGridViewSelectedCellCollection selectedCells
                     = dv.SelectedCells;
                 dv.ClearSelection();
 
-                foreach (DataGridViewCell cell in ngv)
+                foreach (DataGridViewCell cell in selectedCells)
                     cell.Selected = cell.ColumnIndex == columnIndex;
             }
         }

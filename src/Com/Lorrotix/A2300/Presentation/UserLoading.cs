@@ -159,10 +159,10 @@ namespace Com.Lorrotix.A2300.Presentation
                 {
                     // Adding the counter rotates which angle each spoke index lands on, while
                     // spoke i keeps its own alpha. This is what makes the fade appear to spin.
-                    int winkeII = (_progressValue + i) % _spokeCount;
-                    double winkel = angleStep * winkeII;
-                    double cos = Math.Cos(winkel);
-                    double sin = Math.Sin(winkel);
+                    int angleIndex = (_progressValue + i) % _spokeCount;
+                    double angle = angleStep * angleIndex;
+                    double cos = Math.Cos(angle);
+                    double sin = Math.Sin(angle);
 
                     var pt1 = new PointF(cor.X + (float)(_radiusInner * cos),
                         cor.Y + (float)(_radiusInner * sin));
