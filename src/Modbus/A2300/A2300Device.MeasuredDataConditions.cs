@@ -145,7 +145,7 @@ namespace A2300SetupManager.Modbus.A2300
                                             // GroupTypes keeps only units whose type read is
                                             // valid, so it can be shorter than GroupIDs and its
                                             // positions need not line up with GroupIDs.
-                                            m.GroupTypes = m.GroupIDs.Select(id => this.GetSubunitType((ushort)id)).Where(f => f.IsValid).Select(f => (ushort)f.Data).ToArray();
+                                            m.GroupTypes = m.GroupIDs.Select(id => this.GetSubunitType(id)).Where(f => f.IsValid).Select(f => (ushort)f.Data).ToArray();
                                         }
                                     }
 

@@ -61,7 +61,7 @@ public class ViewA2300Harmonic : UserControl, IPollable, IReportee {
 
     private object _syncObject = new object();
 
-    private static ParseProviderFloat _ppThd = new ParseProviderFloat((ushort)1);
+    private static ParseProviderFloat _ppThd = new ParseProviderFloat(1);
 
     private static ParseProviderFloatStdPrefix _ppMagni = new ParseProviderFloatStdPrefix();
 

@@ -99,20 +99,20 @@ namespace A2300SetupManager.Modbus.A2300.Event
                     break;
 
                 case EventValueTypeUserDefined.UINT16:
-                    tmpPeakValue = (ushort)this.PeakValue[0];
+                    tmpPeakValue = this.PeakValue[0];
                     break;
 
                 case EventValueTypeUserDefined.INT32:
-                    tmpPeakValue = (int)this.PeakValue.ToInt32(0);
+                    tmpPeakValue = this.PeakValue.ToInt32(0);
                     break;
 
                 case EventValueTypeUserDefined.UINT32:
-                    tmpPeakValue = (uint)this.PeakValue.ToUInt32(0);
+                    tmpPeakValue = this.PeakValue.ToUInt32(0);
                     break;
 
                 case EventValueTypeUserDefined.FLOAT32:
                 default:
-                    tmpPeakValue = (float)this.PeakValue.ToFloat(0);
+                    tmpPeakValue = this.PeakValue.ToFloat(0);
                     break;
             }
 

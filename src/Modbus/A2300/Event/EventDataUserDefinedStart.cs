@@ -107,24 +107,24 @@ namespace A2300SetupManager.Modbus.A2300.Event
                     break;
 
                 case EventValueTypeUserDefined.UINT16:
-                    tmpStartValue = (ushort)this.StartValue[0];
-                    tmpPickupValue = (ushort)this.PickupValue[0];
+                    tmpStartValue = this.StartValue[0];
+                    tmpPickupValue = this.PickupValue[0];
                     break;
 
                 case EventValueTypeUserDefined.INT32:
-                    tmpStartValue = (int)this.StartValue.ToInt32(0);
-                    tmpPickupValue = (int)this.PickupValue.ToInt32(0);
+                    tmpStartValue = this.StartValue.ToInt32(0);
+                    tmpPickupValue = this.PickupValue.ToInt32(0);
                     break;
 
                 case EventValueTypeUserDefined.UINT32:
-                    tmpStartValue = (uint)this.StartValue.ToUInt32(0);
-                    tmpPickupValue = (uint)this.PickupValue.ToUInt32(0);
+                    tmpStartValue = this.StartValue.ToUInt32(0);
+                    tmpPickupValue = this.PickupValue.ToUInt32(0);
                     break;
 
                 case EventValueTypeUserDefined.FLOAT32:
                 default:
-                    tmpStartValue = (float)this.StartValue.ToFloat(0);
-                    tmpPickupValue = (float)this.PickupValue.ToFloat(0);
+                    tmpStartValue = this.StartValue.ToFloat(0);
+                    tmpPickupValue = this.PickupValue.ToFloat(0);
                     break;
             }
 
