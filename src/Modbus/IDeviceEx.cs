@@ -215,8 +215,7 @@ namespace A2300SetupManager.Modbus
             // Text is cut at the first NUL. If the high byte is 0 the result is empty even when
             // the low byte holds a character.
             var arr = string.Format("{0}{1}", item1, item2).Split(new[] { '\0' });
-            var text = arr.FirstOrDefault() ?? string.Empty;
-            return text;
+            return arr.FirstOrDefault() ?? string.Empty;
         }
 
         /// <summary>

@@ -80,8 +80,7 @@ namespace A2300SetupManager.View.A2300Measured
         private ConfigCT3P GetLambda(ModbusTcpClient d)
         {
             var device = (A2300Device) d;
-            var config = device.GetConfigCT3P(SubunitID, 0);
-            return config;
+            return device.GetConfigCT3P(SubunitID, 0);
         }
 
         private ConfigCT1P GetLambdaFor1P(ModbusTcpClient d)
@@ -90,8 +89,7 @@ namespace A2300SetupManager.View.A2300Measured
             if (_groupUnits == null || _groupUnits.Length <= 0) return null;
             var device = (A2300Device) d;
             var id = _groupUnits.First();
-            var config = device.GetConfigCT1P(id, 0);
-            return config;
+            return device.GetConfigCT1P(id, 0);
         }
 
         /// <summary>
@@ -312,8 +310,7 @@ namespace A2300SetupManager.View.A2300Measured
                 result.Zero_Sequence_Component_Current,
                 result.ZCT_Current,
             };
-            var text = string.Join(",", values);
-            return text;
+            return string.Join(",", values);
         }
 
         protected override void Dispose(bool disposing)

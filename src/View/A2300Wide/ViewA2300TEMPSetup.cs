@@ -247,8 +247,7 @@ namespace A2300SetupManager.View.A2300Wide
         List<ConfigTEMP> GetLambda(ModbusTcpClient d)
         {
             var device = (A2300Device)d;
-            var cs = device.GetConfigTEMPList();
-            return cs;
+            return device.GetConfigTEMPList();
         }
 
         List<XChanges> GetChangesLambda(ModbusTcpClient d, List<IParseProvider> providers)

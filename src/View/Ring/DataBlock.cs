@@ -123,8 +123,7 @@ namespace A2300SetupManager.View.Ring
         /// </summary>
         public static DataBlock Empty()
         {
-            var data = new DataBlock();
-            return data;
+            return new DataBlock();
         }
 
         private static StateBlock MakeBlock(StateRstp d, bool reverse)

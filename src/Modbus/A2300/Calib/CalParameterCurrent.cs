@@ -87,8 +87,7 @@ namespace A2300SetupManager.Modbus.A2300.Calib
             get
             {
                 // Maps the signed 16-bit range onto degrees, e.g. 8192 -> 90, -32768 -> -360.
-                var v = PhaseY * 360d / 32768;
-                return v;
+                return PhaseY * 360d / 32768;
             }
         }
         [XmlIgnore]
@@ -98,8 +97,7 @@ namespace A2300SetupManager.Modbus.A2300.Calib
             {
                 // Scales MagnitudeY by 2^exponent / (5280 * rated/5), e.g. rated 100, MagnitudeY
                 // 5280 gives 5280*16/(5280*20) = 0.8.
-                var v = (1d * MagnitudeY * GetExponential(RatedCurrent)) / (5280 * GetDivider(RatedCurrent));
-                return v;
+                return (1d * MagnitudeY * GetExponential(RatedCurrent)) / (5280 * GetDivider(RatedCurrent));
             }
         }
 
