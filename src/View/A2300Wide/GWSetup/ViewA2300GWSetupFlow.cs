@@ -114,7 +114,7 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
 
             // The description is limited to 28 bytes in this encoding. A character may take more
             // than one byte, so fewer than 28 characters may fit.
-            _ppEncoding = new ParseProviderEncoding(Encoding.GetEncoding(51949))
+            _ppEncoding = new ParseProviderEncoding(Encoding.GetEncoding(ItemA2300UserExpr.EUC_KR_CODE_PAGE))
             {
                 MaxBytes = 28
             };
