@@ -289,7 +289,7 @@ public class ViewA2300Harmonic : UserControl, IPollable, IReportee {
 
                 // The PT entry is always the first item. It is also the fallback selection
                 // whenever the device returns no subunit list.
-                DataA2300Subunit ptSubunit = new DataA2300Subunit { UnitID = 0xFFFF, UnitType = 0x00 };
+                DataA2300Subunit ptSubunit = new DataA2300Subunit { UnitID = PT_UNIT_ID, UnitType = 0x00 };
                 var ptItem = new { Display = "[PT]\tA2300", Value = (object)ptSubunit, UnitID = PT_UNIT_ID };
                 var defaults = Enumerable.Repeat(ptItem, 1).ToArray();
 
