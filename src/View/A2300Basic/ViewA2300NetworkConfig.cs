@@ -123,8 +123,8 @@ namespace A2300SetupManager.View.A2300Basic
                 usApply.Enabled = true;
                 userLoading.Visible = false;
 
-                // When isChanged is false, the retry dialog and the refresh below are skipped, so
-                // failures of a full apply never offer a retry.
+                // When isChanged is false (no device was written or failed), the retry dialog and
+                // the refresh below are skipped.
                 if (!isChanged)
                     return;
 

@@ -144,8 +144,8 @@ namespace A2300SetupManager.View.A2300Basic
                     usBottom.Text = $"Apply | #{_count += 1} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";
                     usApply.Enabled = true;
                     userLoading.Visible = false;  // Visible 해제
-                    // Only a run made on a subset (a retry) goes on to offer another retry or
-                    // refresh; a first apply on the full list stops here.
+                    // Only a run that wrote or failed on some device goes on to offer a retry or
+                    // refresh; one that changed nothing stops here.
                     if (!isChanged) return;
                     if (result.Fail.Count > 0)
                     {

@@ -99,8 +99,8 @@ namespace A2300SetupManager.View.A2300Basic {
                 this.usBottom.Text = string.Format("Apply | #{0} | {1:HH:mm:ss} | {2:f0} ms", ++_count, DateTime.Now, ts.TotalMilliseconds);
                 this.usApply.Enabled = true;
                 this.userLoading.Visible = false;
-                // Only a partial apply (a retry of failed devices) goes on to the retry dialog or
-                // refresh below; a full apply stops here after restoring the buttons.
+                // isChanged tells whether any device was written or failed; when none was, the
+                // retry dialog and the refresh below are skipped after restoring the buttons.
                 if (!isChanged) return;
 
                 if (result.Fail.Count > 0) {

@@ -86,8 +86,9 @@ namespace A2300SetupManager.View.A2300Basic
                 usBottom.Text = $"Apply | #{++_count} | {DateTime.Now:HH:mm:ss} | {ts.TotalMilliseconds:f0} ms";
                 usApply.Enabled = true;
                 userLoading.Visible = false;
-                // The retry prompt and the read-back run only when isChanged is true, so a full
-                // apply just updates the status line and the buttons.
+                // The retry prompt and the read-back run only when isChanged is true, i.e. some
+                // device was written or failed; else the apply just updates the status line and
+                // the buttons.
                 if (!isChanged) { return; }
 
                 if (result.Fail.Count > 0)
