@@ -266,7 +266,7 @@ namespace A2300SetupManager.View.A2300Wide
 
                         var validItems = new[]
                         {
-                            default(ManagedSubunitType),
+                            ManagedSubunitType.CT3P,
                             ManagedSubunitType.CT1P2F,
                             ManagedSubunitType.CT1P ,
                             ManagedSubunitType.CT1P3,
@@ -409,8 +409,7 @@ namespace A2300SetupManager.View.A2300Wide
                     case ManagedSubunitType.DCM:
                         return device.GetDCMCalibrationParameter(unitID);
 
-                    // Types not handled here, including the default one admitted by the filter,
-                    // produce no data.
+                    // Types not handled here produce no data.
                     default:
                         return null;
                 }

@@ -313,7 +313,7 @@ public class ViewA2300Harmonic : UserControl, IPollable, IReportee {
                 }
 
                 var validItems = new[] {
-                    default(ManagedSubunitType), ManagedSubunitType.CT1P2F,
+                    ManagedSubunitType.CT3P, ManagedSubunitType.CT1P2F,
                     ManagedSubunitType.CT1P, ManagedSubunitType.CT1P3,
                     ManagedSubunitType.CT1P3FD, ManagedSubunitType.CT1P3F
                 };

@@ -353,7 +353,7 @@ namespace A2300SetupManager.View.A2300Wide
 					}
 					var validItems = new[]
 						{
-							default(ManagedSubunitType),
+							ManagedSubunitType.CT3P,
 							ManagedSubunitType.CT1P2F,
 							ManagedSubunitType.CT1P,  ManagedSubunitType.CT1P3,
 							ManagedSubunitType.CT1P3FD, ManagedSubunitType.CT1P3F,

@@ -277,7 +277,7 @@ namespace A2300SetupManager.View.A2300Wide
                         return;
                     }
 
-                    var validItems = new ManagedSubunitType[] { default(ManagedSubunitType), ManagedSubunitType.CT1P2F, ManagedSubunitType.CT1P, ManagedSubunitType.CT1P3, ManagedSubunitType.CT1P3FD, ManagedSubunitType.CT1P3F };
+                    var validItems = new ManagedSubunitType[] { ManagedSubunitType.CT3P, ManagedSubunitType.CT1P2F, ManagedSubunitType.CT1P, ManagedSubunitType.CT1P3, ManagedSubunitType.CT1P3FD, ManagedSubunitType.CT1P3F };
 
                     // Keeps only subunits that have data, a UnitID below 40 and a module type in
                     // validItems, sorted by UnitID. The same below-40 limit gates the sensor reads
