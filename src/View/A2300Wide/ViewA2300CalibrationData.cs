@@ -912,9 +912,6 @@ namespace A2300SetupManager.View.A2300Wide
                 if (pnl == null)
                     return;
 
-                if (_cts != null && !_cts.IsCancellationRequested)
-                    _cts.Cancel();
-
                 pnl.Controls.Remove(this);
                 this.Dispose();
             }
@@ -1018,6 +1015,10 @@ namespace A2300SetupManager.View.A2300Wide
             {
                 components.Dispose();
             }
+            // Closing the view, by its button or its menu entry, disposes it and cancels the
+            // running request.
+            if (disposing && _cts != null && !_cts.IsCancellationRequested)
+                _cts.Cancel();
             base.Dispose(disposing);
         }
 

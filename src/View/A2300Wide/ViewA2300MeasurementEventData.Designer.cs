@@ -10,6 +10,9 @@ namespace A2300SetupManager.View.A2300Wide
 			{
 				components.Dispose();
 			}
+			// Closing the view, by its button or its menu entry, disposes it and cancels the
+			// running request.
+			if (disposing && this._cts != null && !this._cts.IsCancellationRequested) this._cts.Cancel();
 			base.Dispose(disposing);
 		}
 

@@ -295,7 +295,6 @@ namespace A2300SetupManager.View.A2300Wide
 			{
 				Panel view = this.Parent as Panel;
 				if (view == null) return;
-				if (this._cts != null && !this._cts.IsCancellationRequested) this._cts.Cancel();
 				view.Controls.Remove(this);
 				this.Dispose();
 			}

@@ -10,6 +10,16 @@ namespace A2300SetupManager.View.A2300Wide
             {
                 components.Dispose();
             }
+            // Closing the view, by its button or its menu entry, disposes it: the running request
+            // and the filter window go with it.
+            if (disposing)
+            {
+                if (_cts != null && !_cts.IsCancellationRequested)
+                    _cts.Cancel();
+
+                if (_filterForm != null && !_filterForm.IsDisposed)
+                    _filterForm.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -96,7 +96,7 @@ namespace A2300SetupManager.View.A2300Wide
         protected override void OnControlRemoved(ControlEventArgs e)
         {
             // Raised when a child control is removed, not when this view is taken off its parent;
-            // ubClose_Click does the same before it removes and disposes the view.
+            // Dispose does the same when the view is closed.
             if (_cts != null && !_cts.IsCancellationRequested)
                 _cts.Cancel();
 
@@ -323,12 +323,6 @@ namespace A2300SetupManager.View.A2300Wide
                 Panel panel         = this.Parent as Panel;
                 if (panel == null)
                     return;
-
-                if (_cts != null && !_cts.IsCancellationRequested)
-                    _cts.Cancel();
-
-                if (_filterForm != null && !_filterForm.IsDisposed)
-                    _filterForm.Dispose();
 
                 panel.Controls.Remove(this);
                 this.Dispose();
