@@ -180,8 +180,8 @@ namespace A2300SetupManager.View.A2300Basic
             {
                 List<string> ipAddrApplyFinal = ipAddrApply ?? _lastIPAddress;
                 // isChanged is true only when this run targets fewer addresses than the full list,
-                // as on a retry with just the failed devices; the completion handler skips the
-                // retry dialog and refresh when it is false.
+                // as on a retry with just the failed devices; it is passed as isApplyToAll, so a
+                // retry writes every failed device even where its values already match.
                 bool isChanged = _lastIPAddress.Except(ipAddrApplyFinal).Count() > 0;
 
                 // RunSynchronously runs the lambda on the calling thread, so the button is

@@ -248,8 +248,8 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
         /// </summary>
         public String ResultIntegrate
         {
-            // Throws until UpdateMeasurement has found a matching expression result, since
-            // TryLoadFrom sets the field to null.
+            // Shows the invalid-value dash until UpdateMeasurement has found a matching
+            // expression result, since TryLoadFrom sets the field to null.
             get { return _resultIntegrate.ToDisplayString(); }
         }
         /// <summary>
@@ -257,7 +257,8 @@ namespace A2300SetupManager.View.A2300Wide.GWSetup
         /// </summary>
         public String ResultGather
         {
-            // Throws until UpdateMeasurement has found a matching channel result.
+            // Shows the invalid-value dash until UpdateMeasurement has found a matching channel
+            // result.
             get { return _resultGather.ToDisplayString(); }
         }
         /// <summary>
