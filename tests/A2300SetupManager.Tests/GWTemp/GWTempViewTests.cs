@@ -109,7 +109,7 @@ namespace A2300SetupManager.Tests
         }
 
         /// <summary>The same-value menu as a right click on a column opens it, with the value typed in and confirmed.</summary>
-        static void SameValue(ViewA2300GWSetup view, DataGridView dv, string property, string value)
+        static void SameValue(Control view, DataGridView dv, string property, string value)
         {
             var menu = (ContextMenu<PopupSameValue>)Field(view, "_menuSameValue");
             var column = dv.Columns.Cast<DataGridViewColumn>().Single(f => f.DataPropertyName == property);
@@ -315,6 +315,28 @@ namespace A2300SetupManager.Tests
                 configs = (IList<ConfigTEMPV2>)Field(view, "_configs");
                 Assert.Equal(25, configs[0].BuzzerPeriod);
                 Assert.Equal(455, configs[0].EventTemp.Threshold);
+            });
+        }
+
+        [Fact]
+        public void TempSameValueMenuSetsDifferenceThreshold()
+        {
+            UiThread.Run(() =>
+            {
+                Connect(6002);
+                var view = new ViewA2300TEMPSetupVer2();
+                using (var form = new Form())
+                {
+                    form.Controls.Add(view);
+                    form.Show();
+                    view.AssignMany(Address, new List<string> { Address });
+                    Refresh(view, "#1");
+
+                    var dvDiff = (DataGridView)Field(view, "dvDiff");
+                    Assert.True(WaitFor(() => dvDiff.Rows.Count > 0));
+                    SameValue(view, dvDiff, "Threshold", "1.5");
+                    Assert.All((IList<ConfigTEMPV2EventDiff>)Field(view, "_eventsDiff"), f => Assert.Equal(15, f.Threshold));
+                }
             });
         }
     }

@@ -59,6 +59,13 @@ namespace A2300SetupManager.View.A2300Wide.TEMPSetup
 
                     cell.Value = value;
                 }
+                else if (cell.OwningRow.DataBoundItem is ConfigTEMPV2EventDiff) //instance 구분 (차이)
+                {
+                    var par = (ConfigTEMPV2EventDiff)cell.OwningRow.DataBoundItem;
+                    TryParse(par, cell.OwningColumn.DataPropertyName, _menuSameValue.InnerControl.Value, out value);
+
+                    cell.Value = value;
+                }
             }
         }
 
