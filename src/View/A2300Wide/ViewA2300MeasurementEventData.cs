@@ -179,8 +179,11 @@ namespace A2300SetupManager.View.A2300Wide
 			this._lastIPAddress = new string[] { singleAddress }.ToList();
 			this.usCurrIPAddr.Text = _lastIPAddress.FirstOrDefault() ?? _StringCombined.Empty;
 			this._lastUserIndex = null;
-			// 0xFFFF is the reset value for the read position. GetEventList receives it by
-			// reference and moves it forward as events arrive.
+			// A refresh still running for the old address is cancelled, so it shows and stores
+			// nothing, and the next RefreshMany starts a new one.
+			if (this._cts != null) { this._cts.Cancel(); this._cts = null; }
+			// 0xFFFF is the reset value for the read position. GetLambda moves it forward as
+			// events arrive.
 			this._lastIndex = 0xFFFF;
 			if (this._lastEvents == null) this._lastEvents = new List<EventData>();
 			else this._lastEvents.Clear();
@@ -192,7 +195,8 @@ namespace A2300SetupManager.View.A2300Wide
 		public void RefreshMany()
 		{
 			// A non-null token source means a refresh is already running, so timer ticks and
-			// clicks during it are ignored. The receive callback sets it back to null.
+			// clicks during it are ignored. The receive callback, or AssignMany when it cancels the
+			// refresh, sets it back to null.
 			if (this._cts != null)
 				return;
 
@@ -357,9 +361,12 @@ namespace A2300SetupManager.View.A2300Wide
 		public List<EventData> GetLambda(ModbusTcpClient d, CancellationToken token)
 		{
 			A2300Device device = (A2300Device)d;
-			// _lastIndex is passed by reference so the next poll asks only for events after the
-			// last one read.
-			List<EventData> ret = device.GetEventList(ref this._lastIndex, token);
+			// A copy of _lastIndex is passed by reference and stored back only if the poll was not
+			// cancelled meanwhile, so the next poll asks only for events after the last one read.
+			ushort lastIndex = this._lastIndex;
+			List<EventData> ret = device.GetEventList(ref lastIndex, token);
+			token.ThrowIfCancellationRequested();
+			this._lastIndex = lastIndex;
 			if (ret == null)
 			{
 				if (_lastEvents == null) _lastEvents = new List<EventData>();

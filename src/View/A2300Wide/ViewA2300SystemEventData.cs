@@ -119,6 +119,10 @@ namespace A2300SetupManager.View.A2300Wide
             usCurrIPAddr.Text               = _lastIPAddress.FirstOrDefault() ?? string.Empty;
             _lastIndex                      = ushort.MaxValue;
 
+            // A refresh still running for the old address is cancelled, so it shows and stores
+            // nothing, and the next RefreshMany starts a new one.
+            if (_cts != null) { _cts.Cancel(); _cts = null; }
+
             if (_lastEvents == null)
                 _lastEvents                 = new List<SystemEventData>();
             else
@@ -166,7 +170,7 @@ namespace A2300SetupManager.View.A2300Wide
                 }, true);
 
                 // _cts is cleared only after the grid has been filled, so no other refresh can
-                // start while rows are still being added.
+                // start while rows are still being added (unless AssignMany cancels this one).
                 _cts                = null;
                 usReset.Enabled     = true;
                 userLoading.Visible = false;
@@ -223,10 +227,14 @@ namespace A2300SetupManager.View.A2300Wide
             Stopwatch stop                      = Stopwatch.StartNew();
 
             A2300Device a2300                   = (A2300Device)d;
-            // _lastIndex is passed by ref, so the device call can move it forward and the next
-            // poll only fetches newer events. ushort.MaxValue is the starting value, and
-            // AssignMany and an empty result both put it back to that value.
-            List<SystemEventData> t             = a2300.GetSystemEventList(ref _lastIndex, token);
+            // A copy of _lastIndex is passed by ref, so the device call can move it forward, and it
+            // is stored back only if the poll was not cancelled meanwhile; the next poll then only
+            // fetches newer events. ushort.MaxValue is the starting value, and AssignMany and an
+            // empty result both put it back to that value.
+            ushort lastIndex                    = _lastIndex;
+            List<SystemEventData> t             = a2300.GetSystemEventList(ref lastIndex, token);
+            token.ThrowIfCancellationRequested();
+            _lastIndex                          = lastIndex;
 
             if (_lastEvents == null) _lastEvents = new List<SystemEventData>();
             // New events are put in front of the list they accumulate in, and the whole list is

@@ -249,6 +249,44 @@ namespace A2300SetupManager.Tests
             });
         }
 
+        static void PutEvent(ushort[] r, ushort index)
+        {
+            r[EventInfo] = index;
+            r[EventInfo + 1] = 1;
+            r[EventSelect + 1] = index;
+            r[EventSelect + 2] = (ushort)EventType.DipEnd;
+        }
+
+        /// <summary>A poll still running when another address is assigned is dropped, and the next refresh reads the new address.</summary>
+        [Fact]
+        public void MeasurementEventsOfAnAddressAssignedDuringAPollReplaceThoseOfTheOldOne()
+        {
+            var other = new ModbusServer(IPAddress.Loopback, 0);
+            other.Start();
+            try
+            {
+                UiThread.Run(() =>
+                {
+                    PutEvent(R, 8);
+                    PutEvent(other.Registers, 5);
+                    string otherAddress = "127.0.0.1:" + other.Port;
+                    var view = new ViewA2300MeasurementEventData();
+                    _form.Controls.Add(view);
+                    view.AssignMany(Address, null);
+                    view.RefreshMany();
+                    view.AssignMany(otherAddress, null);
+                    Refresh(view, 1);
+
+                    var row = Assert.Single(((DataGridView)Field(view, "dvManaged")).Rows.Cast<DataGridViewRow>());
+                    Assert.Equal(new object[] { otherAddress, (ushort)5 }, new[] { row.Cells[0].Value, row.Cells[1].Value });
+                });
+            }
+            finally
+            {
+                other.Stop();
+            }
+        }
+
         void PutSystemEvent(ushort index, string message)
         {
             R[SystemEventInfo] = index;
